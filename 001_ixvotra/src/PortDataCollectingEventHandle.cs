@@ -1,0 +1,7 @@
+namespace ixvotra
+{
+    /// <summary>
+    /// Signature for handlers raised when data arrives on a port.
+    /// </summary>
+    public delegate void PortDataReceivedEventHandle(object sender, PortDataReciveEventArgs e);
+}
