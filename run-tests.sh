@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# Builds everything and runs both test projects under Mono inside Xvfb; prints "N passed, N failed".
+set -u
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build all.slnx -nologo -v q || exit 1
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+passed=0; failed=0; rc=0
+for t in ixvotra Upgrader; do
+  dll=tests/$t.Tests/bin/Debug/net48/$t.Tests.dll
+  out=$(xvfb-run -a -s '-screen 0 1280x800x24' mono "$runner" "$dll" -parallel none -noshadow 2>&1); r=$?
+  echo "$out"
+  line=$(echo "$out" | grep -E "^\s*$t.Tests(\.dll)?\s+Total:" | tail -1)
+  total=$(echo "$line" | sed -nE 's/.*Total: ([0-9]+).*/\1/p'); fail=$(echo "$line" | sed -nE 's/.*Failed: ([0-9]+).*/\1/p')
+  errs=$(echo "$line" | sed -nE 's/.*Errors: ([0-9]+).*/\1/p'); skip=$(echo "$line" | sed -nE 's/.*Skipped: ([0-9]+).*/\1/p')
+  if [ -z "$total" ]; then total=0; fail=0; errs=0; skip=0; echo "no tests or no summary from $t.Tests" >&2; fi
+  passed=$((passed + total - fail - skip)); failed=$((failed + fail + errs))
+  [ $r -eq 0 ] || rc=1
+done
+echo "$passed passed, $failed failed"
+[ $failed -eq 0 ] && exit $rc || exit 1
