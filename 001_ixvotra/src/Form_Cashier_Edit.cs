@@ -42,6 +42,13 @@ namespace ixvotra
 
         private void Form_Cashier_Edit_Load(object sender, EventArgs e)
         {
+            // Without a User it is Form_Cashier_Add: a new till account.
+            if (this.editUser == null)
+            {
+                this.editUser = new zUser { Type = info.type_cashier };
+                this.tb_userid.Enabled = true;
+                this.Text = "新增收银员";
+            }
             this.tb_userid.Text = this.editUser.Userid;
             this.tb_pass.Text = this.editUser.Pass;
             this.tb_name.Text = this.editUser.Name;
@@ -399,6 +406,13 @@ namespace ixvotra
             }
             else
             {
+                this.editUser.Userid = this.tb_userid.Text.Trim();
+                if (this.tb_userid.Enabled && (this.editUser.Userid.Length < 3 || this.zSqlite.getCashier(this.editUser.Userid).Userid != ""))
+                {
+                    zTool.msg("帐号要求3位以上，且不能与已有帐号重复！", false);
+                    this.tb_userid.Focus();
+                    return;
+                }
                 string str = this.tb_pass.Text.Trim();
                 if (str != this.editUser.Pass)
                 {
@@ -413,7 +427,7 @@ namespace ixvotra
                 }
                 this.editUser.Phone = this.tb_phone.Text.Trim();
                 this.editUser.Address = this.tb_address.Text.Trim();
-                if (this.zSqlite.editUser(this.editUser, "cashier"))
+                if (this.tb_userid.Enabled ? this.zSqlite.addCashier(this.editUser) : this.zSqlite.editUser(this.editUser, "cashier"))
                 {
                     zTool.msg("信息编辑成功！", false);
                     base.Close();

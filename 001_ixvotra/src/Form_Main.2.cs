@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DSkin;
 using DSkin.Forms;
 using DSkin.Controls;
-using ixvotra.xyj;
 using ixvotra.tool;
 using ixvotra.data;
 using DSkin.DirectUI;

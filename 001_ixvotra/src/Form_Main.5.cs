@@ -1,8 +1,6 @@
 using DSkin.Controls;
 using ixvotra.data;
-using ixvotra.data.info;
-using ixvotra.data.request;
-using ixvotra.data.request.sharandupdate;
+using static ixvotra.info;
 using ixvotra.tool;
 using Newtonsoft.Json.Linq;
 using System;
@@ -16,7 +14,6 @@ using System.Security.Cryptography;
 using NPOI.XSSF.UserModel;
 using NPOI.SS.UserModel;
 using Newtonsoft.Json;
-using ixvotra.tool.demo;
 
 
 namespace ixvotra

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DSkin;
 using DSkin.DirectUI;
 using DSkin.Controls;
-using ixvotra.popup;
-using Controls;
 namespace ixvotra
 {
     public partial class Form_Main

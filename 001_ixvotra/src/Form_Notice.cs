@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DSkin.Forms;
 using DSkin.Controls;
-using ixvotra.data.info;
+using static ixvotra.info;
 using Newtonsoft.Json;
 
 using ixvotra.tool;
@@ -56,7 +56,7 @@ namespace ixvotra
             DSkin.Controls.BlendColor blendColor2 = new DSkin.Controls.BlendColor();
             this.bh1 = new DSkin.Controls.DSkinLinearGradientBrush();
             this.bh2 = new DSkin.Controls.DSkinLinearGradientBrush();
-            this.dSkinPen1 = new DSkin.Controls.DSkinPen(this.components);
+            this.dSkinPen1 = new DSkin.Controls.DSkinPen();
             this.lab = new DSkin.Controls.DSkinHtmlLabel();
             this.dSkinCheckBox1 = new DSkin.Controls.DSkinCheckBox();
             this.SuspendLayout();

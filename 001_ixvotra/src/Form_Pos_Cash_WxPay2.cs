@@ -2,7 +2,7 @@ using System;
 using DSkin.Forms;
 using System.Threading;
 using System.Windows.Forms;
-using ixvotra.data.info;
+using static ixvotra.info;
 using ixvotra.tool;
 
 using DSkin.Controls;

@@ -1,5 +1,5 @@
 using ixvotra.data;
-using ixvotra.data.info;
+using static ixvotra.info;
 using ixvotra.tool;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ixvotra.data;
-using ixvotra.data.info;
+using static ixvotra.info;
 using ixvotra.tool;
 using System.Drawing.Drawing2D;
 

@@ -1,10 +1,8 @@
 namespace ixvotra
 {
-    using App.Common;
     using DSkin;
     using DSkin.Controls;
     using DSkin.DirectUI;
-    using ixvotra.api;
     using ixvotra.data;
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using ixvotra.Data;
 using System;
 using System.ComponentModel;
 using System.Drawing;
