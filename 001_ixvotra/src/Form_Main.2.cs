@@ -220,10 +220,8 @@ namespace ixvotra
             // The thread is started before ShowDialog because ShowDialog blocks this method until
             // the dialog closes.
             Thread z_thread = new Thread(loadSaleList_Start);
-            z_thread.Start();
-            // Set only after Start, so the worker may clear it before this line sets it back to
-            // true.
             info.loading = true;
+            z_thread.Start();
             Form_Loading z_loading = new Form_Loading();
             z_loading.ShowDialog();
         }
@@ -387,8 +385,8 @@ namespace ixvotra
 
 
             Thread z_thread = new Thread(loadSaleRanking_Start);
-            z_thread.Start();
             info.loading = true;
+            z_thread.Start();
             Form_Loading z_loading = new Form_Loading();
             z_loading.ShowDialog();
         }
@@ -497,8 +495,8 @@ namespace ixvotra
             gd_saleReport_userReport.Columns.Add(z_col);
 
             Thread z_thread = new Thread(loadUserReport_Start);
-            z_thread.Start();
             info.loading = true;
+            z_thread.Start();
             Form_Loading z_loading = new Form_Loading();
             z_loading.ShowDialog();
         }
@@ -660,8 +658,8 @@ namespace ixvotra
 
 
             Thread z_thread = new Thread(loadJinReport_Start);
-            z_thread.Start();
             info.loading = true;
+            z_thread.Start();
             Form_Loading z_loading = new Form_Loading();
             z_loading.ShowDialog();
         }

@@ -108,8 +108,8 @@ namespace ixvotra
             // The worker only reads the filter controls and builds the list; it hands all grid and
             // label updates back to the UI thread.
             System.Threading.Thread t = new System.Threading.Thread(loadGoods_Start);
-            t.Start();
             info.loading = true;
+            t.Start();
 
             // ShowDialog blocks here until the loading form closes. The grid update the worker
             // queues with BeginInvoke still runs meanwhile, because the modal dialog keeps pumping
@@ -203,8 +203,8 @@ namespace ixvotra
             column.Item.Text = "备注"; column.Item.Width = 200; column.DataPropertyName = "Bz";
             gd_goods.Columns.Add(column);
             System.Threading.Thread t = new System.Threading.Thread(loadGoods_Start);
-            t.Start();
             info.loading = true;
+            t.Start();
 
             Form_Loading f = new Form_Loading();
             f.TextInfo = "读取商品中。。。";
@@ -547,8 +547,8 @@ namespace ixvotra
             // loadDaySales_Start must hand its results back to the UI thread, as loadGoods_Start
             // does, since this method is blocked in ShowDialog.
             System.Threading.Thread t = new System.Threading.Thread(loadDaySales_Start);
-            t.Start();
             info.loading = true;
+            t.Start();
 
             // No TextInfo is set here, so the loading form keeps its own default text.
             Form_Loading f = new Form_Loading();

@@ -134,9 +134,9 @@ namespace ixvotra
             this.gd_sales_mon.Columns.Add(dataGridViewColumn1);
 
 			Thread t = new Thread(loadMonSales_Start);
-			t.Start();
+			info.loading = true;
 			
-			info.loading=true;
+			t.Start();
 			Form_Loading loadingForm=new Form_Loading();
 			loadingForm.ShowDialog();
 		}
@@ -410,7 +410,32 @@ namespace ixvotra
 		
 		void btn_yzSave_Click(object sender, EventArgs e)
 		{
-
+			if (this.tb_yzAppID.Text.Trim() == "" || this.tb_yz_AppSecret.Text.Trim() == "")
+			{
+				zTool.msg("请正确填写参数！",false);
+				return;
+			}
+			info.zCon.yzAppId=this.tb_yzAppID.Text.Trim();
+			info.zCon.yzAppSec=this.tb_yz_AppSecret.Text.Trim();
+			zSqlite.saveConfig(info.zCon.Str);
+			
+			// 收款二维码: the payment service draws it for this AppID
+			try
+			{
+				string url="http://user.payhost.example/youzan/qrcode.php?appId="+Uri.EscapeDataString(info.zCon.yzAppId)+"&appSecret="+Uri.EscapeDataString(info.zCon.yzAppSec);
+				System.Net.HttpWebRequest request=(System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
+				request.Timeout=3000;
+				using (System.Net.WebResponse response=request.GetResponse())
+				{
+					System.IO.MemoryStream ms=new System.IO.MemoryStream();
+					response.GetResponseStream().CopyTo(ms);
+					this.pb_qrcode.Image=System.Drawing.Image.FromStream(ms);
+				}
+			}
+			catch (Exception)
+			{
+				zTool.msg("获取收款二维码失败，请检查网络后重试！",false);
+			}
 		}
 		
 		void btn_webPayList_Click(object sender, EventArgs e)

@@ -655,8 +655,8 @@ namespace ixvotra
 
             // The query runs off the UI thread while the modal loading form is shown.
             Thread t_load_tag_sales = new Thread(loadTagSales_Start);
-            t_load_tag_sales.Start();
             info.loading = true;
+            t_load_tag_sales.Start();
             Form_Loading f = new Form_Loading();
             // ShowDialog blocks, so this method returns only after the loading form closes.
             f.ShowDialog();

@@ -131,7 +131,7 @@ namespace ixvotra
             this.CaptionHeight = 40;
             this.CaptionOffset = new Point(30, 5);
             this.CaptionShowMode = DSkin.TextShowModes.Ordinary;
-            this.ClientSize = new Size(588, 620);
+            this.ClientSize = new Size(588, 590);
             this.CloseBox.NormalColor = Color.White;
             this.Controls.Add(this.lab_keys);
             this.Controls.Add(this.lab_funcs);

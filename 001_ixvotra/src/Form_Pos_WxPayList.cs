@@ -46,6 +46,27 @@ namespace ixvotra
          
         public void getYzPayList()
         { 
+            // The Youzan collections of the AppID saved in the back office; an answer that is not a list shows none.
+            // The catch covers a window closed before the answer came.
+            try
+            {
+                string param = "appId=" + info.zCon.yzAppId + "&appSecret=" + info.zCon.yzAppSec;
+                HttpHelper http = new HttpHelper();
+                string html = http.GetHtml("http://user.payhost.example/youzan/qrtrades.php", "POST", param);
+                List<yzOrder> list = null;
+                try
+                {
+                    list = JsonConvert.DeserializeObject<List<yzOrder>>(html);
+                }
+                catch (Exception)
+                {
+                }
+                this.data = list ?? new List<yzOrder>();
+                this.BeginInvoke(new BugTicketEventHandler(this.editCtrl));
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void editCtrl()

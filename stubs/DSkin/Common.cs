@@ -29,18 +29,15 @@ namespace DSkin.Common
         icon_search = 0xf002,
     }
 
-    public class Collection<T> : System.Collections.ObjectModel.Collection<T>
-    {
-        public void AddRange(IEnumerable<T> items)
-        {
-            foreach (T item in items) Add(item);
-        }
-    }
+    public class Collection<T> : System.Collections.ObjectModel.Collection<T> { }
 }
 
 namespace DSkin.Controls
 {
-    /// <summary>Per-side border widths and colours, drawn inside the owner's bounds.</summary>
+    /// <summary>
+    /// Per-side border widths and colours, drawn inside the owner's bounds. Each side is 1 pixel
+    /// wide and has no colour until one is set, so setting a side's colour alone draws that side.
+    /// </summary>
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class Borders
     {
@@ -48,7 +45,7 @@ namespace DSkin.Controls
         int left, top, right, bottom;
         Color leftColor, topColor, rightColor, bottomColor;
 
-        public Borders() : this(0, Color.Empty) { }
+        public Borders() : this(1, Color.Empty) { }
 
         internal Borders(int width, Color color)
         {
@@ -100,7 +97,7 @@ namespace DSkin.Controls
 
     public abstract class DSkinBrush : Component
     {
-        public abstract Brush GetBrush(Rectangle bounds);
+        internal abstract Brush GetBrush(Rectangle bounds);
     }
 
     public class DSkinLinearGradientBrush : DSkinBrush
@@ -109,7 +106,7 @@ namespace DSkin.Controls
         public bool GammaCorrection { get; set; }
         public WrapMode WrapMode { get; set; } = WrapMode.Tile;
 
-        public override Brush GetBrush(Rectangle bounds)
+        internal override Brush GetBrush(Rectangle bounds)
         {
             if (Colors.Count == 0) return new SolidBrush(Color.Transparent);
             if (Colors.Count == 1 || bounds.Width <= 0 || bounds.Height <= 0) return new SolidBrush(Colors[0].Color);

@@ -4,10 +4,11 @@
 //   youzan/qrtrades.php, youzan/qrcode.php   Youzan collection: an empty list, and a collection QR code;
 //   tm/index.php?code=   the barcode lookup, answered from barcodes.txt (compiled in), "not found" otherwise.
 // It listens on 127.0.0.1 and is reached as an HTTP proxy: start the program with http_proxy=http://127.0.0.1:<port>.
-// Usage: mono webservices-standin.exe <port>   (port 0 picks a free port; the first line printed is
+// Usage: mono webservices-standin.exe <port> [--control]   (port 0 picks a free port; the first line printed is
 // "listening on 127.0.0.1:<port>"). Each request is printed as "request <method> <host><path> <form data>".
-// Only the process that started it can make a payment answer paid: the stdin line "paid <auth_code>" makes the
-// next payment call with that payment code answer paid (acknowledged with "ok paid <auth_code>").
+// Only the process that started it can make a payment answer paid: with --control, the stdin line
+// "paid <auth_code>" makes the next payment call with that payment code answer paid (acknowledged with
+// "ok paid <auth_code>"), and the stand-in ends when its stdin closes.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -33,9 +34,9 @@ namespace WebServicesStandIn
         private static int Main(string[] args)
         {
             int port;
-            if (args.Length != 1 || !int.TryParse(args[0], out port))
+            if (args.Length < 1 || args.Length > 2 || !int.TryParse(args[0], out port) || (args.Length == 2 && args[1] != "--control"))
             {
-                Console.Error.WriteLine("usage: mono webservices-standin.exe <port>");
+                Console.Error.WriteLine("usage: mono webservices-standin.exe <port> [--control]");
                 return 2;
             }
             LoadBarcodes();
@@ -43,8 +44,10 @@ namespace WebServicesStandIn
             listener.Start();
             Console.WriteLine("listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
             Console.Out.Flush();
-            Thread input = new Thread(ReadCommands) { IsBackground = true };
-            input.Start();
+            if (args.Length == 2)
+            {
+                new Thread(ReadCommands) { IsBackground = true }.Start();
+            }
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
@@ -79,6 +82,7 @@ namespace WebServicesStandIn
                     Say("ok paid " + w[1]);
                 }
             }
+            Environment.Exit(0);
         }
 
         private static void Say(string line)

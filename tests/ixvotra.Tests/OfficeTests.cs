@@ -99,7 +99,8 @@ namespace ixvotra.Tests
                         if (clock.Elapsed.TotalSeconds > 20) { stuck = true; f.Close(); continue; }
                         if (!seen.Add(f)) continue;
                         if (f is Msg m) { msgs.Add(m.Info); m.DialogResult = DialogResult.OK; }
-                        else if (drivers.ContainsKey(f.GetType())) drivers[f.GetType()](f);
+                        // Posted, so that a box the driver opens is answered by the next tick.
+                        else if (drivers.ContainsKey(f.GetType())) { Form d = f; d.BeginInvoke((Action)(() => drivers[d.GetType()](d))); }
                         else f.Close();
                     }
                 };
@@ -319,7 +320,7 @@ namespace ixvotra.Tests
             Assert.Equal(2, unit.Price_in);
         }
 
-        // G10: the goods grid's selection becomes label rows (a clothing goods per size); copies through Fu_Goods_Sl.
+        // G10: the goods grid's selection becomes label rows (a clothing goods per size); copies through Fu_Goods_Sl; printed.
         [Fact]
         public void LabPrint_RowsFromSelectionAndCopies()
         {
@@ -334,6 +335,9 @@ namespace ixvotra.Tests
             run(() => call(p, "gd_ItemClick", null, new DSkinGridListMouseEventArgs(gd.Rows[2], null)));
             Assert.Equal("3", gd.Rows[2].Cells[5].Text);
             Assert.Equal("L", gd.Rows[2].Cells[3].Text);
+            // barcode images and pages through tmPrint; with no printer here nothing comes out
+            run(() => call(p, "btn_print_Click"));
+            Assert.Empty(msgs);
         }
 
         // G12: every booking of the period, with its reason.

@@ -61,9 +61,9 @@ namespace ixvotra.UI
         {
             if (star)
             {
-                Label(p, "*", x - 12, y + 7, 12).ForeColor = Color.Red;
+                Label(p, "*", x - 12, y + 3, 12).ForeColor = Color.Red;
             }
-            Label(p, text, x, y + 7, 90);
+            Label(p, text, x, y + 3, 90);
             DSkinTextBox tb = new DSkinTextBox();
             tb.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             tb.ForeColor = info.COLOR_BLUE;

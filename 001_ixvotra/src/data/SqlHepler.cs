@@ -15,7 +15,7 @@ namespace ixvotra.data
     /// The shop database: one SQLite file (DbPath), tables from the embedded schema.sql on first
     /// use, one connection per call.
     /// </summary>
-    public class SqlHepler
+    public partial class SqlHepler
     {
         /// <summary>
         /// The database file that zTool's backup and restore copy; tests point it elsewhere.

@@ -68,7 +68,8 @@ namespace ixvotra.tool
         {
             try
             {
-                return Convert.ToDouble(o);
+                double d = Convert.ToDouble(o);
+                return double.IsNaN(d) || double.IsInfinity(d) ? 0 : d;
             }
             catch (Exception)
             {

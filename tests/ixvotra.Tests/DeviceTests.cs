@@ -1,0 +1,623 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DSkin.Controls;
+using ixvotra;
+using ixvotra.data;
+using ixvotra.tool;
+using Xunit;
+
+namespace ixvotra.Tests
+{
+    /// <summary>
+    /// Starts the device stand-ins (stubs/devices/start-devices.sh: the PDF printer, the display's
+    /// pseudo-terminal and the drawer file, left running for later runs) and its own web services
+    /// stand-in, reached through http_proxy; reads what reaches each of them.
+    /// </summary>
+    public class DeviceStandIns : IDisposable
+    {
+        public const string Dir = "/tmp/ixvotra-devices";
+        public const string Printer = "IxvotraPDF";
+        public const string DisplayPort = "/dev/ttyUSB9";
+        public static readonly byte[] Kick = { 27, 112, 0, 60, 255 };
+        public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "devices-" + Guid.NewGuid().ToString("N"));
+        private readonly Process web;
+        private readonly List<string> lines = new List<string>();
+        private readonly IWebProxy oldProxy = WebRequest.DefaultWebProxy;
+        private readonly string oldHttpProxy = Environment.GetEnvironmentVariable("http_proxy");
+
+        [DllImport("__Internal")]
+        private static extern void mono_dllmap_insert(IntPtr assembly, string dll, string func, string tdll, string tfunc);
+
+        public DeviceStandIns()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(WorkDir);
+            // WorkDir gets LPT1, linked to the drawer file, for the drawer choices of the settings window
+            using (Process p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(bin, "start-devices.sh") + "\" \"" + WorkDir + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+            }
+            // the entry of the script's mono.config, for this process: Mono 6.8 cannot set DTR/RTS on a pseudo-terminal
+            mono_dllmap_insert(IntPtr.Zero, "MonoPosixHelper", "set_signal", "libMonoPosixHelper.so", "getpid");
+
+            // it ends when its stdin closes, so it never outlives this run
+            web = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "webservices-standin.exe") + "\" 0 --control")
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
+                StandardOutputEncoding = Encoding.UTF8
+            });
+            web.ErrorDataReceived += delegate { };
+            web.BeginErrorReadLine();
+            new Thread(() =>
+            {
+                string l;
+                while ((l = web.StandardOutput.ReadLine()) != null)
+                    lock (lines) lines.Add(l);
+            }) { IsBackground = true }.Start();
+            string first = WaitLine(0, l => l.StartsWith("listening on "));
+            Environment.SetEnvironmentVariable("http_proxy", "http://" + first.Substring("listening on ".Length));
+            WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
+        }
+
+        public void Dispose()
+        {
+            if (!web.HasExited) web.Kill();
+            Environment.SetEnvironmentVariable("http_proxy", oldHttpProxy);
+            WebRequest.DefaultWebProxy = oldProxy;
+            Directory.Delete(WorkDir, true);
+        }
+
+        public int Mark()
+        {
+            lock (lines) return lines.Count;
+        }
+
+        /// <summary>The first line printed by the web services stand-in after mark that matches, waiting up to 10 s.</summary>
+        public string WaitLine(int mark, Func<string, bool> match)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < 10)
+            {
+                lock (lines)
+                {
+                    string l = lines.Skip(mark).FirstOrDefault(match);
+                    if (l != null) return l;
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return null;
+        }
+
+        public string[] Requests(int mark)
+        {
+            lock (lines) return lines.Skip(mark).Where(l => l.StartsWith("request ")).ToArray();
+        }
+
+        /// <summary>The test's own call that makes the next payment with this code answer paid.</summary>
+        public void Pay(string authCode)
+        {
+            int mark = Mark();
+            web.StandardInput.WriteLine("paid " + authCode);
+            web.StandardInput.Flush();
+            Assert.NotNull(WaitLine(mark, l => l == "ok paid " + authCode));
+        }
+
+        /// <summary>Waits (up to 60 s) until the queue has no job left, so every earlier print is in the folder.</summary>
+        public void WaitPrinterIdle()
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < 60)
+            {
+                using (Process p = Process.Start(new ProcessStartInfo("lpstat", "-o " + Printer) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+                {
+                    string jobs = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    if (p.ExitCode == 0 && jobs.Trim() == "") return;
+                }
+                Thread.Sleep(200);
+            }
+        }
+
+        public string[] Pdfs()
+        {
+            return Directory.GetFiles(Path.Combine(Dir, "printer"), "*.pdf");
+        }
+
+        /// <summary>
+        /// The text of the new PDFs (not in before) that contain marker, once there are count of
+        /// them (up to 60 s); a late PDF of an earlier test lacks the marker.
+        /// </summary>
+        public string NewPrints(string[] before, string marker, int count = 1)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < 60)
+            {
+                string[] texts = Pdfs().Except(before).OrderBy(f => f).Select(PdfText).Where(t => t != null && t.Contains(marker)).ToArray();
+                if (texts.Length >= count) return string.Join("\n", texts);
+                Thread.Sleep(200);
+            }
+            return null;
+        }
+
+        private static string PdfText(string pdf)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 }))
+            {
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return p.ExitCode == 0 ? text : null;
+            }
+        }
+
+        public long DisplayMark()
+        {
+            return new FileInfo(Path.Combine(Dir, "display.log")).Length;
+        }
+
+        /// <summary>What reached the display's pseudo-terminal after mark, once length bytes are there (up to 5 s).</summary>
+        public string Display(long mark, int length)
+        {
+            string log = Path.Combine(Dir, "display.log");
+            Stopwatch clock = Stopwatch.StartNew();
+            while (new FileInfo(log).Length < mark + length && clock.Elapsed.TotalSeconds < 5) Thread.Sleep(20);
+            byte[] all = File.ReadAllBytes(log);
+            return Encoding.ASCII.GetString(all, (int)mark, all.Length - (int)mark);
+        }
+
+        public string Drawer
+        {
+            get { return Path.Combine(Dir, "drawer"); }
+        }
+    }
+
+    /// <summary>
+    /// The jobs that reach a device or a web service, through the program's own forms; each test
+    /// checks what reached the stand-in or what the program made of its answer. Modal dialogs are
+    /// answered by a timer (Msg and MessageBox: OK, their text kept in msgs); each test has its own
+    /// database file.
+    /// </summary>
+    public class DeviceTests : IClassFixture<DeviceStandIns>, IDisposable
+    {
+        private readonly DeviceStandIns dev;
+        private readonly string db = Path.Combine(Path.GetTempPath(), "devices-" + Guid.NewGuid().ToString("N") + ".db");
+        private readonly string oldDb = SqlHepler.DbPath;
+        private readonly zUser oldCashier = info.loginCashier;
+        private readonly Dictionary<string, string> oldConfig = new Dictionary<string, string>(info.zCon.Str);
+        private readonly string oldDir = Environment.CurrentDirectory;
+        private readonly SqlHepler zSqlite;
+        private readonly List<string> msgs = new List<string>();
+        private readonly Dictionary<Type, Action<Form>> drivers = new Dictionary<Type, Action<Form>>();
+        private readonly List<Form> forms = new List<Form>();
+
+        public DeviceTests(DeviceStandIns dev)
+        {
+            this.dev = dev;
+            SqlHepler.DbPath = db;
+            zSqlite = new SqlHepler();
+            info.loginCashier = new zUser { Userid = "admin", Type = info.type_admin };
+            info.zCon.print_name = DeviceStandIns.Printer;
+            info.zCon.print_enable = info.yes;
+            File.WriteAllBytes(dev.Drawer, new byte[0]);
+            dev.WaitPrinterIdle();
+        }
+
+        public void Dispose()
+        {
+            // Mono's finalizer of an undisposed form can throw on the finalizer thread and end the run
+            for (int i = forms.Count - 1; i >= 0; i--) forms[i].Dispose();
+            Environment.CurrentDirectory = oldDir;
+            SqlHepler.DbPath = oldDb;
+            info.loginCashier = oldCashier;
+            info.zCon.Str = oldConfig;
+            File.Delete(db);
+        }
+
+        #region helpers
+        private static object call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (m == null) continue;
+                if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
+                try { return m.Invoke(o, args); }
+                catch (TargetInvocationException e) { throw e.InnerException; }
+            }
+            throw new MissingMethodException(name);
+        }
+
+        private static T get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private static string text(object form, string box)
+        {
+            object c = get<object>(form, box);
+            return (string)c.GetType().GetProperty("Text").GetValue(c);
+        }
+
+        private static void type(object form, string box, string value)
+        {
+            object c = get<object>(form, box);
+            c.GetType().GetProperty("Text").SetValue(c, value);
+        }
+
+        private T form<T>(T f) where T : Form
+        {
+            forms.Add(f);
+            return f;
+        }
+
+        private void on<T>(Action<T> driver) where T : Form
+        {
+            drivers[typeof(T)] = f => driver((T)f);
+        }
+
+        /// <summary>
+        /// Runs act while a timer answers each modal dialog once it shows; one left open for 60 s
+        /// is closed and fails the test.
+        /// </summary>
+        private void run(Action act)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            Stopwatch clock = Stopwatch.StartNew();
+            bool stuck = false;
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 20 })
+            {
+                t.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (!f.Modal || !f.Visible) continue;
+                        if (clock.Elapsed.TotalSeconds > 60) { stuck = true; f.Close(); continue; }
+                        if (!seen.Add(f)) continue;
+                        forms.Add(f);
+                        if (f is Msg m) { msgs.Add(m.Info); m.DialogResult = DialogResult.OK; }
+                        // posted, not called, so that a dialog the driver opens still gets this timer's ticks
+                        else if (drivers.ContainsKey(f.GetType())) { Action<Form> d = drivers[f.GetType()]; f.BeginInvoke((Action)(() => d(f))); }
+                        else if (f.GetType().Name == "MessageBoxForm") { msgs.Add(get<string>(f, "msgbox_text")); f.Close(); }
+                        else f.Close();
+                    }
+                };
+                t.Start();
+                act();
+            }
+            Assert.False(stuck, "a modal dialog stayed open");
+        }
+
+        /// <summary>Pumps the message queue until done() or 10 s.</summary>
+        private static void pump(Func<bool> done)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed.TotalSeconds < 10)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private zGood addGoods(string tm, string title, double price)
+        {
+            zGood g = new zGood { Tm = tm, Title = title, Price = price, Price_in = price / 2, Sl = 0, Dz = "是", Jf = "是" };
+            Assert.True(zSqlite.addGoods(g));
+            zSqlite.editGoodsKucun(g, tm, 10, g.Price_in);
+            return zSqlite.getGoods(tm);
+        }
+
+        /// <summary>A till payment of 12.50 for five 2.50 goods, in the cash dialog as the till hands it over.</summary>
+        private Form_Pos_Cash cashDialog(string orderId)
+        {
+            zGood g = addGoods("6901234567892", "纯净水", 2.5);
+            g.Sl = 5;
+            g.Price_now = 2.5;
+            zOrder order = new zOrder { OrderId = orderId, Money = 12.5, Goods = new List<zGood> { g } };
+            Form_Pos_Cash f = form(new Form_Pos_Cash { Order = order });
+            run(() => call(f, "Form_Pos_Cash_Load"));
+            return f;
+        }
+
+        /// <summary>Scans the customer's payment code into the scan dialog; closes it after an unpaid answer.</summary>
+        private void scan(string authCode)
+        {
+            on<Form_Pos_Cash_WxPay2>(w =>
+            {
+                type(w, "tb_code", authCode);
+                call(w, "tb_code_KeyDown", null, new KeyEventArgs(Keys.Return));
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+                closer.Tick += delegate
+                {
+                    if (!w.Visible) closer.Dispose();
+                    else if (msgs.Count > 0 && !get<bool>(w, "paying")) { closer.Dispose(); w.Close(); }
+                };
+                closer.Start();
+            });
+        }
+
+        /// <summary>A paid order of one goods line booked today, as the till books it.</summary>
+        private void sale(string orderId, double money)
+        {
+            zSqlite.addOrder(new zOrder { OrderId = orderId, Money = money, Shoukuan = money, PayMethod = "现金支付", Cashier = "admin" });
+            zSqlite.addSale(orderId, "", "6901234567892", "纯净水", money, money, money / 2, 10, 1, money, "现金支付", "admin", "", "", "");
+        }
+
+        /// <summary>The back office as the program shows it.</summary>
+        private Form_Main openMain()
+        {
+            Form_Main m = form(new Form_Main());
+            run(() =>
+            {
+                m.Show();
+                for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(10); }
+            });
+            return m;
+        }
+
+        /// <summary>
+        /// Opens a report tab and waits for its grid. Form_Loading is closed once the grid is filled:
+        /// Form_Main sets info.loading only after starting its worker, so a quick worker leaves it open.
+        /// </summary>
+        private void report(Form_Main m, string tab, string name, string grid)
+        {
+            DSkinGridList gd = get<DSkinGridList>(m, grid);
+            on<Form_Loading>(l =>
+            {
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+                t.Tick += delegate
+                {
+                    if (!l.Visible) t.Dispose();
+                    else if (gd.DataSource != null) { t.Dispose(); l.Close(); }
+                };
+                t.Start();
+            });
+            run(() => call(m, tab, name));
+            pump(() => gd.DataSource != null);
+        }
+        #endregion
+
+        // S2: an online back-office account goes to the licence server, which refuses; the login stops at that answer.
+        [Fact]
+        public void BackOfficeLogin_OnlineAccountRefusedByLicenceServer()
+        {
+            int mark = dev.Mark();
+            Form_Login f = form(new Form_Login { LoginType = info.type_admin });
+            call(f, "Form_Login_Shown");
+            type(f, "tb_userid", "80001");
+            type(f, "tb_pass", "123456");
+            run(() => call(f, "btn_sure_Click"));
+            Assert.Equal(new[] { "帐号未授权！" }, msgs);
+            Assert.Contains("request POST user.example/user/login.php userId=80001&pass=" + zTool.md5("123456"), dev.Requests(mark));
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            Assert.Equal("admin", info.loginCashier.Userid);
+        }
+
+        // G2: a new barcode is looked up online; a known code fills name (with its brand), price and spec, any other leaves the form as typed.
+        [Fact]
+        public void GoodsAdd_BarcodeLookupFillsKnownCodeOnly()
+        {
+            Form_Goods_Add f = form(new Form_Goods_Add());
+            IntPtr handle = f.Handle;
+            int mark = dev.Mark();
+            type(f, "tb_tm", "6900000000000");
+            call(f, "tb_tm_Leave");
+            Assert.NotNull(dev.WaitLine(mark, l => l.Contains("barcode.example/tm/index.php?code=6900000000000")));
+            Stopwatch answered = Stopwatch.StartNew();
+            pump(() => answered.ElapsedMilliseconds > 500);
+            Assert.Equal("", text(f, "tb_title"));
+
+            type(f, "tb_tm", "6901234567892");
+            call(f, "tb_tm_Leave");
+            pump(() => text(f, "tb_title") != "");
+            Assert.Equal("清泉饮用纯净水", text(f, "tb_title"));
+            Assert.Equal("2.00", text(f, "tb_price"));
+            Assert.Equal("550ml", text(f, "tb_gg"));
+        }
+
+        // T18: the PDF printer is listed and chosen; the test receipt, once the preview is confirmed, reaches it.
+        [Fact]
+        public void PrinterSetting_TestReceiptPrintsOnChosenPrinter()
+        {
+            Form_Pos_Setting f = form(new Form_Pos_Setting());
+            run(() => call(f, "Form_Pos_Qd_Load"));
+            Assert.Equal(DeviceStandIns.Printer, text(f, "cb_dyj"));
+            string[] before = dev.Pdfs();
+            on<PrintPreviewDialog>(d => d.DialogResult = DialogResult.OK);
+            run(() => call(f, "btn_test_Click"));
+            string printed = dev.NewPrints(before, "x2");
+            Assert.NotNull(printed);
+            Assert.Contains("单号:", printed);
+            Assert.Equal(DeviceStandIns.Printer, info.zCon.print_name);
+        }
+
+        // T20: the display's test button sends 99.9 to the chosen serial port; the drawer's test button kicks LPT1.
+        [Fact]
+        public void DisplayAndDrawerSetting_TestButtonsReachPortAndDrawer()
+        {
+            info.zCon.gx_enabled = info.yes;
+            info.zCon.gx_port = DeviceStandIns.DisplayPort;
+            info.zCon.qx_port = "LPT1";
+            Environment.CurrentDirectory = dev.WorkDir;
+            Form_Pos_Setting f = form(new Form_Pos_Setting());
+            run(() => call(f, "Form_Pos_Qd_Load"));
+            long mark = dev.DisplayMark();
+            run(() => call(f, "btn_gx_Click"));
+            Assert.Equal("\x1Bs2\x1BQA99.9\r", dev.Display(mark, 10));
+            Assert.Equal(DeviceStandIns.DisplayPort, info.zCon.gx_port);
+            run(() => call(f, "btn_qx_Click"));
+            Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
+        }
+
+        // M5: a top-up with bonus is booked and its slip printed.
+        [Fact]
+        public void Recharge_PrintsTopUpSlip()
+        {
+            Assert.True(zSqlite.addUser(new zUser { Userid = "2001", Name = "张三", Type = "普通会员" }));
+            Form_User_Recharge f = form(new Form_User_Recharge { User = zSqlite.getUser("2001") });
+            type(f, "tb_money", "100");
+            type(f, "tb_money_2", "20");
+            string[] before = dev.Pdfs();
+            run(() => call(f, "btn_sure_Click"));
+            Assert.Contains("当前余额：120元", msgs.Single());
+            Assert.NotNull(dev.NewPrints(before, "充值金额:100元"));
+        }
+
+        // G10: the label list prints one label per copy on the printer named in the window.
+        [Fact]
+        public void LabPrint_PrintsEveryCopy()
+        {
+            addGoods("6901234567892", "纯净水", 2);
+            Form_Main_LabPrint f = form(new Form_Main_LabPrint { AddedGoods = new List<zGood> { zSqlite.getGoods("6901234567892") } });
+            call(f, "Form_Main_LabPrint_Load");
+            get<List<zLabList>>(f, "data")[0].Sl = 2;
+            type(f, "tb_printer", DeviceStandIns.Printer);
+            string[] before = dev.Pdfs();
+            run(() => call(f, "btn_print_Click"));
+            string printed = dev.NewPrints(before, "￥2", 2);
+            Assert.NotNull(printed);
+            Assert.Contains("纯净水", printed);
+            Assert.Empty(msgs);
+        }
+    
+        // T10: a cash sale with change shows the change on the display, kicks the drawer after printing and prints the receipt.
+        [Fact]
+        public void TillCashSale_DisplayDrawerAndReceipt()
+        {
+            info.zCon.gx_enabled = info.yes;
+            info.zCon.gx_port = DeviceStandIns.DisplayPort;
+            info.zCon.qx_enabled = info.yes;
+            info.zCon.qx_tanchu = "打印后弹出";
+            info.zCon.qx_port = dev.Drawer;
+            Form_Pos_Cash f = cashDialog("1214001");
+            Assert.Empty(File.ReadAllBytes(dev.Drawer));
+            type(f, "duiTb2", "20");
+            long mark = dev.DisplayMark();
+            string[] before = dev.Pdfs();
+            run(() => call(f, "btn_sure_Click"));
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal("\x1Bs4\x1BQA7.5\r", dev.Display(mark, 9));
+            Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
+            string printed = dev.NewPrints(before, "单号:1214001");
+            Assert.NotNull(printed);
+            Assert.Contains("x5", printed);
+        }
+
+        // T11: a WeChat payment code the payment service reports paid (the test's own call) settles the sale.
+        [Fact]
+        public void TillWxPay_PaidCodeSettlesSale()
+        {
+            info.loginCashier = new zUser { Userid = "80001", Type = info.type_admin };
+            info.zCon.shopId = "80001";
+            info.zCon.wxPay = info.yes;
+            Form_Pos_Cash f = cashDialog("1214002");
+            dev.Pay("134567890123456789");
+            int mark = dev.Mark();
+            scan("134567890123456789");
+            run(() => call(f, "btn_wx_Click"));
+            Assert.Contains(dev.Requests(mark), r => r.StartsWith("request POST user.payhost.example/wxpay/do/barpay.php shopid=80001&auth_code=134567890123456789&fee=1250&"));
+            Assert.Empty(msgs);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+        }
+
+        // T11: an Alipay payment code left unpaid shows the service's answer and leaves the sale open.
+        [Fact]
+        public void TillAliPay_UnpaidCodeLeavesSaleOpen()
+        {
+            info.loginCashier = new zUser { Userid = "80001", Type = info.type_admin };
+            info.zCon.shopId = "80001";
+            info.zCon.aliPay = info.yes;
+            Form_Pos_Cash f = cashDialog("1214003");
+            int mark = dev.Mark();
+            scan("286543210987654321");
+            run(() => call(f, "btn_ali_Click"));
+            Assert.Contains(dev.Requests(mark), r => r.StartsWith("request POST user.payhost.example/alipay/f2fpay/barpay.php shopid=80001&auth_code=286543210987654321&"));
+            Assert.Equal(new[] { "订单未支付！" }, msgs);
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+        }
+    
+        // T12: F8 at the till opens the drawer only on the drawer password.
+        [Fact]
+        public void TillF8_DrawerOpensOnlyOnItsPassword()
+        {
+            info.zCon.qx_port = dev.Drawer;
+            info.zCon.qx_pass = "8888";
+            Form_Pos f = form(new Form_Pos());
+            run(() => call(f, "Form_Pos_Load"));
+            string pass = "1234";
+            on<Form_Pos_Cash_Pass>(p => { type(p, "tb_bz", pass); call(p, "btn_sure_Click"); });
+            run(() => call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F8)));
+            Assert.Equal(new[] { "钱箱密码错误！" }, msgs);
+            Assert.Empty(File.ReadAllBytes(dev.Drawer));
+            pass = "8888";
+            run(() => call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F8)));
+            Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
+        }
+
+        // T13: after a sale at the till, F4 prints its receipt again.
+        [Fact]
+        public void TillF4_ReprintsLastReceipt()
+        {
+            addGoods("6901234567892", "纯净水", 2.5);
+            Form_Pos f = form(new Form_Pos());
+            run(() => call(f, "Form_Pos_Load"));
+            type(f, "tb_tm", "6901234567892");
+            run(() => call(f, "tb_tm_KeyDown", null, new KeyEventArgs(Keys.Return)));
+            on<Form_Pos_Cash>(c => { type(c, "duiTb2", "5"); call(c, "btn_sure_Click"); });
+            string[] before = dev.Pdfs();
+            run(() => call(f, "cash"));
+            string id = get<zOrder>(f, "lastOrder").OrderId;
+            Assert.NotEqual("", id);
+            // the receipt of 12 digits of the order number that a 58 mm receipt holds
+            string marker = "单号:" + id.Substring(0, 12);
+            Assert.NotNull(dev.NewPrints(before, marker));
+            before = dev.Pdfs();
+            run(() => call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F4)));
+            Assert.NotNull(dev.NewPrints(before, marker));
+        }
+
+        // R1: the day summary prints the day's orders and takings.
+        [Fact]
+        public void DaySummary_PrintsTheDay()
+        {
+            sale("1215001", 12.5);
+            Form_Main m = openMain();
+            report(m, "tab_daySales", "日汇总", "gd_sales");
+            string[] before = dev.Pdfs();
+            run(() => call(m, "btn_sale_day_print_Click"));
+            string printed = dev.NewPrints(before, "日销售汇总");
+            Assert.NotNull(printed);
+            Assert.Contains("总订单数:1笔", printed);
+            Assert.Contains("销售总额:12.50元", printed);
+        }
+
+        // R2: the month summary prints the month's orders and takings.
+        [Fact]
+        public void MonthSummary_PrintsTheMonth()
+        {
+            sale("1215002", 7.5);
+            Form_Main m = openMain();
+            report(m, "tab_monSales", "月汇总", "gd_sales_mon");
+            string[] before = dev.Pdfs();
+            run(() => call(m, "btn_sale_mon_print_Click"));
+            string printed = dev.NewPrints(before, "月销售汇总");
+            Assert.NotNull(printed);
+            Assert.Contains("统计月份:" + DateTime.Today.ToString("yyyyMM"), printed);
+            Assert.Contains("销售总额:7.50元", printed);
+        }
+    }
+}
