@@ -95,6 +95,8 @@ namespace ixvotra
                 g.Jf = info.yes;
                 g.Cdate = DateTime.Now.ToString(info.shortDateType);
                 g.Sl = 0;
+                // A clothing shop lists and sells goods by their sizes: one-size, like Fu_Goods_Add.
+                if (info.zCon.mchType == MchType.fuzhuang) g.Sizes.Items.Add(new zYifu("统一", "均码", 0) { Tm = g.Tm + "0" });
                 double kc = zTool.ConvertToDouble(this.cell(r, "库存"));
                 string log = "导入成功";
                 if (g.Tm == "" || g.Title == "" || g.Price <= 0)
@@ -111,7 +113,7 @@ namespace ixvotra
                     if (kc > 0)
                     {
                         g.JinBz = "导入商品";
-                        this.zSqlite.editGoodsKucun(g, g.Tm, kc, g.Price_in);
+                        this.zSqlite.editGoodsKucun(g, g.Sizes.Items.Count > 0 ? g.Sizes.Items[0].Tm : g.Tm, kc, g.Price_in);
                     }
                 }
                 this.tb_info.AppendText("[" + (i + 1) + "]" + g.Tm + " " + g.Title + "：" + log + "\r\n");

@@ -1,8 +1,5 @@
 using DSkin.Controls;
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
+using ixvotra.UI;
 
 namespace ixvotra
 {
@@ -10,9 +7,10 @@ namespace ixvotra
     /// The order's note: Info comes in as the current note and goes out as the edited one; Cancel
     /// and Esc leave it as it was.
     /// </summary>
-    public class Form_Pos_Cash_Bz : MyForm
+    public class Form_Pos_Cash_Bz : zBox
     {
         private string info = "";
+        private DSkinTextBox tb_bz;
 
         public string Info
         {
@@ -20,172 +18,16 @@ namespace ixvotra
             set { info = value; }
         }
 
-        public Form_Pos_Cash_Bz()
+        public Form_Pos_Cash_Bz() : base("订单备注", 161, "确定", "取消")
         {
-            InitializeComponent();
+            tb_bz = Entry(22, 338, "请输入订单备注");
+            Load += delegate { tb_bz.Text = info; };
         }
 
-        private void Form_Pos_Cash_Bz_Load(object sender, EventArgs e)
-        {
-            tb_bz.Text = info;
-        }
-
-        private void Form_Pos_Cash_Bz_Shown(object sender, EventArgs e)
-        {
-            tb_bz.Focus();
-        }
-
-        private void btn_sure_Click(object sender, EventArgs e)
+        protected override bool Sure()
         {
             info = tb_bz.Text.Trim();
-            this.DialogResult = DialogResult.OK;
-            this.Close();
+            return true;
         }
-
-        private void btn_cancle_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
-        private void tb_bz_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btn_sure_Click(sender, e);
-            }
-        }
-
-        private IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.dSkinPanel1 = new DSkinPanel();
-            this.btn_cancle = new DSkinButton();
-            this.btn_sure = new DSkinButton();
-            this.dSkinPanel2 = new DSkinPanel();
-            this.tb_bz = new DSkinTextBox();
-            this.dSkinPanel1.SuspendLayout();
-            this.dSkinPanel2.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // dSkinPanel1
-            // 
-            this.dSkinPanel1.BackColor = Color.WhiteSmoke;
-            this.dSkinPanel1.Borders.TopColor = Color.Silver;
-            this.dSkinPanel1.Controls.Add(this.btn_cancle);
-            this.dSkinPanel1.Controls.Add(this.btn_sure);
-            this.dSkinPanel1.Dock = DockStyle.Bottom;
-            this.dSkinPanel1.Name = "dSkinPanel1";
-            this.dSkinPanel1.Size = new Size(380, 54);
-            this.dSkinPanel1.TabIndex = 1;
-            // 
-            // btn_cancle
-            // 
-            this.btn_cancle.BaseColor = Color.FromArgb(166, 159, 135);
-            this.btn_cancle.ButtonBorderColor = Color.FromArgb(166, 159, 135);
-            this.btn_cancle.ButtonBorderWidth = 1;
-            this.btn_cancle.DialogResult = DialogResult.Cancel;
-            this.btn_cancle.Font = new Font("宋体", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btn_cancle.ForeColor = Color.White;
-            this.btn_cancle.IsPureColor = true;
-            this.btn_cancle.Location = new Point(70, 9);
-            this.btn_cancle.Name = "btn_cancle";
-            this.btn_cancle.Radius = 10;
-            this.btn_cancle.ShowButtonBorder = true;
-            this.btn_cancle.Size = new Size(120, 35);
-            this.btn_cancle.TabIndex = 2;
-            this.btn_cancle.Text = "取消";
-            this.btn_cancle.Click += new EventHandler(this.btn_cancle_Click);
-            // 
-            // btn_sure
-            // 
-            this.btn_sure.BaseColor = Color.FromArgb(255, 85, 85);
-            this.btn_sure.ButtonBorderColor = Color.FromArgb(255, 85, 85);
-            this.btn_sure.ButtonBorderWidth = 1;
-            this.btn_sure.DialogResult = DialogResult.OK;
-            this.btn_sure.Font = new Font("宋体", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btn_sure.ForeColor = Color.White;
-            this.btn_sure.IsPureColor = true;
-            this.btn_sure.Location = new Point(210, 9);
-            this.btn_sure.Name = "btn_sure";
-            this.btn_sure.Radius = 10;
-            this.btn_sure.ShowButtonBorder = true;
-            this.btn_sure.Size = new Size(150, 35);
-            this.btn_sure.TabIndex = 1;
-            this.btn_sure.Text = "确定";
-            this.btn_sure.Click += new EventHandler(this.btn_sure_Click);
-            // 
-            // dSkinPanel2
-            // 
-            this.dSkinPanel2.BackColor = Color.Transparent;
-            this.dSkinPanel2.Controls.Add(this.tb_bz);
-            this.dSkinPanel2.Dock = DockStyle.Fill;
-            this.dSkinPanel2.Name = "dSkinPanel2";
-            this.dSkinPanel2.Size = new Size(380, 69);
-            this.dSkinPanel2.TabIndex = 0;
-            // 
-            // tb_bz
-            // 
-            this.tb_bz.BitmapCache = false;
-            this.tb_bz.Font = new Font("宋体", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.tb_bz.Location = new Point(22, 17);
-            this.tb_bz.Name = "tb_bz";
-            this.tb_bz.Size = new Size(338, 29);
-            this.tb_bz.TabIndex = 0;
-            this.tb_bz.TransparencyKey = Color.Empty;
-            this.tb_bz.WaterFont = new Font("宋体", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.tb_bz.WaterText = "请输入订单备注";
-            this.tb_bz.WaterTextOffset = new Point(7, 7);
-            this.tb_bz.KeyDown += new KeyEventHandler(this.tb_bz_KeyDown);
-            // 
-            // Form_Pos_Cash_Bz
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.BorderColor = Color.FromArgb(0, 153, 203);
-            this.BorderWidth = 5;
-            this.CancelButton = this.btn_cancle;
-            this.CanResize = false;
-            this.CaptionBackColors = new Color[] { Color.FromArgb(0, 153, 203) };
-            this.CaptionColor = Color.White;
-            this.CaptionOffset = new Point(3, 3);
-            this.CaptionShowMode = DSkin.TextShowModes.Ordinary;
-            this.ClientSize = new Size(388, 161);
-            this.CloseBox.NormalColor = Color.White;
-            this.Controls.Add(this.dSkinPanel2);
-            this.Controls.Add(this.dSkinPanel1);
-            this.DoubleClickMaximized = false;
-            this.DrawIcon = false;
-            this.EnableAnimation = false;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "Form_Pos_Cash_Bz";
-            this.Radius = 10;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "订单备注";
-            this.Load += new EventHandler(this.Form_Pos_Cash_Bz_Load);
-            this.Shown += new EventHandler(this.Form_Pos_Cash_Bz_Shown);
-            this.dSkinPanel1.ResumeLayout(false);
-            this.dSkinPanel2.ResumeLayout(false);
-            this.dSkinPanel2.PerformLayout();
-            this.ResumeLayout(false);
-        }
-
-        private DSkinPanel dSkinPanel1;
-        private DSkinPanel dSkinPanel2;
-        private DSkinButton btn_sure;
-        private DSkinButton btn_cancle;
-        private DSkinTextBox tb_bz;
     }
 }

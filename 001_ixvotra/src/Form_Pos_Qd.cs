@@ -1,28 +1,22 @@
-using DSkin.Controls;
-using ixvotra.data;
 using ixvotra.tool;
-using System;
+using ixvotra.UI;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace ixvotra
 {
     /// <summary>
     /// The held orders: Data comes in as the till's list and goes back without the orders that
-    /// were recalled or deleted here; Order is the recalled one, or null.
+    /// were recalled or deleted here; Order is the recalled one, or null. Delete deletes.
     /// </summary>
-    public class Form_Pos_Qd : MyForm
+    public class Form_Pos_Qd : zPick
     {
-        private List<zOrder> data = new List<zOrder>();
         private zOrder order = null;
 
         internal List<zOrder> Data
         {
-            get { return data; }
-            set { data = value; }
+            get { return (List<zOrder>)list; }
+            set { list = value; }
         }
 
         internal zOrder Order
@@ -31,279 +25,40 @@ namespace ixvotra
             set { order = value; }
         }
 
-        public Form_Pos_Qd()
+        public Form_Pos_Qd() : base("取单", "取单", "请先选择一个订单！")
         {
-            InitializeComponent();
+            list = new List<zOrder>();
+            zDialog.Column(gd, "挂单时间", "Time", 170);
+            zDialog.Column(gd, "会员", "UserId", 100);
+            zDialog.Column(gd, "金额¥", "Money", 80);
+            zDialog.Column(gd, "备注", "Bz", 200);
+            SecondButton("删除", delegate { del(); });
+            KeyDown += Form_Pos_Qd_KeyDown;
         }
 
-        private void Form_Pos_Qd_Load(object sender, EventArgs e)
-        {
-            gd.ColumnHeaderBrush = bh1;
-            gd.ColumnHeaderHoverBrush = bh2;
-            gd.ColumnHeaderPressBrush = bh2;
-            gd.Columns.Clear();
-            DSkinGridListColumn col = new DSkinGridListColumn();
-            col.Name = "挂单时间";
-            col.Width = 170;
-            col.DataPropertyName = "Time";
-            gd.Columns.Add(col);
-            col = new DSkinGridListColumn();
-            col.Name = "会员";
-            col.Width = 100;
-            col.DataPropertyName = "UserId";
-            gd.Columns.Add(col);
-            col = new DSkinGridListColumn();
-            col.Name = "金额¥";
-            col.Width = 80;
-            col.DataPropertyName = "Money";
-            gd.Columns.Add(col);
-            col = new DSkinGridListColumn();
-            col.Name = "备注";
-            col.Width = 200;
-            col.DataPropertyName = "Bz";
-            gd.Columns.Add(col);
-            bind();
-        }
-
-        private void bind()
-        {
-            gd.DataSource = data;
-            gd.DataBind();
-            if (data.Count > 0)
-            {
-                gd.SelectedItem = gd.Rows[0];
-            }
-        }
-
-        private void Form_Pos_Qd_Shown(object sender, EventArgs e)
-        {
-            gd.Focus();
-        }
-
-        /// <summary>
-        /// KeyPreview is on: Up and Down wrap around, Enter recalls, Delete deletes, Esc closes.
-        /// </summary>
         private void Form_Pos_Qd_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Escape)
-            {
-                Close();
-            }
-            if (e.KeyCode == Keys.Enter)
-            {
-                sure();
-            }
             if (e.KeyCode == Keys.Delete)
             {
                 del();
             }
-            if (e.KeyCode == Keys.Up && gd.Rows.Count > 0)
-            {
-                int i = zTool.getGdSeleted(gd) - 1;
-                if (i < 0) { i = gd.Rows.Count - 1; }
-                gd.SelectedItem = gd.Rows[i];
-            }
-            if (e.KeyCode == Keys.Down && gd.Rows.Count > 0)
-            {
-                int i = zTool.getGdSeleted(gd) + 1;
-                if (i >= gd.Rows.Count) { i = 0; }
-                gd.SelectedItem = gd.Rows[i];
-            }
+            keys(e);
         }
 
-        private void btn_sure_Click(object sender, EventArgs e)
+        protected override void Picked(int i)
         {
-            sure();
-        }
-
-        private void gd_ItemDoubleClick(object sender, DSkinGridListMouseEventArgs e)
-        {
-            sure();
-        }
-
-        private void btn_del_Click(object sender, EventArgs e)
-        {
-            del();
-        }
-
-        private void sure()
-        {
-            int i = zTool.getGdSeleted(gd);
-            if (i < 0)
-            {
-                zTool.msg("请先选择一个订单！");
-                return;
-            }
-            order = data[i];
-            data.RemoveAt(i);
-            this.DialogResult = DialogResult.OK;
-            Close();
+            order = Data[i];
+            Data.RemoveAt(i);
         }
 
         private void del()
         {
-            int i = zTool.getGdSeleted(gd);
-            if (i < 0)
+            int i = Selected();
+            if (i >= 0 && zTool.msg("确定删除此挂单？", true))
             {
-                zTool.msg("请先选择一个订单！");
-                return;
-            }
-            if (zTool.msg("确定删除此挂单？", true))
-            {
-                data.RemoveAt(i);
+                Data.RemoveAt(i);
                 bind();
             }
         }
-
-        private IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            BlendColor blendColor1 = new BlendColor();
-            BlendColor blendColor2 = new BlendColor();
-            this.dSkinPanel2 = new DSkinPanel();
-            this.btn_del = new DSkinButton();
-            this.btn_sure = new DSkinButton();
-            this.gd = new DSkinGridList();
-            this.bh1 = new DSkinLinearGradientBrush();
-            this.bh2 = new DSkinLinearGradientBrush();
-            this.dSkinPanel2.SuspendLayout();
-            ((ISupportInitialize)(this.gd)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // dSkinPanel2
-            // 
-            this.dSkinPanel2.BackColor = Color.Transparent;
-            this.dSkinPanel2.Borders.TopColor = Color.Silver;
-            this.dSkinPanel2.Controls.Add(this.btn_del);
-            this.dSkinPanel2.Controls.Add(this.btn_sure);
-            this.dSkinPanel2.Dock = DockStyle.Bottom;
-            this.dSkinPanel2.Name = "dSkinPanel2";
-            this.dSkinPanel2.Size = new Size(562, 74);
-            this.dSkinPanel2.TabIndex = 1;
-            // 
-            // btn_del
-            // 
-            this.btn_del.BaseColor = Color.FromArgb(166, 159, 135);
-            this.btn_del.ButtonBorderColor = Color.FromArgb(166, 159, 135);
-            this.btn_del.ButtonBorderWidth = 1;
-            this.btn_del.Font = new Font("宋体", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btn_del.ForeColor = Color.White;
-            this.btn_del.IsPureColor = true;
-            this.btn_del.Location = new Point(304, 23);
-            this.btn_del.Name = "btn_del";
-            this.btn_del.Radius = 3;
-            this.btn_del.ShowButtonBorder = true;
-            this.btn_del.Size = new Size(91, 35);
-            this.btn_del.TabIndex = 10;
-            this.btn_del.TabStop = false;
-            this.btn_del.Text = "删除";
-            this.btn_del.Click += new EventHandler(this.btn_del_Click);
-            // 
-            // btn_sure
-            // 
-            this.btn_sure.BaseColor = Color.FromArgb(203, 99, 110);
-            this.btn_sure.ButtonBorderColor = Color.FromArgb(203, 99, 110);
-            this.btn_sure.ButtonBorderWidth = 1;
-            this.btn_sure.Font = new Font("宋体", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btn_sure.ForeColor = Color.White;
-            this.btn_sure.IsPureColor = true;
-            this.btn_sure.Location = new Point(426, 23);
-            this.btn_sure.Name = "btn_sure";
-            this.btn_sure.Radius = 3;
-            this.btn_sure.ShowButtonBorder = true;
-            this.btn_sure.Size = new Size(120, 35);
-            this.btn_sure.TabIndex = 9;
-            this.btn_sure.TabStop = false;
-            this.btn_sure.Text = "取单";
-            this.btn_sure.Click += new EventHandler(this.btn_sure_Click);
-            // 
-            // gd
-            // 
-            this.gd.Borders.AllColor = Color.FromArgb(180, 211, 216);
-            this.gd.ColumnHeight = 40;
-            this.gd.Dock = DockStyle.Fill;
-            this.gd.DoubleItemsBackColor = Color.Transparent;
-            this.gd.EnabledOrder = false;
-            this.gd.EnablePage = false;
-            this.gd.ForeColor = Color.Black;
-            this.gd.GridLineColor = Color.FromArgb(180, 211, 216);
-            this.gd.HeaderFont = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.gd.HeaderForeColor = Color.FromArgb(0, 153, 203);
-            this.gd.Name = "gd";
-            this.gd.RowHeight = 40;
-            this.gd.SelectedItemsBackColor = Color.FromArgb(51, 153, 255);
-            this.gd.Size = new Size(562, 274);
-            this.gd.TabIndex = 8;
-            this.gd.ItemDoubleClick += new EventHandler<DSkinGridListMouseEventArgs>(this.gd_ItemDoubleClick);
-            // 
-            // bh1
-            // 
-            blendColor1.Color = Color.FromArgb(214, 232, 236);
-            blendColor1.Position = 1F;
-            this.bh1.Colors.AddRange(new BlendColor[] { blendColor1 });
-            this.bh1.GammaCorrection = false;
-            this.bh1.WrapMode = WrapMode.Tile;
-            // 
-            // bh2
-            // 
-            blendColor2.Color = Color.Transparent;
-            blendColor2.Position = 1F;
-            this.bh2.Colors.AddRange(new BlendColor[] { blendColor2 });
-            this.bh2.GammaCorrection = false;
-            this.bh2.WrapMode = WrapMode.Tile;
-            // 
-            // Form_Pos_Qd
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.WhiteSmoke;
-            this.BorderColor = Color.FromArgb(0, 153, 203);
-            this.BorderWidth = 5;
-            this.CanResize = false;
-            this.CaptionBackColors = new Color[] { Color.FromArgb(0, 153, 203) };
-            this.CaptionCenter = true;
-            this.CaptionColor = Color.White;
-            this.CaptionFont = new Font("宋体", 14.25F, FontStyle.Bold);
-            this.CaptionHeight = 40;
-            this.CaptionOffset = new Point(30, 5);
-            this.CaptionShowMode = DSkin.TextShowModes.Ordinary;
-            this.ClientSize = new Size(570, 472);
-            this.CloseBox.NormalColor = Color.White;
-            this.Controls.Add(this.gd);
-            this.Controls.Add(this.dSkinPanel2);
-            this.DoubleClickMaximized = false;
-            this.DrawIcon = false;
-            this.EnableAnimation = false;
-            this.KeyPreview = true;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "Form_Pos_Qd";
-            this.Radius = 10;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "取单";
-            this.Load += new EventHandler(this.Form_Pos_Qd_Load);
-            this.Shown += new EventHandler(this.Form_Pos_Qd_Shown);
-            this.KeyDown += new KeyEventHandler(this.Form_Pos_Qd_KeyDown);
-            this.dSkinPanel2.ResumeLayout(false);
-            ((ISupportInitialize)(this.gd)).EndInit();
-            this.ResumeLayout(false);
-        }
-
-        private DSkinPanel dSkinPanel2;
-        private DSkinButton btn_sure;
-        private DSkinButton btn_del;
-        private DSkinGridList gd;
-        private DSkinLinearGradientBrush bh1;
-        private DSkinLinearGradientBrush bh2;
     }
 }

@@ -20,6 +20,7 @@ namespace ixvotra
         private DSkinTextBox tb_name;
         private DSkinTextBox tb_phone;
         private DSkinTextBox tb_address;
+        private DSkinCheckBox cb_fuzhuang;
         private DSkinButton btn_sure;
 
         public Form_Reg()
@@ -77,6 +78,9 @@ namespace ixvotra
             u.Pass = zTool.md5(pass);
             if (this.zSqlite.addCashier(u))
             {
+                // The shop type (zCon.mchType) is chosen with the shop's admin account.
+                info.zCon.mchType = this.cb_fuzhuang.Checked ? MchType.fuzhuang : MchType.chaoshi;
+                this.zSqlite.saveConfig(info.zCon.Str);
                 zTool.msg("管理员帐号创建成功！", false);
                 base.DialogResult = DialogResult.OK;
                 base.Close();
@@ -110,8 +114,15 @@ namespace ixvotra
             this.tb_pass.KeyPress += new KeyPressEventHandler(this.tb_userid_KeyPress);
             this.tb_pass2.KeyPress += new KeyPressEventHandler(this.tb_userid_KeyPress);
             this.tb_phone.KeyPress += new KeyPressEventHandler(this.tb_phone_KeyPress);
-            this.btn_sure = zDialog.Button(this, "创建帐号", zDialog.Red, 30, 310, 390, 44, new EventHandler(this.btn_sure_Click));
-            zDialog.Skin(this, "创建管理员帐号", 450, 375);
+            this.cb_fuzhuang = new DSkinCheckBox();
+            this.cb_fuzhuang.Text = "服装店（商品按颜色、尺码管理）";
+            this.cb_fuzhuang.ForeColor = info.COLOR_BLUE;
+            this.cb_fuzhuang.Location = new Point(120, 295);
+            this.cb_fuzhuang.Size = new Size(300, 24);
+            this.cb_fuzhuang.Checked = info.zCon.mchType == MchType.fuzhuang;
+            base.Controls.Add(this.cb_fuzhuang);
+            this.btn_sure = zDialog.Button(this, "创建帐号", zDialog.Red, 30, 330, 390, 44, new EventHandler(this.btn_sure_Click));
+            zDialog.Skin(this, "创建管理员帐号", 450, 395);
             base.Name = "Form_Reg";
             base.ResumeLayout(false);
         }

@@ -18,31 +18,37 @@ namespace ixvotra.UI
 
         public static void Skin(MyForm f, string caption, int w, int h)
         {
+            Frame(f, caption, w, h);
+            f.CaptionCenter = true;
+            f.CaptionFont = new Font("宋体", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 134);
+            f.CaptionHeight = 40;
+            f.CaptionShowMode = TextShowModes.Ordinary;
+            f.KeyPreview = true;
+            f.ShadowColor = Color.DimGray;
+            f.ShadowWidth = 3;
+            // Escape closes every dialog, as in the first commit's dialogs.
+            f.KeyDown += delegate (object s, KeyEventArgs e) { if (e.KeyCode == Keys.Escape) f.Close(); };
+        }
+
+        /// <summary>The blue caption and border of every small dialog (Skin's and zBox's).</summary>
+        public static void Frame(MyForm f, string caption, int w, int h)
+        {
             f.BackColor = Color.White;
             f.BorderColor = info.COLOR_BLUE;
             f.BorderWidth = 5;
             f.CanResize = false;
             f.CaptionBackColors = new Color[] { info.COLOR_BLUE };
-            f.CaptionCenter = true;
             f.CaptionColor = Color.White;
-            f.CaptionFont = new Font("宋体", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 134);
-            f.CaptionHeight = 40;
-            f.CaptionShowMode = TextShowModes.Ordinary;
             f.ClientSize = new Size(w, h);
             f.CloseBox.NormalColor = Color.White;
             f.DoubleClickMaximized = false;
             f.DrawIcon = false;
             f.EnableAnimation = false;
-            f.KeyPreview = true;
             f.MaximizeBox = false;
             f.MinimizeBox = false;
             f.Radius = 10;
-            f.ShadowColor = Color.DimGray;
-            f.ShadowWidth = 3;
             f.StartPosition = FormStartPosition.CenterParent;
             f.Text = caption;
-            // Escape closes every dialog, as in the first commit's dialogs.
-            f.KeyDown += delegate (object s, KeyEventArgs e) { if (e.KeyCode == Keys.Escape) f.Close(); };
         }
 
         public static DSkinLabel Label(Control p, string text, int x, int y, int w)

@@ -93,7 +93,8 @@ namespace ixvotra.data
                         string name = r.GetName(i);
                         if (!row.ContainsKey(name))
                         {
-                            row[name] = r.GetValue(i);
+                            // Mono.Data.Sqlite hands REAL columns back as float (17.4 -> 17.3999996).
+                            row[name] = r.GetValue(i) is float ? r.GetDouble(i) : r.GetValue(i);
                         }
                     }
                     list.Add(row);
@@ -930,7 +931,9 @@ namespace ixvotra.data
         {
             string sql = "select o.*, (select total(refund) from sale s where s.orderid=o.orderid) as refund from orders o where 1=1";
             if (days > 0) sql += " and o.time>=@t";
-            if (!string.IsNullOrEmpty(keyword)) sql += " and (o.orderid like '%'||@k||'%' or o.userid like '%'||@k||'%')";
+            // The slip list's search box offers 订单号/条码/商品名称 (order, barcode, goods name).
+            if (!string.IsNullOrEmpty(keyword)) sql += " and (o.orderid like '%'||@k||'%' or o.userid like '%'||@k||'%'" +
+                " or o.orderid in (select orderid from sale where tm like '%'||@k||'%' or title like '%'||@k||'%'))";
             sql += " order by o.id desc";
             return query(sql, "@t", time(DateTime.Today.AddDays(1 - days)), "@k", keyword).ConvertAll(mapOrder);
         }
