@@ -7,4 +7,4 @@ cd "$(dirname "$0")"
 dotnet build stubs/WebServices/WebServices.csproj -nologo -v q >/dev/null && dotnet build 001_ixvotra/ixvotra.csproj -nologo -v q >/dev/null || exit 1
 bin=001_ixvotra/bin/Debug/net48
 stubs/devices/start-devices.sh "$(pwd)/$bin" || exit 1
-cd $bin && MONO_IOMAP=all MONO_CONFIG=/tmp/ixvotra-devices/mono.config http_proxy=http://127.0.0.1:8790 mono pos.exe "$@"
+cd $bin && LANG=zh_CN.UTF-8 FONTCONFIG_FILE=$(cd ../../../.. && pwd)/stubs/fonts/fonts.conf MONO_IOMAP=all MONO_CONFIG=/tmp/ixvotra-devices/mono.config http_proxy=http://127.0.0.1:8790 mono pos.exe "$@"

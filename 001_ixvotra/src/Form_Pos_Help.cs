@@ -47,7 +47,7 @@ namespace ixvotra
             this.lab_keys.ForeColor = Color.FromArgb(0, 153, 203);
             this.lab_keys.Location = new Point(30, 60);
             this.lab_keys.Name = "lab_keys";
-            this.lab_keys.Size = new Size(150, 500);
+            this.lab_keys.Size = new Size(150, 470);
             this.lab_keys.TabIndex = 0;
             this.lab_keys.Text = "收银台\r\n"
                 + "F1\r\nF2\r\nF3\r\nF4\r\nF5\r\nF8\r\nF9 / PageUp\r\nF10 / PageDown\r\nF11\r\nF12\r\n"
@@ -60,7 +60,7 @@ namespace ixvotra
             this.lab_funcs.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             this.lab_funcs.Location = new Point(190, 60);
             this.lab_funcs.Name = "lab_funcs";
-            this.lab_funcs.Size = new Size(380, 500);
+            this.lab_funcs.Size = new Size(380, 470);
             this.lab_funcs.TabIndex = 1;
             this.lab_funcs.Text = "\r\n"
                 + "商品条码（扫码、拼音码、货号）\r\n"
