@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
@@ -184,27 +183,18 @@ namespace ixvotra.Tests
     /// <summary>
     /// The jobs that reach a device or a web service, through the program's own forms; each test
     /// checks what reached the stand-in or what the program made of its answer. Modal dialogs are
-    /// answered by a timer (Msg and MessageBox: OK, their text kept in msgs); each test has its own
+    /// answered by Dialogs (Msg and MessageBox: OK, their text kept in Msgs); each test has its own
     /// database file.
     /// </summary>
-    public class DeviceTests : IClassFixture<DeviceStandIns>, IDisposable
+    public class DeviceTests : TempDb, IClassFixture<DeviceStandIns>
     {
         private readonly DeviceStandIns dev;
-        private readonly string db = Path.Combine(Path.GetTempPath(), "devices-" + Guid.NewGuid().ToString("N") + ".db");
-        private readonly string oldDb = SqlHepler.DbPath;
-        private readonly zUser oldCashier = info.loginCashier;
-        private readonly Dictionary<string, string> oldConfig = new Dictionary<string, string>(info.zCon.Str);
         private readonly string oldDir = Environment.CurrentDirectory;
-        private readonly SqlHepler zSqlite;
-        private readonly List<string> msgs = new List<string>();
-        private readonly Dictionary<Type, Action<Form>> drivers = new Dictionary<Type, Action<Form>>();
-        private readonly List<Form> forms = new List<Form>();
+        private readonly Dialogs dialogs = new Dialogs { Seconds = 60, CloseOthers = true };
 
-        public DeviceTests(DeviceStandIns dev)
+        public DeviceTests(DeviceStandIns dev) : base("devices")
         {
             this.dev = dev;
-            SqlHepler.DbPath = db;
-            zSqlite = new SqlHepler();
             info.loginCashier = new zUser { Userid = "admin", Type = info.type_admin };
             info.zCon.print_name = DeviceStandIns.Printer;
             info.zCon.print_enable = info.yes;
@@ -212,105 +202,19 @@ namespace ixvotra.Tests
             dev.WaitPrinterIdle();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             // Mono's finalizer of an undisposed form can throw on the finalizer thread and end the run
-            for (int i = forms.Count - 1; i >= 0; i--) forms[i].Dispose();
+            for (int i = dialogs.Forms.Count - 1; i >= 0; i--) dialogs.Forms[i].Dispose();
             Environment.CurrentDirectory = oldDir;
-            SqlHepler.DbPath = oldDb;
-            info.loginCashier = oldCashier;
-            info.zCon.Str = oldConfig;
-            File.Delete(db);
+            base.Dispose();
         }
 
         #region helpers
-        private static object call(object o, string name, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (m == null) continue;
-                if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
-                try { return m.Invoke(o, args); }
-                catch (TargetInvocationException e) { throw e.InnerException; }
-            }
-            throw new MissingMethodException(name);
-        }
-
-        private static T get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
-        }
-
-        private static string text(object form, string box)
-        {
-            object c = get<object>(form, box);
-            return (string)c.GetType().GetProperty("Text").GetValue(c);
-        }
-
-        private static void type(object form, string box, string value)
-        {
-            object c = get<object>(form, box);
-            c.GetType().GetProperty("Text").SetValue(c, value);
-        }
-
         private T form<T>(T f) where T : Form
         {
-            forms.Add(f);
+            dialogs.Forms.Add(f);
             return f;
-        }
-
-        private void on<T>(Action<T> driver) where T : Form
-        {
-            drivers[typeof(T)] = f => driver((T)f);
-        }
-
-        /// <summary>
-        /// Runs act while a timer answers each modal dialog once it shows; one left open for 60 s
-        /// is closed and fails the test.
-        /// </summary>
-        private void run(Action act)
-        {
-            HashSet<Form> seen = new HashSet<Form>();
-            Stopwatch clock = Stopwatch.StartNew();
-            bool stuck = false;
-            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 20 })
-            {
-                t.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        if (!f.Modal || !f.Visible) continue;
-                        if (clock.Elapsed.TotalSeconds > 60) { stuck = true; f.Close(); continue; }
-                        if (!seen.Add(f)) continue;
-                        forms.Add(f);
-                        if (f is Msg m) { msgs.Add(m.Info); m.DialogResult = DialogResult.OK; }
-                        // posted, not called, so that a dialog the driver opens still gets this timer's ticks
-                        else if (drivers.ContainsKey(f.GetType())) { Action<Form> d = drivers[f.GetType()]; f.BeginInvoke((Action)(() => d(f))); }
-                        else if (f.GetType().Name == "MessageBoxForm") { msgs.Add(get<string>(f, "msgbox_text")); f.Close(); }
-                        else f.Close();
-                    }
-                };
-                t.Start();
-                act();
-            }
-            Assert.False(stuck, "a modal dialog stayed open");
-        }
-
-        /// <summary>Pumps the message queue until done() or 10 s.</summary>
-        private static void pump(Func<bool> done)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed.TotalSeconds < 10)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         private zGood addGoods(string tm, string title, double price)
@@ -329,22 +233,22 @@ namespace ixvotra.Tests
             g.Price_now = 2.5;
             zOrder order = new zOrder { OrderId = orderId, Money = 12.5, Goods = new List<zGood> { g } };
             Form_Pos_Cash f = form(new Form_Pos_Cash { Order = order });
-            run(() => call(f, "Form_Pos_Cash_Load"));
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_Cash_Load"));
             return f;
         }
 
         /// <summary>Scans the customer's payment code into the scan dialog; closes it after an unpaid answer.</summary>
         private void scan(string authCode)
         {
-            on<Form_Pos_Cash_WxPay2>(w =>
+            dialogs.On<Form_Pos_Cash_WxPay2>(w =>
             {
-                type(w, "tb_code", authCode);
-                call(w, "tb_code_KeyDown", null, new KeyEventArgs(Keys.Return));
+                Ui.Type(w, "tb_code", authCode);
+                Ui.Call(w, "tb_code_KeyDown", null, new KeyEventArgs(Keys.Return));
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
                 closer.Tick += delegate
                 {
                     if (!w.Visible) closer.Dispose();
-                    else if (msgs.Count > 0 && !get<bool>(w, "paying")) { closer.Dispose(); w.Close(); }
+                    else if (dialogs.Msgs.Count > 0 && !Ui.Get<bool>(w, "paying")) { closer.Dispose(); w.Close(); }
                 };
                 closer.Start();
             });
@@ -361,11 +265,7 @@ namespace ixvotra.Tests
         private Form_Main openMain()
         {
             Form_Main m = form(new Form_Main());
-            run(() =>
-            {
-                m.Show();
-                for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(10); }
-            });
+            dialogs.Run(() => Ui.Show(m));
             return m;
         }
 
@@ -375,8 +275,8 @@ namespace ixvotra.Tests
         /// </summary>
         private void report(Form_Main m, string tab, string name, string grid)
         {
-            DSkinGridList gd = get<DSkinGridList>(m, grid);
-            on<Form_Loading>(l =>
+            DSkinGridList gd = Ui.Get<DSkinGridList>(m, grid);
+            dialogs.On<Form_Loading>(l =>
             {
                 System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
                 t.Tick += delegate
@@ -386,8 +286,8 @@ namespace ixvotra.Tests
                 };
                 t.Start();
             });
-            run(() => call(m, tab, name));
-            pump(() => gd.DataSource != null);
+            dialogs.Run(() => Ui.Call(m, tab, name));
+            Ui.Pump(() => gd.DataSource != null, 10);
         }
         #endregion
 
@@ -397,11 +297,11 @@ namespace ixvotra.Tests
         {
             int mark = dev.Mark();
             Form_Login f = form(new Form_Login { LoginType = info.type_admin });
-            call(f, "Form_Login_Shown");
-            type(f, "tb_userid", "80001");
-            type(f, "tb_pass", "123456");
-            run(() => call(f, "btn_sure_Click"));
-            Assert.Equal(new[] { "帐号未授权！" }, msgs);
+            Ui.Call(f, "Form_Login_Shown");
+            Ui.Type(f, "tb_userid", "80001");
+            Ui.Type(f, "tb_pass", "123456");
+            dialogs.Run(() => Ui.Call(f, "btn_sure_Click"));
+            Assert.Equal(new[] { "帐号未授权！" }, dialogs.Msgs);
             Assert.Contains("request POST user.example/user/login.php userId=80001&pass=" + zTool.md5("123456"), dev.Requests(mark));
             Assert.NotEqual(DialogResult.OK, f.DialogResult);
             Assert.Equal("admin", info.loginCashier.Userid);
@@ -414,19 +314,19 @@ namespace ixvotra.Tests
             Form_Goods_Add f = form(new Form_Goods_Add());
             IntPtr handle = f.Handle;
             int mark = dev.Mark();
-            type(f, "tb_tm", "6900000000000");
-            call(f, "tb_tm_Leave");
+            Ui.Type(f, "tb_tm", "6900000000000");
+            Ui.Call(f, "tb_tm_Leave");
             Assert.NotNull(dev.WaitLine(mark, l => l.Contains("barcode.example/tm/index.php?code=6900000000000")));
             Stopwatch answered = Stopwatch.StartNew();
-            pump(() => answered.ElapsedMilliseconds > 500);
-            Assert.Equal("", text(f, "tb_title"));
+            Ui.Pump(() => answered.ElapsedMilliseconds > 500, 10);
+            Assert.Equal("", Ui.Text(f, "tb_title"));
 
-            type(f, "tb_tm", "6901234567892");
-            call(f, "tb_tm_Leave");
-            pump(() => text(f, "tb_title") != "");
-            Assert.Equal("清泉饮用纯净水", text(f, "tb_title"));
-            Assert.Equal("2.00", text(f, "tb_price"));
-            Assert.Equal("550ml", text(f, "tb_gg"));
+            Ui.Type(f, "tb_tm", "6901234567892");
+            Ui.Call(f, "tb_tm_Leave");
+            Ui.Pump(() => Ui.Text(f, "tb_title") != "", 10);
+            Assert.Equal("清泉饮用纯净水", Ui.Text(f, "tb_title"));
+            Assert.Equal("2.00", Ui.Text(f, "tb_price"));
+            Assert.Equal("550ml", Ui.Text(f, "tb_gg"));
         }
 
         // T18: the PDF printer is listed and chosen; the test receipt, once the preview is confirmed, reaches it.
@@ -434,11 +334,11 @@ namespace ixvotra.Tests
         public void PrinterSetting_TestReceiptPrintsOnChosenPrinter()
         {
             Form_Pos_Setting f = form(new Form_Pos_Setting());
-            run(() => call(f, "Form_Pos_Qd_Load"));
-            Assert.Equal(DeviceStandIns.Printer, text(f, "cb_dyj"));
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_Qd_Load"));
+            Assert.Equal(DeviceStandIns.Printer, Ui.Text(f, "cb_dyj"));
             string[] before = dev.Pdfs();
-            on<PrintPreviewDialog>(d => d.DialogResult = DialogResult.OK);
-            run(() => call(f, "btn_test_Click"));
+            dialogs.On<PrintPreviewDialog>(d => d.DialogResult = DialogResult.OK);
+            dialogs.Run(() => Ui.Call(f, "btn_test_Click"));
             string printed = dev.NewPrints(before, "x2");
             Assert.NotNull(printed);
             Assert.Contains("单号:", printed);
@@ -454,12 +354,12 @@ namespace ixvotra.Tests
             info.zCon.qx_port = "LPT1";
             Environment.CurrentDirectory = dev.WorkDir;
             Form_Pos_Setting f = form(new Form_Pos_Setting());
-            run(() => call(f, "Form_Pos_Qd_Load"));
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_Qd_Load"));
             long mark = dev.DisplayMark();
-            run(() => call(f, "btn_gx_Click"));
+            dialogs.Run(() => Ui.Call(f, "btn_gx_Click"));
             Assert.Equal("\x1Bs2\x1BQA99.9\r", dev.Display(mark, 10));
             Assert.Equal(DeviceStandIns.DisplayPort, info.zCon.gx_port);
-            run(() => call(f, "btn_qx_Click"));
+            dialogs.Run(() => Ui.Call(f, "btn_qx_Click"));
             Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
         }
 
@@ -469,11 +369,11 @@ namespace ixvotra.Tests
         {
             Assert.True(zSqlite.addUser(new zUser { Userid = "2001", Name = "张三", Type = "普通会员" }));
             Form_User_Recharge f = form(new Form_User_Recharge { User = zSqlite.getUser("2001") });
-            type(f, "tb_money", "100");
-            type(f, "tb_money_2", "20");
+            Ui.Type(f, "tb_money", "100");
+            Ui.Type(f, "tb_money_2", "20");
             string[] before = dev.Pdfs();
-            run(() => call(f, "btn_sure_Click"));
-            Assert.Contains("当前余额：120元", msgs.Single());
+            dialogs.Run(() => Ui.Call(f, "btn_sure_Click"));
+            Assert.Contains("当前余额：120元", dialogs.Msgs.Single());
             Assert.NotNull(dev.NewPrints(before, "充值金额:100元"));
         }
 
@@ -483,15 +383,15 @@ namespace ixvotra.Tests
         {
             addGoods("6901234567892", "纯净水", 2);
             Form_Main_LabPrint f = form(new Form_Main_LabPrint { AddedGoods = new List<zGood> { zSqlite.getGoods("6901234567892") } });
-            call(f, "Form_Main_LabPrint_Load");
-            get<List<zLabList>>(f, "data")[0].Sl = 2;
-            type(f, "tb_printer", DeviceStandIns.Printer);
+            Ui.Call(f, "Form_Main_LabPrint_Load");
+            Ui.Get<List<zLabList>>(f, "data")[0].Sl = 2;
+            Ui.Type(f, "tb_printer", DeviceStandIns.Printer);
             string[] before = dev.Pdfs();
-            run(() => call(f, "btn_print_Click"));
+            dialogs.Run(() => Ui.Call(f, "btn_print_Click"));
             string printed = dev.NewPrints(before, "￥2", 2);
             Assert.NotNull(printed);
             Assert.Contains("纯净水", printed);
-            Assert.Empty(msgs);
+            Assert.Empty(dialogs.Msgs);
         }
     
         // T10: a cash sale with change shows the change on the display, kicks the drawer after printing and prints the receipt.
@@ -505,10 +405,10 @@ namespace ixvotra.Tests
             info.zCon.qx_port = dev.Drawer;
             Form_Pos_Cash f = cashDialog("1214001");
             Assert.Empty(File.ReadAllBytes(dev.Drawer));
-            type(f, "duiTb2", "20");
+            Ui.Type(f, "duiTb2", "20");
             long mark = dev.DisplayMark();
             string[] before = dev.Pdfs();
-            run(() => call(f, "btn_sure_Click"));
+            dialogs.Run(() => Ui.Call(f, "btn_sure_Click"));
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal("\x1Bs4\x1BQA7.5\r", dev.Display(mark, 9));
             Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
@@ -528,9 +428,9 @@ namespace ixvotra.Tests
             dev.Pay("134567890123456789");
             int mark = dev.Mark();
             scan("134567890123456789");
-            run(() => call(f, "btn_wx_Click"));
+            dialogs.Run(() => Ui.Call(f, "btn_wx_Click"));
             Assert.Contains(dev.Requests(mark), r => r.StartsWith("request POST user.payhost.example/wxpay/do/barpay.php shopid=80001&auth_code=134567890123456789&fee=1250&"));
-            Assert.Empty(msgs);
+            Assert.Empty(dialogs.Msgs);
             Assert.Equal(DialogResult.OK, f.DialogResult);
         }
 
@@ -544,9 +444,9 @@ namespace ixvotra.Tests
             Form_Pos_Cash f = cashDialog("1214003");
             int mark = dev.Mark();
             scan("286543210987654321");
-            run(() => call(f, "btn_ali_Click"));
+            dialogs.Run(() => Ui.Call(f, "btn_ali_Click"));
             Assert.Contains(dev.Requests(mark), r => r.StartsWith("request POST user.payhost.example/alipay/f2fpay/barpay.php shopid=80001&auth_code=286543210987654321&"));
-            Assert.Equal(new[] { "订单未支付！" }, msgs);
+            Assert.Equal(new[] { "订单未支付！" }, dialogs.Msgs);
             Assert.NotEqual(DialogResult.OK, f.DialogResult);
         }
     
@@ -557,14 +457,14 @@ namespace ixvotra.Tests
             info.zCon.qx_port = dev.Drawer;
             info.zCon.qx_pass = "8888";
             Form_Pos f = form(new Form_Pos());
-            run(() => call(f, "Form_Pos_Load"));
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_Load"));
             string pass = "1234";
-            on<Form_Pos_Cash_Pass>(p => { type(p, "tb_bz", pass); call(p, "btn_sure_Click"); });
-            run(() => call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F8)));
-            Assert.Equal(new[] { "钱箱密码错误！" }, msgs);
+            dialogs.On<Form_Pos_Cash_Pass>(p => { Ui.Type(p, "tb_bz", pass); Ui.Call(p, "btn_sure_Click"); });
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F8)));
+            Assert.Equal(new[] { "钱箱密码错误！" }, dialogs.Msgs);
             Assert.Empty(File.ReadAllBytes(dev.Drawer));
             pass = "8888";
-            run(() => call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F8)));
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F8)));
             Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
         }
 
@@ -574,19 +474,19 @@ namespace ixvotra.Tests
         {
             addGoods("6901234567892", "纯净水", 2.5);
             Form_Pos f = form(new Form_Pos());
-            run(() => call(f, "Form_Pos_Load"));
-            type(f, "tb_tm", "6901234567892");
-            run(() => call(f, "tb_tm_KeyDown", null, new KeyEventArgs(Keys.Return)));
-            on<Form_Pos_Cash>(c => { type(c, "duiTb2", "5"); call(c, "btn_sure_Click"); });
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_Load"));
+            Ui.Type(f, "tb_tm", "6901234567892");
+            dialogs.Run(() => Ui.Call(f, "tb_tm_KeyDown", null, new KeyEventArgs(Keys.Return)));
+            dialogs.On<Form_Pos_Cash>(c => { Ui.Type(c, "duiTb2", "5"); Ui.Call(c, "btn_sure_Click"); });
             string[] before = dev.Pdfs();
-            run(() => call(f, "cash"));
-            string id = get<zOrder>(f, "lastOrder").OrderId;
+            dialogs.Run(() => Ui.Call(f, "cash"));
+            string id = Ui.Get<zOrder>(f, "lastOrder").OrderId;
             Assert.NotEqual("", id);
             // the receipt of 12 digits of the order number that a 58 mm receipt holds
             string marker = "单号:" + id.Substring(0, 12);
             Assert.NotNull(dev.NewPrints(before, marker));
             before = dev.Pdfs();
-            run(() => call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F4)));
+            dialogs.Run(() => Ui.Call(f, "Form_Pos_KeyDown", null, new KeyEventArgs(Keys.F4)));
             Assert.NotNull(dev.NewPrints(before, marker));
         }
 
@@ -598,7 +498,7 @@ namespace ixvotra.Tests
             Form_Main m = openMain();
             report(m, "tab_daySales", "日汇总", "gd_sales");
             string[] before = dev.Pdfs();
-            run(() => call(m, "btn_sale_day_print_Click"));
+            dialogs.Run(() => Ui.Call(m, "btn_sale_day_print_Click"));
             string printed = dev.NewPrints(before, "日销售汇总");
             Assert.NotNull(printed);
             Assert.Contains("总订单数:1笔", printed);
@@ -613,7 +513,7 @@ namespace ixvotra.Tests
             Form_Main m = openMain();
             report(m, "tab_monSales", "月汇总", "gd_sales_mon");
             string[] before = dev.Pdfs();
-            run(() => call(m, "btn_sale_mon_print_Click"));
+            dialogs.Run(() => Ui.Call(m, "btn_sale_mon_print_Click"));
             string printed = dev.NewPrints(before, "月销售汇总");
             Assert.NotNull(printed);
             Assert.Contains("统计月份:" + DateTime.Today.ToString("yyyyMM"), printed);

@@ -16,42 +16,28 @@ namespace ixvotra.Tests
     /// The goods and stock jobs of the back office as its left menu, buttons and goods context
     /// menu reach them. Each test has its own database file.
     /// </summary>
-    public class GoodsJobTests : IDisposable
+    public class GoodsJobTests : TempDb
     {
-        private readonly string db = Path.Combine(Path.GetTempPath(), "goods-" + Guid.NewGuid().ToString("N") + ".db");
-        private readonly string oldDb = SqlHepler.DbPath;
-        private readonly zConfig oldCon = info.zCon;
-        private readonly zUser oldCashier = info.loginCashier;
-        private readonly SqlHepler zSqlite;
         private readonly Dialogs dialogs = new Dialogs();
         private Form_Main main;
 
-        public GoodsJobTests()
+        public GoodsJobTests() : base("goods")
         {
-            SqlHepler.DbPath = db;
-            zSqlite = new SqlHepler();
             info.zCon = new zConfig();
             info.loginCashier = new zUser { Userid = "admin", Name = "小店", Type = info.type_admin };
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             if (main != null) main.Dispose();
-            SqlHepler.DbPath = oldDb;
-            info.zCon = oldCon;
-            info.loginCashier = oldCashier;
-            File.Delete(db);
+            base.Dispose();
         }
 
         #region helpers
         private void openMain()
         {
             main = new Form_Main();
-            dialogs.Run(() =>
-            {
-                main.Show();
-                Ui.Pump(() => false, 1);
-            });
+            dialogs.Run(() => Ui.Show(main));
         }
 
         private void click(string handler, params object[] args)

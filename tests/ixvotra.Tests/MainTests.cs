@@ -1,11 +1,7 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DSkin.Controls;
-using DSkin.DirectUI;
 using ixvotra;
 using ixvotra.data;
 using Xunit;
@@ -17,94 +13,42 @@ namespace ixvotra.Tests
     /// its goods, member and report tabs rest on, through its own handlers. Reports wait behind
     /// Form_Loading, which closes itself; any other modal dialog fails the test.
     /// </summary>
-    public class MainTests : IDisposable
+    public class MainTests : TempDb
     {
-        private readonly string db = Path.Combine(Path.GetTempPath(), "main-" + Guid.NewGuid().ToString("N") + ".db");
-        private readonly string oldDb = SqlHepler.DbPath;
-        private readonly zUser oldCashier = info.loginCashier;
-        private readonly System.Collections.Generic.Dictionary<string, string> oldCon = info.zCon.Str;
-        private readonly SqlHepler zSqlite;
         private Form_Main main;
 
-        public MainTests()
+        public MainTests() : base("main")
         {
-            SqlHepler.DbPath = db;
-            zSqlite = new SqlHepler();
             info.zCon.Str = zSqlite.getConfig(new zConfig().Str);
             info.loginCashier = new zUser { Userid = "admin", Name = "小店", Type = info.type_admin };
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             if (main != null) main.Dispose();
-            SqlHepler.DbPath = oldDb;
-            info.loginCashier = oldCashier;
-            info.zCon.Str = oldCon;
-            File.Delete(db);
+            base.Dispose();
         }
 
         #region helpers
-        private static object call(object o, string name, params object[] args)
-        {
-            MethodInfo m = o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
-            try { return m.Invoke(o, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        private static T get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        /// <summary>Runs act; a modal dialog other than Form_Loading, or one open for 20 s, is closed and fails the test.</summary>
+        /// <summary>Runs act; a modal dialog other than Form_Loading, or one open for 20 s, fails the test.</summary>
         private static void run(Action act)
         {
-            Stopwatch clock = Stopwatch.StartNew();
-            string stuck = null;
-            using (Timer t = new Timer { Interval = 20 })
-            {
-                t.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        if (!f.Modal || !f.Visible) continue;
-                        if (f is Form_Loading && clock.Elapsed.TotalSeconds < 20) continue;
-                        stuck = f.GetType().Name + " " + f.Text;
-                        f.Close();
-                    }
-                };
-                t.Start();
-                act();
-            }
-            Assert.True(stuck == null, "a modal dialog opened: " + stuck);
+            Dialogs dialogs = new Dialogs();
+            dialogs.Run(act);
+            Assert.True(dialogs.Shown.Count == 0, "a modal dialog opened: " + string.Join(", ", dialogs.Shown));
         }
 
         /// <summary>Shows the back office as the program does and lets its Load and Shown run.</summary>
         private Form_Main open()
         {
             main = new Form_Main();
-            run(() =>
-            {
-                main.Show();
-                for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-            });
+            run(() => Ui.Show(main));
             return main;
         }
 
-        /// <summary>Clicks the left-menu entry with this text, as the mouse does.</summary>
         private void menu(string text)
         {
-            DSkinListBox list = get<DSkinListBox>(main, "dSkinListBox1");
-            DuiBaseControl item = list.Items.First(x => x.Text == text);
-            MethodInfo down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            MethodInfo up = typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic);
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, item.Left + 5, item.Top + 5, 0);
-            run(() =>
-            {
-                down.Invoke(list, new object[] { e });
-                up.Invoke(list, new object[] { e });
-            });
+            run(() => Ui.Menu(main, text));
         }
 
         private void addGoods(string tm, params string[] sizes)
@@ -131,9 +75,9 @@ namespace ixvotra.Tests
             addGoods("6901234567890");
             info.zCon.Jf = 5;
             open();
-            Assert.Equal("5", get<DSkinTextBox>(main, "tb_jf").Text);
-            Assert.Equal("小店", get<DSkinTextBox>(main, "tb_shopName").Text);
-            DSkinTabControl tab = get<DSkinTabControl>(main, "tab");
+            Assert.Equal("5", Ui.Get<DSkinTextBox>(main, "tb_jf").Text);
+            Assert.Equal("小店", Ui.Get<DSkinTextBox>(main, "tb_shopName").Text);
+            DSkinTabControl tab = Ui.Get<DSkinTabControl>(main, "tab");
 
             menu("系统设置");
             menu("店铺设置");
@@ -142,9 +86,9 @@ namespace ixvotra.Tests
             menu("商品管理");
             menu("商品浏览");
             Assert.Equal("商品浏览", tab.SelectedTab.Name);
-            DSkinGridList gd = get<DSkinGridList>(main, "gd_goods");
+            DSkinGridList gd = Ui.Get<DSkinGridList>(main, "gd_goods");
             Assert.Equal(new[] { "6901234567890" }, gd.Rows.Select(r => r.Cells[1].Text).ToArray());
-            Assert.Contains("库存数量：5", get<DSkinLabel>(main, "lab_goods_info").Text);
+            Assert.Contains("库存数量：5", Ui.Get<DSkinLabel>(main, "lab_goods_info").Text);
         }
 
         // A clothing shop lists goods with size and colour columns and finds them by a size
@@ -157,10 +101,10 @@ namespace ixvotra.Tests
             info.zCon.mchType = mchType;
             addGoods("6901234567890", "S", "M");
             open();
-            get<DSkinTextBox>(main, "tb_goods_search").Text = "69012345678902";
-            run(() => call(main, "btn_find_good_Click"));
+            Ui.Get<DSkinTextBox>(main, "tb_goods_search").Text = "69012345678902";
+            run(() => Ui.Call(main, "btn_find_good_Click"));
 
-            DSkinGridList gd = get<DSkinGridList>(main, "gd_goods");
+            DSkinGridList gd = Ui.Get<DSkinGridList>(main, "gd_goods");
             bool fu = mchType == MchType.fuzhuang;
             Assert.Equal(fu, columns(gd).Contains("尺码"));
             Assert.Equal(!fu, columns(gd).Contains("单位"));
@@ -176,19 +120,19 @@ namespace ixvotra.Tests
             open();
             menu("统计报表");
             menu("销售明细");
-            DSkinDateTimePicker start = get<DSkinDateTimePicker>(main, "dtp_salelist_start");
-            DSkinDateTimePicker end = get<DSkinDateTimePicker>(main, "dtp_salelist_end");
-            DSkinGridList gd = get<DSkinGridList>(main, "gd_salelist");
-            DSkinLabel lab = get<DSkinLabel>(main, "lab_saleItemList");
+            DSkinDateTimePicker start = Ui.Get<DSkinDateTimePicker>(main, "dtp_salelist_start");
+            DSkinDateTimePicker end = Ui.Get<DSkinDateTimePicker>(main, "dtp_salelist_end");
+            DSkinGridList gd = Ui.Get<DSkinGridList>(main, "gd_salelist");
+            DSkinLabel lab = Ui.Get<DSkinLabel>(main, "lab_saleItemList");
 
             start.Value = DateTime.Today;
             end.Value = DateTime.Today;
-            run(() => call(main, "btn_sale_list_Click"));
+            run(() => Ui.Call(main, "btn_sale_list_Click"));
             Assert.Equal(1, gd.Rows.Count);
             Assert.Contains("利润率：33.33%", lab.Text);
 
             start.Value = DateTime.Today.AddDays(1);
-            run(() => call(main, "btn_sale_list_Click"));
+            run(() => Ui.Call(main, "btn_sale_list_Click"));
             Assert.Equal(0, gd.Rows.Count);
             Assert.Contains("销售额总计：0.00元", lab.Text);
             Assert.Contains("利润率：0.00%", lab.Text);
@@ -203,16 +147,16 @@ namespace ixvotra.Tests
             open();
             menu("会员管理");
             menu("会员浏览");
-            DSkinGridList gd = get<DSkinGridList>(main, "gd_user");
-            DSkinTextBox key = get<DSkinTextBox>(main, "tb_user_search");
+            DSkinGridList gd = Ui.Get<DSkinGridList>(main, "gd_user");
+            DSkinTextBox key = Ui.Get<DSkinTextBox>(main, "tb_user_search");
             Assert.Equal(2, gd.Rows.Count);
 
             key.Text = "王五";
-            call(main, "btn_user_search_Click");
+            Ui.Call(main, "btn_user_search_Click");
             Assert.Equal(0, gd.Rows.Count);
 
             key.Text = "13900000000";
-            call(main, "btn_user_search_Click");
+            Ui.Call(main, "btn_user_search_Click");
             Assert.Equal(new[] { "1002" }, gd.Rows.Select(r => r.Cells[1].Text).ToArray());
         }
     }

@@ -19,36 +19,23 @@ namespace ixvotra.Tests
     /// Form_Login, then the back office's left menu and buttons. Sales for the reports are rung up
     /// at the till (Form_Pos, Form_Pos_Cash). Each test has its own database file.
     /// </summary>
-    public class OfficeJobTests : IDisposable
+    public class OfficeJobTests : TempDb
     {
-        private readonly string db = Path.Combine(Path.GetTempPath(), "job-" + Guid.NewGuid().ToString("N") + ".db");
-        private readonly string oldDb = SqlHepler.DbPath;
-        private readonly zConfig oldCon = info.zCon;
-        private readonly zUser oldCashier = info.loginCashier;
-        private readonly SqlHepler zSqlite;
         private readonly Dialogs dialogs = new Dialogs();
         private readonly List<string> files = new List<string>();
         private Form_Main main;
 
-        public OfficeJobTests()
+        public OfficeJobTests() : base("job")
         {
-            SqlHepler.DbPath = db;
-            zSqlite = new SqlHepler();
-            info.zCon = new zConfig();
-            info.zCon.print_enable = "否";
-            info.zCon.qx_enabled = "否";
-            info.zCon.user_birthday_tishi = false;
+            tillSettings();
             info.loginCashier = new zUser { Userid = "admin", Name = "小店", Type = info.type_admin };
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is Form_Main || f is Form_Pos).ToArray()) f.Dispose();
             if (main != null) main.Dispose();
-            SqlHepler.DbPath = oldDb;
-            info.zCon = oldCon;
-            info.loginCashier = oldCashier;
-            File.Delete(db);
+            base.Dispose();
             foreach (string f in files) File.Delete(f);
         }
 
@@ -64,11 +51,7 @@ namespace ixvotra.Tests
         private Form_Main openMain()
         {
             main = new Form_Main();
-            dialogs.Run(() =>
-            {
-                main.Show();
-                Ui.Pump(() => false, 1);
-            });
+            dialogs.Run(() => Ui.Show(main));
             return main;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using ixvotra;
 using ixvotra.data;
 using ixvotra.tool;
@@ -11,28 +10,11 @@ namespace ixvotra.Tests
     /// <summary>
     /// The shop's data rules, through SqlHepler as the forms call it; each test has its own database file.
     /// </summary>
-    public class SqlHeplerTests : IDisposable
+    public class SqlHeplerTests : TempDb
     {
-        private readonly string db;
-        private readonly string oldDb = SqlHepler.DbPath;
-        private readonly zUser oldCashier = info.loginCashier;
-        private readonly string oldMchType = info.zCon.mchType;
-        private readonly SqlHepler zSqlite;
-
-        public SqlHeplerTests()
+        public SqlHeplerTests() : base("sqlhepler")
         {
-            db = Path.Combine(Path.GetTempPath(), "sqlhepler-" + Guid.NewGuid().ToString("N") + ".db");
-            SqlHepler.DbPath = db;
-            zSqlite = new SqlHepler();
             info.loginCashier = new zUser { Userid = "1001", Type = info.type_cashier };
-        }
-
-        public void Dispose()
-        {
-            SqlHepler.DbPath = oldDb;
-            info.loginCashier = oldCashier;
-            info.zCon.mchType = oldMchType;
-            File.Delete(db);
         }
 
         // Form_Login.login: md5 of the typed password, loginCashier, then the back office refuses a 前台收银 account.

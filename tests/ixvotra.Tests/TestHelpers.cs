@@ -1,16 +1,55 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DSkin.Controls;
 using DSkin.DirectUI;
+using ixvotra.data;
 using ixvotra.tool;
 using Xunit;
 
 namespace ixvotra.Tests
 {
+    /// <summary>The base of the test classes: each test's own database file; the settings and the cashier are put back after it.</summary>
+    public abstract class TempDb : IDisposable
+    {
+        protected readonly string db;
+        protected readonly SqlHepler zSqlite;
+        private readonly string oldDb = SqlHepler.DbPath;
+        private readonly zConfig oldCon = info.zCon;
+        private readonly Dictionary<string, string> oldStr = new Dictionary<string, string>(info.zCon.Str);
+        private readonly zUser oldCashier = info.loginCashier;
+
+        protected TempDb(string prefix)
+        {
+            db = Path.Combine(Path.GetTempPath(), prefix + "-" + Guid.NewGuid().ToString("N") + ".db");
+            SqlHepler.DbPath = db;
+            zSqlite = new SqlHepler();
+        }
+
+        /// <summary>Fresh settings as the till tests run: no printing, qx and gx off, no birthday reminder.</summary>
+        protected static void tillSettings()
+        {
+            info.zCon = new zConfig();
+            info.zCon.print_enable = "否";
+            info.zCon.qx_enabled = "否";
+            info.zCon.gx_enabled = "否";
+            info.zCon.user_birthday_tishi = false;
+        }
+
+        public virtual void Dispose()
+        {
+            SqlHepler.DbPath = oldDb;
+            oldCon.Str = oldStr;
+            info.zCon = oldCon;
+            info.loginCashier = oldCashier;
+            File.Delete(db);
+        }
+    }
+
     /// <summary>Shared by the test classes: the forms' private members, reached by reflection.</summary>
     internal static class Ui
     {
@@ -43,9 +82,17 @@ namespace ixvotra.Tests
             throw new MissingMemberException(o.GetType().Name, name);
         }
 
+        /// <summary>The Text of a box, a Control or a DirectUI one.</summary>
+        public static string Text(object form, string box)
+        {
+            object c = Get<object>(form, box);
+            return (string)c.GetType().GetProperty("Text").GetValue(c, null);
+        }
+
         public static void Type(object form, string box, string text)
         {
-            Get<Control>(form, box).Text = text;
+            object c = Get<object>(form, box);
+            c.GetType().GetProperty("Text").SetValue(c, text, null);
         }
 
         /// <summary>Picks the combo box entry with this text, as a click on it does.</summary>
@@ -67,6 +114,13 @@ namespace ixvotra.Tests
             Call(list, "OnMouseUp", e);
         }
 
+        /// <summary>Shows a window as the program does and lets its Load and Shown run.</summary>
+        public static void Show(Form f)
+        {
+            f.Show();
+            Pump(() => false, 1);
+        }
+
         /// <summary>Lets the message loop run until done() holds; false after the seconds.</summary>
         public static bool Pump(Func<bool> done, int seconds = 20)
         {
@@ -84,13 +138,18 @@ namespace ixvotra.Tests
     /// <summary>
     /// Answers the modal dialogs that open while an action runs: Msg boxes with OK (their text kept
     /// in Msgs), a file dialog with the path given by File, a registered form (modal or not) by its
-    /// driver once no Form_Loading is up; Form_Loading closes itself. Any other dialog, or one left open for 20 s, is closed and
-    /// fails the run.
+    /// driver once no Form_Loading is up; Form_Loading closes itself unless it has a driver. With CloseOthers, Mono's MessageBox is
+    /// closed with its text kept in Msgs and any other dialog is just closed; without, any other dialog, or one left
+    /// open for Seconds, is closed and fails the run.
+    /// Forms keeps the dialogs met, for the test to dispose.
     /// </summary>
     internal class Dialogs
     {
         public readonly List<string> Msgs = new List<string>();
         public readonly List<string> Shown = new List<string>();
+        public readonly List<Form> Forms = new List<Form>();
+        public int Seconds = 20;
+        public bool CloseOthers;
         private readonly Dictionary<Type, Action<Form>> drivers = new Dictionary<Type, Action<Form>>();
         private readonly Queue<string> files = new Queue<string>();
 
@@ -120,8 +179,10 @@ namespace ixvotra.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                     {
                         if (!f.Visible || (!f.Modal && !drivers.ContainsKey(f.GetType()))) continue;
-                        if (clock.Elapsed.TotalSeconds > 20) { bad.Add("left open: " + f.GetType().Name); f.Close(); continue; }
-                        if (loading || f is Form_Loading || !seen.Add(f)) continue;
+                        if (!Forms.Contains(f)) Forms.Add(f);
+                        if (clock.Elapsed.TotalSeconds > Seconds) { bad.Add("left open: " + f.GetType().Name); f.Close(); continue; }
+                        bool driven = f is Form_Loading && drivers.ContainsKey(f.GetType());
+                        if ((!driven && (loading || f is Form_Loading)) || !seen.Add(f)) continue;
                         Shown.Add(f.GetType().Name);
                         Form d = f;
                         if (f is Msg) { Msgs.Add(((Msg)f).Info); f.DialogResult = DialogResult.OK; }
@@ -134,8 +195,9 @@ namespace ixvotra.Tests
                                 catch (Exception e) { failure = failure ?? e; d.Close(); }
                             });
                         }
+                        else if (CloseOthers && f.GetType().Name == "MessageBoxForm") { Msgs.Add(Ui.Get<string>(f, "msgbox_text")); f.Close(); }
                         else if (f.GetType().Name == "DialogForm" && files.Count > 0) f.BeginInvoke((MethodInvoker)(() => answerFile(d, files.Dequeue())));
-                        else { bad.Add("unexpected: " + f.GetType().Name + " " + f.Text); f.Close(); }
+                        else { if (!CloseOthers) bad.Add("unexpected: " + f.GetType().Name + " " + f.Text); f.Close(); }
                     }
                 };
                 t.Start();

@@ -14,35 +14,21 @@ namespace ixvotra.Tests
     /// cashier (前台收银) walks them: keys and boxes of Form_Pos, its dialogs answered by Dialogs.
     /// Each test has its own database file.
     /// </summary>
-    public class TillJobTests : IDisposable
+    public class TillJobTests : TempDb
     {
-        private readonly string db = Path.Combine(Path.GetTempPath(), "tilljob-" + Guid.NewGuid().ToString("N") + ".db");
-        private readonly string oldDb = SqlHepler.DbPath;
-        private readonly zConfig oldCon = info.zCon;
-        private readonly zUser oldCashier = info.loginCashier;
-        private readonly SqlHepler zSqlite;
         private readonly Dialogs dialogs = new Dialogs();
         private Form_Pos pos;
 
-        public TillJobTests()
+        public TillJobTests() : base("tilljob")
         {
-            SqlHepler.DbPath = db;
-            zSqlite = new SqlHepler();
-            info.zCon = new zConfig();
-            info.zCon.print_enable = "否";
-            info.zCon.qx_enabled = "否";
-            info.zCon.gx_enabled = "否";
-            info.zCon.user_birthday_tishi = false;
+            tillSettings();
             info.loginCashier = new zUser { Userid = "1002", Name = "小王", Type = info.type_cashier };
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             if (pos != null) pos.Dispose();
-            SqlHepler.DbPath = oldDb;
-            info.zCon = oldCon;
-            info.loginCashier = oldCashier;
-            File.Delete(db);
+            base.Dispose();
         }
 
         #region helpers

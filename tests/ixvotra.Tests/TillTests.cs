@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ixvotra.data;
 using Xunit;
@@ -13,10 +11,8 @@ namespace ixvotra.Tests
     /// The till's jobs through Form_Pos and its dialogs. A timer answers each dialog, as a cashier
     /// would, when it shows up among the open forms; every test has its own database.
     /// </summary>
-    public class TillTests : IDisposable
+    public class TillTests : TempDb
     {
-        readonly string db = Path.Combine(Path.GetTempPath(), "till-" + Guid.NewGuid().ToString("N") + ".db");
-        readonly SqlHepler sql;
         readonly Dictionary<string, Action<Form>> answers = new Dictionary<string, Action<Form>>();
         readonly List<string> shown = new List<string>();
         readonly List<string> msgs = new List<string>();
@@ -26,29 +22,23 @@ namespace ixvotra.Tests
         Exception failure;
         Form_Pos pos;
 
-        public TillTests()
+        public TillTests() : base("till")
         {
-            SqlHepler.DbPath = db;
-            sql = new SqlHepler();
-            info.zCon = new zConfig();
-            info.zCon.print_enable = "否";
-            info.zCon.qx_enabled = "否";
-            info.zCon.gx_enabled = "否";
-            info.zCon.user_birthday_tishi = false;
+            tillSettings();
             info.loginCashier = new zUser { Userid = "c1", Name = "小王", Type = "前台收银" };
             // A message box is read and confirmed.
-            answers["Msg"] = f => { msgs.Add((string)Get(f, "Info")); f.DialogResult = DialogResult.OK; };
+            answers["Msg"] = f => { msgs.Add((string)Ui.Get<object>(f, "Info")); f.DialogResult = DialogResult.OK; };
             // The code shows its errors in a MessageBox (Mono's MessageBoxForm).
-            answers["MessageBoxForm"] = f => { failure = failure ?? new Exception((string)Get(f, "msgbox_text")); f.Close(); };
+            answers["MessageBoxForm"] = f => { failure = failure ?? new Exception((string)Ui.Get<object>(f, "msgbox_text")); f.Close(); };
             timer.Tick += tick;
             timer.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             timer.Stop();
             if (pos != null) { pos.Close(); pos.Dispose(); }
-            try { File.Delete(db); } catch (IOException) { }
+            base.Dispose();
         }
 
         void tick(object s, EventArgs e)
@@ -81,47 +71,28 @@ namespace ixvotra.Tests
             if (failure != null) throw new Exception("answering a dialog failed", failure);
         }
 
-        static object Get(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(o);
-                PropertyInfo p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (p != null) return p.GetValue(o, null);
-            }
-            throw new MissingMemberException(o.GetType().Name, name);
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            MethodInfo m = o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
-            return m.Invoke(o, args);
-        }
-
         static void Key(Form f, string handler, Keys k)
         {
-            Call(f, handler, f, new KeyEventArgs(k));
+            Ui.Call(f, handler, f, new KeyEventArgs(k));
         }
 
         static void Fill(Form f, string box, string text)
         {
-            Control c = (Control)Get(f, box);
+            Control c = (Control)Ui.Get<object>(f, box);
             c.Focus();
             c.Text = text;
         }
 
         static void Click(Form f, string button)
         {
-            ((Button)Get(f, button)).PerformClick();
+            ((Button)Ui.Get<object>(f, button)).PerformClick();
         }
 
         zGood Goods(string tm, string title, double price, double kc, string dz = "是", string pym = "")
         {
             zGood g = new zGood { Tm = tm, Title = title, Price = price, Sl = kc, Dz = dz, Jf = "否", Pym = pym };
-            Assert.True(sql.addGoods(g));
-            return sql.getGoods(tm);
+            Assert.True(zSqlite.addGoods(g));
+            return zSqlite.getGoods(tm);
         }
 
         Form_Pos OpenPos()
@@ -132,7 +103,7 @@ namespace ixvotra.Tests
             return pos;
         }
 
-        zOrder Order { get { return (zOrder)Get(pos, "order"); } }
+        zOrder Order { get { return (zOrder)Ui.Get<object>(pos, "order"); } }
 
         [Fact]
         public void T1_a_code_matching_several_goods_rings_up_the_one_picked()
@@ -146,7 +117,7 @@ namespace ixvotra.Tests
                 Key(f, "Form_Pos_Find_KeyDown", Keys.Down);
                 Key(f, "Form_Pos_Find_KeyDown", Keys.Enter);
             };
-            Call(pos, "tmEnter", "kl", null);
+            Ui.Call(pos, "tmEnter", "kl", null);
             Check();
             Assert.Contains("Form_Pos_Find", shown);
             Assert.Equal("6901001", Order.Goods.Single().Tm);
@@ -162,11 +133,11 @@ namespace ixvotra.Tests
             {
                 Fill(f, "tb_title", "新品");
                 Fill(f, "tb_price", "8.5");
-                Call(f, "btn_add_MouseClick", null, null);
+                Ui.Call(f, "btn_add_MouseClick", null, null);
             };
-            Call(pos, "tmEnter", "6909999", null);
+            Ui.Call(pos, "tmEnter", "6909999", null);
             Check();
-            Assert.Equal("新品", sql.getGoods("6909999").Title);
+            Assert.Equal("新品", zSqlite.getGoods("6909999").Title);
             Assert.Equal("6909999", Order.Goods.Single().Tm);
             Assert.Equal(8.5d, Order.Money);
         }
@@ -177,7 +148,7 @@ namespace ixvotra.Tests
             OpenPos();
             answers["Form_Pos_Add"] = f => Click(f, "btn_cancle");
             answers["Form_Goods_Add"] = f => f.Close();
-            Call(pos, "tmEnter", "6909999", null);
+            Ui.Call(pos, "tmEnter", "6909999", null);
             Check();
             Assert.DoesNotContain("Form_Goods_Add", shown);
             Assert.Empty(Order.Goods);
@@ -187,15 +158,15 @@ namespace ixvotra.Tests
         public void T7_a_whole_order_discount_applies_to_the_lines_that_allow_it()
         {
             OpenPos();
-            Call(pos, "addItem", Goods("6901001", "可乐", 10, 10));
-            Call(pos, "addItem", Goods("6901003", "香烟", 20, 10, "否"));
+            Ui.Call(pos, "addItem", Goods("6901001", "可乐", 10, 10));
+            Ui.Call(pos, "addItem", Goods("6901003", "香烟", 20, 10, "否"));
             answers["Form_Pos_Dz"] = f =>
             {
-                Assert.Equal("30.00", ((Control)Get(f, "tb_price")).Text);
+                Assert.Equal("30.00", ((Control)Ui.Get<object>(f, "tb_price")).Text);
                 Fill(f, "tb_zk", "80");
                 Key(f, "Form_Pos_Dz_KeyDown", Keys.Enter);
             };
-            Call(pos, "btn_add_Click", null, null);
+            Ui.Call(pos, "btn_add_Click", null, null);
             Check();
             Assert.Equal(8d, Order.Goods[0].Price_now);
             Assert.Equal(20d, Order.Goods[1].Price_now);
@@ -206,7 +177,7 @@ namespace ixvotra.Tests
         public void T7_an_empty_discount_is_refused_and_escape_changes_nothing()
         {
             OpenPos();
-            Call(pos, "addItem", Goods("6901001", "可乐", 10, 10));
+            Ui.Call(pos, "addItem", Goods("6901001", "可乐", 10, 10));
             answers["Form_Pos_Dz"] = f =>
             {
                 Fill(f, "tb_zk", "");
@@ -214,7 +185,7 @@ namespace ixvotra.Tests
                 Assert.True(f.Visible);
                 Key(f, "Form_Pos_Dz_KeyDown", Keys.Escape);
             };
-            Call(pos, "btn_add_Click", null, null);
+            Ui.Call(pos, "btn_add_Click", null, null);
             Check();
             Assert.Equal(new[] { "请输入0到100之间的折扣！" }, msgs);
             Assert.Equal(10d, Order.Money);
@@ -225,11 +196,11 @@ namespace ixvotra.Tests
         {
             OpenPos();
             zUser vip = new zUser { Userid = "V001", Name = "张三" };
-            Call(pos, "setVip", vip);
-            Call(pos, "addItem", Goods("6901001", "可乐", 3, 10));
+            Ui.Call(pos, "setVip", vip);
+            Ui.Call(pos, "addItem", Goods("6901001", "可乐", 3, 10));
             string first = Order.OrderId;
             answers["Form_User_Msg"] = f => Click(f, "btn_sure");
-            Call(pos, "del");
+            Ui.Call(pos, "del");
             Check();
             Assert.Contains("Form_User_Msg", shown);
             Assert.Empty(Order.Goods);
@@ -241,19 +212,19 @@ namespace ixvotra.Tests
         public void T9_a_held_order_with_its_note_is_recalled()
         {
             OpenPos();
-            Call(pos, "addItem", Goods("6901001", "可乐", 3, 10));
+            Ui.Call(pos, "addItem", Goods("6901001", "可乐", 3, 10));
             answers["Form_Pos_Gd"] = f => { Fill(f, "tb_bz", "去取钱包"); Click(f, "btn_sure"); };
-            Call(pos, "btn_Gd_Click", null, null);
+            Ui.Call(pos, "btn_Gd_Click", null, null);
             Assert.Empty(Order.Goods);
-            Assert.Single((List<zOrder>)Get(pos, "orderList"));
+            Assert.Single((List<zOrder>)Ui.Get<object>(pos, "orderList"));
 
             answers["Form_Pos_Qd"] = f => Key(f, "Form_Pos_Qd_KeyDown", Keys.Enter);
-            Call(pos, "btn_Qd_Click", null, null);
+            Ui.Call(pos, "btn_Qd_Click", null, null);
             Check();
             Assert.Equal("去取钱包", Order.Bz);
             Assert.Equal("6901001", Order.Goods.Single().Tm);
             Assert.Equal(3d, Order.Money);
-            Assert.Empty((List<zOrder>)Get(pos, "orderList"));
+            Assert.Empty((List<zOrder>)Ui.Get<object>(pos, "orderList"));
         }
 
         [Fact]
@@ -261,8 +232,8 @@ namespace ixvotra.Tests
         {
             OpenPos();
             zGood cola = Goods("6901001", "可乐", 3, 10);
-            Call(pos, "addItem", cola);
-            Call(pos, "addItem", cola);
+            Ui.Call(pos, "addItem", cola);
+            Ui.Call(pos, "addItem", cola);
             string change = null;
             answers["Form_Pos_Cash"] = f =>
             {
@@ -271,14 +242,14 @@ namespace ixvotra.Tests
                 Key(f, "Form_Pos_Cash_KeyDown", Keys.Enter);
             };
             answers["Form_Pos_Cash_Bz"] = f => { Fill(f, "tb_bz", "送货上门"); Click(f, "btn_sure"); };
-            answers["Form_Pos_Cash_Msg"] = f => { change = (string)Get(f, "Info"); Click(f, "btn_sure"); };
-            Call(pos, "cash");
+            answers["Form_Pos_Cash_Msg"] = f => { change = (string)Ui.Get<object>(f, "Info"); Click(f, "btn_sure"); };
+            Ui.Call(pos, "cash");
             Check();
             Assert.Equal("找零：4元", change);
-            zOrder saved = sql.findOrderList(1, "").Single();
+            zOrder saved = zSqlite.findOrderList(1, "").Single();
             Assert.Equal("送货上门", saved.Bz);
             Assert.Equal(6d, saved.Money);
-            Assert.Equal(8d, sql.getGoods("6901001").Kc);
+            Assert.Equal(8d, zSqlite.getGoods("6901001").Kc);
             Assert.Empty(Order.Goods);
         }
 
@@ -289,9 +260,9 @@ namespace ixvotra.Tests
         {
             zGood g = Goods("6901001", "可乐", 3, 10);
             zOrder o = new zOrder { OrderId = "20240101120000000", User = new zUser(), Seller = new zSeller(), Money = 6, PayMethod = "现金支付" };
-            sql.addOrder(o);
-            sql.addSale(o.OrderId, "", g.Tm, g.Title, 3, 3, 0, 100, 2, 6, o.PayMethod, "c1", "", "", "");
-            sql.editKc(g.Tm, -2);
+            zSqlite.addOrder(o);
+            zSqlite.addSale(o.OrderId, "", g.Tm, g.Title, 3, 3, 0, 100, 2, 6, o.PayMethod, "c1", "", "", "");
+            zSqlite.editKc(g.Tm, -2);
             return o.OrderId;
         }
 
@@ -302,17 +273,17 @@ namespace ixvotra.Tests
             OpenPos();
             answers["Form_Pos_SaleList"] = f =>
             {
-                DSkin.Controls.DSkinGridList gd2 = (DSkin.Controls.DSkinGridList)Get(f, "gd2");
+                DSkin.Controls.DSkinGridList gd2 = (DSkin.Controls.DSkinGridList)Ui.Get<object>(f, "gd2");
                 gd2.SelectedItem = gd2.Rows[0];
-                Call(f, "gd2_ItemClick", gd2, null);
-                Call(f, "btn_reback_Click", null, null);
+                Ui.Call(f, "gd2_ItemClick", gd2, null);
+                Ui.Call(f, "btn_reback_Click", null, null);
                 f.Close();
             };
             answers["Form_Pos_Refound"] = f => { Fill(f, "tb_sl", "1"); Click(f, "btn_sure"); };
-            Call(pos, "duiBtn3_MouseClick", null, null);
+            Ui.Call(pos, "duiBtn3_MouseClick", null, null);
             Check();
-            Assert.Equal(1d, sql.getOrderDetail(id).Single().Refund);
-            Assert.Equal(9d, sql.getGoods("6901001").Kc);
+            Assert.Equal(1d, zSqlite.getOrderDetail(id).Single().Refund);
+            Assert.Equal(9d, zSqlite.getGoods("6901001").Kc);
             Assert.Contains("退款完成，请退现：3元", msgs);
         }
 
@@ -323,9 +294,9 @@ namespace ixvotra.Tests
             OpenPos();
             answers["Form_Pos_SaleList"] = f =>
             {
-                DSkin.Controls.DSkinGridList gd2 = (DSkin.Controls.DSkinGridList)Get(f, "gd2");
+                DSkin.Controls.DSkinGridList gd2 = (DSkin.Controls.DSkinGridList)Ui.Get<object>(f, "gd2");
                 gd2.SelectedItem = gd2.Rows[0];
-                Call(f, "gd2_ItemClick", gd2, null);
+                Ui.Call(f, "gd2_ItemClick", gd2, null);
                 f.Close();
             };
             answers["Form_Pos_Refound"] = f =>
@@ -335,10 +306,10 @@ namespace ixvotra.Tests
                 Assert.True(f.Visible);
                 Click(f, "btn_cancle");
             };
-            Call(pos, "duiBtn3_MouseClick", null, null);
+            Ui.Call(pos, "duiBtn3_MouseClick", null, null);
             Check();
             Assert.Equal(new[] { "退货数量必须大于0且不超过2！" }, msgs);
-            Assert.Equal(0d, sql.getOrderDetail(id).Single().Refund);
+            Assert.Equal(0d, zSqlite.getOrderDetail(id).Single().Refund);
         }
     }
 }
