@@ -4,6 +4,8 @@ set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build all.slnx -nologo -v q || exit 1
+# the print service and device stand-ins, as on a shop machine: the settings windows list the printers
+bash stubs/devices/start-devices.sh >/dev/null
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 passed=0; failed=0; rc=0
 for t in ixvotra Upgrader; do
