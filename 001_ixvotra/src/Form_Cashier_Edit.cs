@@ -42,10 +42,11 @@ namespace ixvotra
 
         private void Form_Cashier_Edit_Load(object sender, EventArgs e)
         {
-            // Without a User it is Form_Cashier_Add: a new till account.
+            // Without a User it is Form_Cashier_Add: a new till account, whose Pass is null so that
+            // sure() checks an empty password too.
             if (this.editUser == null)
             {
-                this.editUser = new zUser { Type = info.type_cashier };
+                this.editUser = new zUser { Type = info.type_cashier, Pass = null };
                 this.tb_userid.Enabled = true;
                 this.Text = "新增收银员";
             }

@@ -856,7 +856,7 @@ namespace ixvotra
 		void btn_sales_tag_Click(object sender, EventArgs e)
 		{
 			DateTime start = this.dtp_tag_start.Value.Date;
-			DateTime end = this.dtp_tag_start.Value.Date;
+			DateTime end = this.dtp_tag_end.Value.Date;
 			
 			if(start.AddMonths(12)<end)
 			{

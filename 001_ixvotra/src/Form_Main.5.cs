@@ -110,11 +110,8 @@ namespace ixvotra
 
         private void btn_saleReport_userReport_Click(object sender, EventArgs e)
         {
-			DateTime start = dtp_salelist_start.Value.Date;
-			DateTime end = dtp_salelist_end.Value.Date;
-			// The limit is checked against the sale-list pickers, not the user-report pickers, so
-			// the user report runs whatever range those pickers hold; e.g. a sale list of
-			// 2023-01-01 to 2025-01-02 blocks it while 2025-01-01 is still allowed.
+			DateTime start = dtp_saleReport_userReport_start.Value.Date;
+			DateTime end = dtp_saleReport_userReport_end.Value.Date;
 			if (start.AddMonths(24) < end) {
 				zTool.msg("选择时间范围不能大于24个月！", false);
 				return;

@@ -550,7 +550,7 @@ namespace ixvotra
             this.dSkinLabel40.Name = "dSkinLabel40";
             this.dSkinLabel40.Size = new System.Drawing.Size(230, 19);
             this.dSkinLabel40.TabIndex = 2;
-            this.dSkinLabel40.Text = "小计金额保留         位小数";
+            this.dSkinLabel40.Text = "订单金额保留         位小数";
             // 
             // tb_price_round
             // 
@@ -585,7 +585,7 @@ namespace ixvotra
             this.dSkinLabel39.Name = "dSkinLabel39";
             this.dSkinLabel39.Size = new System.Drawing.Size(230, 19);
             this.dSkinLabel39.TabIndex = 0;
-            this.dSkinLabel39.Text = "订单金额保留         位小数";
+            this.dSkinLabel39.Text = "小计金额保留         位小数";
             // 
             // dSkinLabel37
             // 

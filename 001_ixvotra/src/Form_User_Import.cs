@@ -1144,7 +1144,7 @@ namespace ixvotra
         private void import()
         {
             // An empty string tells logText to clear the log, so each run starts with a blank log.
-            this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "" });
+            this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "", EventArgs.Empty });
             if (this.cbb_userid.Text == string.Empty)
             {
                 ixvotra.tool.zTool.msg("请选择“会员卡号”对应列", false);
@@ -1159,8 +1159,8 @@ namespace ixvotra
             }
             else
             {
-                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "正在导入" });
-                this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "开始导入数据...\r\n" });
+                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "正在导入", EventArgs.Empty });
+                this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "开始导入数据...\r\n", EventArgs.Empty });
                 // getColumnId returns 0 when a name is not found. An unticked or unset optional
                 // field therefore maps to the first column, but only ticked fields are ever read.
                 int columnId = this.getColumnId(this.cbb_userid.Text);
@@ -1229,11 +1229,11 @@ namespace ixvotra
                         // their index and the reason.
                         str4 = "[" + i + "](卡号/姓名/电话)数据为空，无法导入!\r\n";
                     }
-                    this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { str4 });
+                    this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { str4, EventArgs.Empty });
                 }
-                this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "导入完成!" });
+                this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "导入完成!", EventArgs.Empty });
                 // Passing any text other than "正在导入" re-enables the button in setBtnName.
-                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "导入" });
+                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "导入", EventArgs.Empty });
             }
         }
 

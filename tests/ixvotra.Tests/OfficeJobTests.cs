@@ -260,7 +260,8 @@ namespace ixvotra.Tests
             Assert.Empty(zSqlite.getJfRecord("8001"));
         }
 
-        // M8: 导入会员 reads the sheet, the columns are matched, rows without a phone are skipped.
+        // M8: 导入会员 reads the sheet, the columns are matched, rows without a phone are skipped;
+        // the log tells each row and the end.
         [Fact]
         public void M8_ImportMembersFromExcel()
         {
@@ -280,6 +281,7 @@ namespace ixvotra.Tests
             }
             using (FileStream fs = File.Create(xls)) book.Write(fs);
             openMain();
+            string log = null;
             dialogs.On<Form_User_Import>(f =>
             {
                 dialogs.File(xls);
@@ -290,7 +292,8 @@ namespace ixvotra.Tests
                 Ui.Pick(f, "cbb_jf", "[4]积分");
                 Ui.Call(f, "btn_import_Click");
                 // The import runs on its own thread, row by row.
-                Ui.Pump(() => zSqlite.getUser("9001").Userid != "");
+                Ui.Pump(() => Ui.Text(f, "tb_info").EndsWith("导入完成!"), 5);
+                log = Ui.Text(f, "tb_info");
                 f.Close();
             });
             menu("会员管理", "导入会员");
@@ -299,6 +302,7 @@ namespace ixvotra.Tests
             Assert.Equal(12, u.Jf);
             Assert.Equal(info.MRHUIYUAN, u.Type);
             Assert.Equal("", zSqlite.getUser("9002").Userid);
+            Assert.Equal("开始导入数据...\r\n[0](卡号/姓名/电话)数据为空，无法导入!\r\n[1]卡号:9001 | 姓名:王五 | 电话:13700000000\r\n导入完成!", log);
         }
 
         // M9: 导出会员 writes the member list shown into the chosen .xls.
@@ -429,7 +433,7 @@ namespace ixvotra.Tests
             Assert.StartsWith("销售额总计：21.00元      毛利：8.00元", get<Control>("lab_saleItemList").Text);
         }
 
-        // R6: 分类统计 sums the day's till sales per category.
+        // R6: 分类统计 sums the day's till sales per category; a range over 12 months is refused.
         [Fact]
         public void R6_SalesByCategory()
         {
@@ -446,6 +450,10 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "2", "1" }, column(gd, 1));
             Assert.Equal(new[] { "6", "5" }, column(gd, 2));
             Assert.Equal("销售额总计：11.00元      毛利：4.00元      利润率：36.36%", get<Control>("lab_sales_tag").Text);
+
+            get<DateTimePicker>("dtp_tag_start").Value = DateTime.Today.AddMonths(-13);
+            click("btn_sales_tag_Click");
+            Assert.Equal(new[] { "选择时间范围不能大于12个月！" }, dialogs.Msgs);
         }
 
         // Y1: 店铺设置 stores the local admin's shop name, phone and address.

@@ -402,9 +402,10 @@ namespace ixvotra.Tests
             Assert.Equal(100, zSqlite.getUser("8001").Jf);
         }
 
-        // M10: Form_User_Type adds a level, then edits it; its members take the new discount.
+        // M10: Form_User_Type adds a level, then edits it; its members take the new discount, and
+        // 普通会员's once the level is deleted.
         [Fact]
-        public void UserType_AddThenEditLevel()
+        public void UserType_AddEditThenDeleteLevel()
         {
             Form_User_Type list = new Form_User_Type();
             Ui.Call(list, "Form_Pos_Qd_Load");
@@ -418,9 +419,14 @@ namespace ixvotra.Tests
             uType t = zSqlite.getUserTypeList().Single(x => x.Typename == "金卡");
             Assert.Equal(80, t.Zk);
             Assert.Equal(80, zSqlite.getUser("8001").Zk);
+            gd.SelectedItem = gd.Rows.First(r => r.Cells[0].Text == "金卡");
+            dialogs.Run(() => Ui.Call(list, "tsm_del_Click"));
+            zUser u = zSqlite.getUser("8001");
+            Assert.Equal(info.MRHUIYUAN, u.Type);
+            Assert.Equal(100, u.Zk);
         }
 
-        // P1: Form_Cashier's 新增 opens Form_Cashier_Add; the till account logs in.
+        // P1: Form_Cashier's 新增 opens Form_Cashier_Add; an empty password is refused; the till account logs in.
         [Fact]
         public void CashierAdd_NewTillAccount()
         {
@@ -428,11 +434,13 @@ namespace ixvotra.Tests
             dialogs.On<Form_Cashier_Add>(f =>
             {
                 Ui.Type(f, "tb_userid", "1002");
-                Ui.Type(f, "tb_pass", "666666");
                 Ui.Type(f, "tb_name", "小王");
+                Ui.Call(f, "btn_sure_Click");
+                Ui.Type(f, "tb_pass", "666666");
                 Ui.Call(f, "btn_sure_Click");
             });
             dialogs.Run(() => Ui.Call(list, "tsm_add_Click"));
+            Assert.Equal(new[] { "密码要求6到20位！", "信息编辑成功！" }, dialogs.Msgs);
             zUser u = zSqlite.loginCashier("1002", zTool.md5("666666"));
             Assert.Equal(info.type_cashier, u.Type);
             Assert.Equal("小王", u.Name);

@@ -411,7 +411,7 @@ namespace ixvotra.data
         }
 
         /// <summary>
-        /// Deletes a member type; its members become 普通会员.
+        /// Deletes a member type; its members become 普通会员, with its discount.
         /// </summary>
         public void delUserType(string typename)
         {
@@ -420,7 +420,7 @@ namespace ixvotra.data
             using (SqliteTransaction t = c.BeginTransaction())
             {
                 exec(c, "delete from usertype where typename=@t", "@t", typename);
-                exec(c, "update user set type=@m where type=@t", "@m", info.MRHUIYUAN, "@t", typename);
+                exec(c, "update user set type=@m,zk=(select zk from usertype where typename=@m) where type=@t", "@m", info.MRHUIYUAN, "@t", typename);
                 t.Commit();
             }
         }
