@@ -11,7 +11,8 @@ namespace ixvotra
 
     /// <summary>
     /// 导入商品: goods from the first sheet of an Excel file whose first row names the columns.
-    /// 条码, 名称 and 售价 are needed; a barcode already in use is skipped; 库存 is booked in.
+    /// Its columns are the goods grid's headers, as 导出商品 writes them: 商品条码, 商品名称 and 零售价
+    /// are needed; a barcode already in use is skipped; 库存 is booked in.
     /// </summary>
     public class Form_Goods_Import : MyForm
     {
@@ -69,9 +70,9 @@ namespace ixvotra
                 zTool.msg("请先选择Excel文件！", false);
                 return;
             }
-            if (!this.table.Columns.Contains("条码") || !this.table.Columns.Contains("名称") || !this.table.Columns.Contains("售价"))
+            if (!this.table.Columns.Contains("商品条码") || !this.table.Columns.Contains("商品名称") || !this.table.Columns.Contains("零售价"))
             {
-                zTool.msg("表格第一行要有“条码”、“名称”、“售价”列！", false);
+                zTool.msg("表格第一行要有“商品条码”、“商品名称”、“零售价”列！", false);
                 return;
             }
             int n = 0;
@@ -80,15 +81,15 @@ namespace ixvotra
             {
                 DataRow r = this.table.Rows[i];
                 zGood g = new zGood();
-                g.Tm = this.cell(r, "条码");
-                g.Title = this.cell(r, "名称");
-                g.Price = zTool.ConvertToDouble(this.cell(r, "售价"));
-                g.Price_in = zTool.ConvertToDouble(this.cell(r, "进价"));
+                g.Tm = this.cell(r, "商品条码");
+                g.Title = this.cell(r, "商品名称");
+                g.Price = zTool.ConvertToDouble(this.cell(r, "零售价"));
+                g.Price_in = zTool.ConvertToDouble(this.cell(r, "进货价"));
                 g.Price_vip = zTool.ConvertToDouble(this.cell(r, "会员价"));
                 g.Hh = this.cell(r, "货号");
                 g.Dw = this.cell(r, "单位");
                 g.Gg = this.cell(r, "规格");
-                g.Tag = this.cell(r, "分类");
+                g.Tag = this.cell(r, "商品分类");
                 g.Ghs = this.cell(r, "供货商");
                 g.Pym = zTool.ConvertPingYin(g.Title, true);
                 g.Dz = info.yes;
@@ -127,7 +128,7 @@ namespace ixvotra
             this.tb_filename = zDialog.Row(this, "Excel文件:", 20, 55, 420);
             this.tb_filename.ReadOnly = true;
             zDialog.Button(this, "选择文件", zDialog.Green, 540, 52, 100, 35, new EventHandler(this.btn_select_Click));
-            zDialog.Label(this, "第一行为列名：条码、名称、售价（必填），进价、会员价、货号、单位、规格、分类、供货商、库存", 20, 95, 740).Font = new Font("宋体", 9f);
+            zDialog.Label(this, "第一行为列名：商品条码、商品名称、零售价（必填），进货价、会员价、货号、单位、规格、商品分类、供货商、库存", 20, 95, 740).Font = new Font("宋体", 9f);
             this.dgl = zDialog.Grid(this, 10, 120, 760, 250);
             this.tb_info = new TextBox();
             this.tb_info.Location = new Point(10, 380);

@@ -77,7 +77,7 @@ namespace ixvotra
 
         /// <summary>
         /// Mode 3 of the add forms books no stock and hands each saved goods to ev, with the
-        /// quantity entered there in Sl.
+        /// quantity entered there in Sl, or (clothing) in the quantity of each size.
         /// </summary>
         private void newGoods(string tm)
         {
@@ -85,6 +85,10 @@ namespace ixvotra
             {
                 zGood g = (zGood)o;
                 if (g.Sl > 0) this.addItem(g.Tm, g.Sl, g.Price_in);
+                foreach (zYifu s in g.Sizes.Items)
+                {
+                    if (s.Sl > 0) this.addItem(s.Tm, s.Sl, g.Price_in);
+                }
             };
             if (info.zCon.mchType == MchType.fuzhuang)
             {

@@ -148,7 +148,9 @@ namespace WebServicesStandIn
                     Dictionary<string, string> values = Form(query + "&" + form);
                     string type = "text/html; charset=utf-8";
                     byte[] answer = Answer(path, values, ref type);
-                    byte[] header = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: " + type + "\r\nContent-Length: " + answer.Length + "\r\nConnection: close\r\n\r\n");
+                    // No Content-Length: the answer ends where the connection closes, which Mono's HttpWebRequest
+                    // sees and frees the connection even when the caller never closes the response.
+                    byte[] header = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: " + type + "\r\nConnection: close\r\n\r\n");
                     stream.Write(header, 0, header.Length);
                     stream.Write(answer, 0, answer.Length);
                 }

@@ -327,6 +327,15 @@ namespace ixvotra.Tests
             Assert.Equal("清泉饮用纯净水", Ui.Text(f, "tb_title"));
             Assert.Equal("2.00", Ui.Text(f, "tb_price"));
             Assert.Equal("550ml", Ui.Text(f, "tb_gg"));
+
+            // a third and a fourth lookup fill the form too: no connection is left held
+            foreach (string[] known in new[] { new[] { "6920000000012", "香厨红烧牛肉面" }, new[] { "6901234567892", "清泉饮用纯净水" } })
+            {
+                Ui.Type(f, "tb_tm", known[0]);
+                Ui.Call(f, "tb_tm_Leave");
+                Ui.Pump(() => Ui.Text(f, "tb_title") == known[1], 10);
+                Assert.Equal(known[1], Ui.Text(f, "tb_title"));
+            }
         }
 
         // T18: the PDF printer is listed and chosen; the test receipt, once the preview is confirmed, reaches it.

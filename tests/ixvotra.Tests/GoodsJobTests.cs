@@ -208,13 +208,14 @@ namespace ixvotra.Tests
                 g.JinBz = "补货";
                 zSqlite.editGoodsKucun(g, tm, 4, 6);
             }
+            zSqlite.editGoodsKucun(zSqlite.getGoods("1001"), "1001", -1, 6);
             openMain();
             dialogs.Run(() => Ui.Menu(main, "入库记录"));
             Ui.Pick(main, "cb_jinReport_ghs", "甲商行");
             click("btn_jinReport_Click");
             DSkinGridList gd = Ui.Get<DSkinGridList>(main, "gd_jinReport");
-            Assert.Equal(new[] { "1001" }, gd.Rows.Select(r => r.Cells[4].Text).ToArray());
-            Assert.Equal("入库数量：4  入库金额：24元， 出库数量：0  出库金额：0元", Ui.Get<DSkinLabel>(main, "lab_jinReport").Text);
+            Assert.Equal(new[] { "1001", "1001" }, gd.Rows.Select(r => r.Cells[4].Text).ToArray());
+            Assert.Equal("入库数量：4  入库金额：24元， 出库数量：-1  出库金额：-6元", Ui.Get<DSkinLabel>(main, "lab_jinReport").Text);
         }
 
         // G15 (clothing): 批量导入's goods get the one-size variant, so the goods list shows them with their stock.
@@ -225,7 +226,7 @@ namespace ixvotra.Tests
             string xls = Path.ChangeExtension(db, ".xls");
             HSSFWorkbook book = new HSSFWorkbook();
             ISheet sheet = book.CreateSheet("Sheet1");
-            string[][] cells = { new[] { "条码", "名称", "售价", "进价", "库存" }, new[] { "8001", "衬衫", "99", "50", "6" } };
+            string[][] cells = { new[] { "商品条码", "商品名称", "零售价", "进货价", "库存" }, new[] { "8001", "衬衫", "99", "50", "6" } };
             for (int i = 0; i < cells.Length; i++)
             {
                 IRow r = sheet.CreateRow(i);
@@ -246,6 +247,31 @@ namespace ixvotra.Tests
                 Assert.Equal(new[] { "8001" }, tms());
                 Assert.Contains("库存数量：6", Ui.Get<DSkinLabel>(main, "lab_goods_info").Text);
                 Assert.Equal(6, zSqlite.getTmSizeList("8001").Single().Sl);
+            }
+            finally
+            {
+                File.Delete(xls);
+            }
+        }
+
+        // G15: 导出商品's file imports again: the goods come back with their prices, category and stock.
+        [Fact]
+        public void G15_ExportedListImportsAgain()
+        {
+            goods("1001", 5);
+            openMain();
+            string xls = Path.ChangeExtension(db, ".xls");
+            try
+            {
+                dialogs.File(xls);
+                click("btn_goods_output_Click");
+                zSqlite.doSql("delete from goods");
+                dialogs.On<Form_Goods_Import>(f => { Ui.Call(f, "loadFile", xls); Ui.Call(f, "btn_import_Click"); f.Close(); });
+                click("btn_goods_import_Click");
+                zGood g = zSqlite.getGoods("1001");
+                Assert.Equal("商品1001", g.Title);
+                Assert.Equal(new[] { 3.0, 2, 5 }, new[] { g.Price, g.Price_in, g.Kc });
+                Assert.Equal("饮料", g.Tag);
             }
             finally
             {

@@ -221,6 +221,29 @@ namespace ixvotra.Tests
             Assert.All(jin, j => Assert.Equal("采购", j.Bz));
         }
 
+        // G8 (clothing): a goods added on the way (Fu_Goods_Add mode 3) joins with the quantity given to its size.
+        [Fact]
+        public void JinCaigou_ClothingGoodsAddedOnTheWayJoins()
+        {
+            info.zCon.mchType = MchType.fuzhuang;
+            dialogs.On<Fu_Goods_Sl>(f => { Ui.Type(f, "tb_sl", "4"); Ui.Call(f, "btn_sure_Click"); });
+            dialogs.On<Fu_Goods_Add>(f =>
+            {
+                Ui.Type(f, "tb_title", "衬衫");
+                Ui.Type(f, "tb_price", "99");
+                Ui.Type(f, "tb_price_in", "50");
+                DSkinGridList gd = Ui.Get<DSkinGridList>(f, "gd_size");
+                gd.SelectedItem = gd.Rows[0];
+                Ui.Call(f, "gd_size_ItemClick", null, new DSkinGridListMouseEventArgs(gd.Rows[0], null));
+                Ui.Call(f, "btn_sure_Click");
+                f.Close();
+            });
+            Form_Jin_Caigou c = new Form_Jin_Caigou();
+            dialogs.Run(() => Ui.Call(c, "newGoods", "6900"));
+            dialogs.Run(() => Ui.Call(c, "btn_save_Click"));
+            Assert.Equal(4, zSqlite.getTmSizeList("6900").Single().Sl);
+        }
+
         // G9: two cases of 24 become 24 units at a twelfth of the case cost.
         [Fact]
         public void ChaiFen_CasesBecomeUnits()
@@ -284,7 +307,7 @@ namespace ixvotra.Tests
             ISheet sheet = book.CreateSheet("Sheet1");
             string[][] cells =
             {
-                new[] { "条码", "名称", "售价", "进价", "库存", "单位" },
+                new[] { "商品条码", "商品名称", "零售价", "进货价", "库存", "单位" },
                 new[] { "3001", "毛巾", "12.5", "8", "10", "条" },
                 new[] { "1001", "重复", "1", "1", "1", "" },
                 new[] { "3002", "没价", "", "", "", "" },

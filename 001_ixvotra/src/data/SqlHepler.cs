@@ -671,8 +671,9 @@ namespace ixvotra.data
         }
 
         /// <summary>
-        /// Books sl into stock (tm is the goods or a size barcode), logs a jin row and returns the
-        /// new average cost; -1 when tm is unknown. A priceIn of 0 or less counts at the current cost.
+        /// Books sl into stock (tm is the goods or a size barcode), logs a jin row (type 'OUT' when sl
+        /// is negative, else 'IN') and returns the new average cost; -1 when tm is unknown. A priceIn
+        /// of 0 or less counts at the current cost.
         /// </summary>
         internal double editGoodsKucun(zGood g, string tm, double sl, double priceIn)
         {
@@ -693,7 +694,7 @@ namespace ixvotra.data
                 }
                 exec(c, "update goods set kc=kc+@sl,price_in=@p where tm=@t", "@sl", sl, "@p", avg, "@t", gtm);
                 exec(c, "insert into jin (jinid,type,tm,title,dw,gg,tag,size,color,bz,sl,price_in,ghs,createTamp) " +
-                    "values (@id,'IN',@tm,@title,@dw,@gg,@tag,@size,@color,@bz,@sl,@p,@ghs,@ct)",
+                    "values (@id,case when @sl<0 then 'OUT' else 'IN' end,@tm,@title,@dw,@gg,@tag,@size,@color,@bz,@sl,@p,@ghs,@ct)",
                     "@id", new zJinItem().Jinid, "@tm", tm, "@title", g.Title, "@dw", g.Dw, "@gg", g.Gg, "@tag", g.Tag,
                     "@size", g.JinSize, "@color", g.JinColor, "@bz", g.JinBz, "@sl", sl, "@p", priceIn, "@ghs", g.Ghs,
                     "@ct", zTool.dateToTimestamp(DateTime.Now));
