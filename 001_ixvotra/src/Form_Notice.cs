@@ -56,7 +56,7 @@ namespace ixvotra
             DSkin.Controls.BlendColor blendColor2 = new DSkin.Controls.BlendColor();
             this.bh1 = new DSkin.Controls.DSkinLinearGradientBrush();
             this.bh2 = new DSkin.Controls.DSkinLinearGradientBrush();
-            this.dSkinPen1 = new DSkin.Controls.DSkinPen();
+            this.dSkinPen1 = new DSkin.Controls.DSkinPen(this.components);
             this.lab = new DSkin.Controls.DSkinHtmlLabel();
             this.dSkinCheckBox1 = new DSkin.Controls.DSkinCheckBox();
             this.SuspendLayout();

@@ -21,7 +21,7 @@ namespace ixvotra
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Pos_SaleList));
             this.bh1 = new DSkin.Controls.DSkinLinearGradientBrush();
             this.bh2 = new DSkin.Controls.DSkinLinearGradientBrush();
-            this.dSkinPen1 = new DSkin.Controls.DSkinPen();
+            this.dSkinPen1 = new DSkin.Controls.DSkinPen(this.components);
             this.dSkinPanel3 = new DSkin.Controls.DSkinPanel();
             this.tb_bz = new DSkin.Controls.DSkinTextBox();
             this.btn_wxpay = new DSkin.Controls.DSkinButton();

@@ -388,7 +388,7 @@ namespace ixvotra
             this.btn_sure.TabIndex = 11;
             this.btn_sure.TabStop = false;
             this.btn_sure.Text = "新增销售员";
-            this.btn_sure.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            ((DSkin.Controls.DSkinLabel)this.btn_sure).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btn_sure.TextPadding = 0;
             this.btn_sure.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
             this.btn_sure.Click += new System.EventHandler(this.btn_sure_Click);

@@ -244,7 +244,7 @@ namespace ixvotra
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_User_Import));
             this.openFileDialog1 = new OpenFileDialog();
-            this.tp = new DSkinToolTip();
+            this.tp = new DSkinToolTip(this.components);
             this.tb_info = new DSkinTextBox();
             this.dSkinGroupBox4 = new DSkinGroupBox();
             this.btn_import = new DSkinButton();

@@ -127,6 +127,7 @@ namespace DSkin.Controls
 
     public class DSkinPen : Component
     {
+        public DSkinPen(IContainer container) { container.Add(this); }
         public float[] CompoundArray { get; set; }
         public float[] DashPattern { get; set; }
         public LineCap EndCap { get; set; }

@@ -85,7 +85,7 @@ namespace ixvotra.Tests
 
         static void Click(Form f, string button)
         {
-            ((Button)Ui.Get<object>(f, button)).PerformClick();
+            ((IButtonControl)Ui.Get<object>(f, button)).PerformClick();
         }
 
         zGood Goods(string tm, string title, double price, double kc, string dz = "是", string pym = "")
