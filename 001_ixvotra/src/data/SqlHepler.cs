@@ -558,12 +558,12 @@ namespace ixvotra.data
         /// <summary>
         /// zSqlStr.getGoodsList (or getGoodsList_Fu in a clothing shop) followed by tail. In a
         /// clothing shop, byGoods=true gives one zGood per product with its sizes, false one per
-        /// size row (Tm = size barcode, Kc = its stock), as the till sells sizes.
+        /// size row (Tm = size barcode, Kc = its stock), as the till sells sizes. p: tail's parameters.
         /// </summary>
-        internal List<zGood> getGoodsList2(string tail, bool byGoods)
+        internal List<zGood> getGoodsList2(string tail, bool byGoods, params object[] p)
         {
             bool fu = info.zCon.mchType == MchType.fuzhuang;
-            List<Dictionary<string, object>> r = query((fu ? zSqlStr.getGoodsList_Fu : zSqlStr.getGoodsList) + tail);
+            List<Dictionary<string, object>> r = query((fu ? zSqlStr.getGoodsList_Fu : zSqlStr.getGoodsList) + tail, p);
             List<zGood> list = new List<zGood>();
             Dictionary<int, zGood> byId = new Dictionary<int, zGood>();
             foreach (Dictionary<string, object> row in r)

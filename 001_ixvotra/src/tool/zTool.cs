@@ -361,8 +361,8 @@ namespace ixvotra.tool
             string text = "";
             if (info.zCon.kc_yujing)
             {
-                string where = info.zCon.mchType == "fuzhuang" ? " and b.sizekc<=" + info.zCon.kc_yujing_sl : " and a.kc<=" + info.zCon.kc_yujing_sl;
-                int n = sql.getGoodsList2(where, false).Count;
+                string where = info.zCon.mchType == "fuzhuang" ? " and b.sizekc<=@n" : " and a.kc<=@n";
+                int n = sql.getGoodsList2(where, false, "@n", info.zCon.kc_yujing_sl).Count;
                 if (n > 0) text += "有 " + n + " 种商品库存不足（预警数量 " + info.zCon.kc_yujing_sl + "）！\r\n";
             }
             if (info.zCon.kc_linqi)
