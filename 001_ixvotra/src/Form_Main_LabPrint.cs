@@ -11,7 +11,7 @@ namespace ixvotra
     using ixvotra.UI;
 
     /// <summary>
-    /// 条码打印: price labels (name, price, barcode) through tmPrint, one row per barcode (per
+    /// 条码打印: price labels (name, price, barcode) through tmPrint on zCon.print_name, one row per barcode (per
     /// colour/size for clothing) with its number of copies; click a row to change the copies.
     /// </summary>
     public class Form_Main_LabPrint : MyForm
@@ -20,9 +20,6 @@ namespace ixvotra
         private List<zGood> addedGoods = new List<zGood>();
         private List<zLabList> data = new List<zLabList>();
         private DSkinTextBox tb_tm;
-        private DSkinTextBox tb_w;
-        private DSkinTextBox tb_h;
-        private DSkinTextBox tb_printer;
         private ComboBox cb_type;
         private DSkinGridList gd;
 
@@ -123,9 +120,7 @@ namespace ixvotra
                 return;
             }
             PrintLab style = new PrintLab();
-            style.Lab_w = zTool.ConvertToInt(this.tb_w.Text);
-            style.Lab_h = zTool.ConvertToInt(this.tb_h.Text);
-            tmPrint p = new tmPrint(style, this.tb_printer.Text.Trim());
+            tmPrint p = new tmPrint(style, info.zCon.print_name);
             TYPE type = TypeList.Get()[this.cb_type.SelectedIndex].PrintType;
             try
             {
@@ -160,18 +155,13 @@ namespace ixvotra
         {
             base.SuspendLayout();
             this.tb_tm = zDialog.Row(this, "商品条码:", 20, 55, 200);
-            this.tb_printer = zDialog.Row(this, "打印机:", 330, 55, 200);
-            this.tb_w = zDialog.Row(this, "标签宽mm:", 20, 95, 60);
-            this.tb_h = zDialog.Row(this, "标签高mm:", 190, 95, 60);
-            this.tb_w.Text = "40";
-            this.tb_h.Text = "30";
-            zDialog.Label(this, "条码类型:", 360, 102, 90);
+            zDialog.Label(this, "条码类型:", 360, 58, 90);
             this.cb_type = new ComboBox();
             this.cb_type.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cb_type.Location = new Point(450, 97);
+            this.cb_type.Location = new Point(450, 57);
             this.cb_type.Size = new Size(130, 25);
             base.Controls.Add(this.cb_type);
-            this.gd = zDialog.Grid(this, 10, 135, 640, 270);
+            this.gd = zDialog.Grid(this, 10, 95, 640, 310);
             zDialog.Column(this.gd, "条码", "Tm", 160);
             zDialog.Column(this.gd, "名称", "Title", 200);
             zDialog.Column(this.gd, "颜色", "Color", 70);
@@ -179,8 +169,6 @@ namespace ixvotra
             zDialog.Column(this.gd, "单位", "Dw", 60);
             zDialog.Column(this.gd, "份数", "Sl", 60);
             this.tb_tm.KeyDown += new KeyEventHandler(this.tb_tm_KeyDown);
-            this.tb_w.KeyPress += delegate (object s, KeyPressEventArgs a) { zTool.justInt(s, a, true); };
-            this.tb_h.KeyPress += delegate (object s, KeyPressEventArgs a) { zTool.justInt(s, a, true); };
             this.gd.ItemClick += new EventHandler<DSkinGridListMouseEventArgs>(this.gd_ItemClick);
             zDialog.Button(this, "删除选中", zDialog.Grey, 250, 415, 120, 40, new EventHandler(this.btn_del_Click));
             zDialog.Button(this, "预览", zDialog.Green, 380, 415, 120, 40, new EventHandler(this.btn_test_Click));

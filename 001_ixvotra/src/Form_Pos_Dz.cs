@@ -36,7 +36,6 @@ namespace ixvotra
         private void Form_Pos_Dz_Load(object sender, EventArgs e)
         {
             tb_price.Text = price.ToString("0.00");
-            tb_price_now.Text = price.ToString("0.00");
             tb_zk.Text = "100";
         }
 
@@ -62,25 +61,6 @@ namespace ixvotra
             if (e.KeyCode == Keys.Escape)
             {
                 this.Close();
-            }
-        }
-
-        // Only the box being typed into updates the other one, so the two never loop.
-        private void tb_zk_TextChanged(object sender, EventArgs e)
-        {
-            double d;
-            if (tb_zk.Focused && double.TryParse(tb_zk.Text.Trim(), out d))
-            {
-                tb_price_now.Text = (price * d / 100d).ToString("0.00");
-            }
-        }
-
-        private void tb_price_now_TextChanged(object sender, EventArgs e)
-        {
-            double d;
-            if (tb_price_now.Focused && price > 0 && double.TryParse(tb_price_now.Text.Trim(), out d))
-            {
-                tb_zk.Text = Math.Round(d / price * 100d, 2).ToString();
             }
         }
 
@@ -121,8 +101,6 @@ namespace ixvotra
         private void InitializeComponent()
         {
             this.dSkinPanel1 = new DSkinPanel();
-            this.dSkinLabel3 = new DSkinLabel();
-            this.tb_price_now = new DSkinTextBox();
             this.dSkinLabel2 = new DSkinLabel();
             this.tb_zk = new DSkinTextBox();
             this.dSkinLabel1 = new DSkinLabel();
@@ -136,15 +114,13 @@ namespace ixvotra
             // dSkinPanel1
             // 
             this.dSkinPanel1.BackColor = Color.Transparent;
-            this.dSkinPanel1.Controls.Add(this.dSkinLabel3);
-            this.dSkinPanel1.Controls.Add(this.tb_price_now);
             this.dSkinPanel1.Controls.Add(this.dSkinLabel2);
             this.dSkinPanel1.Controls.Add(this.tb_zk);
             this.dSkinPanel1.Controls.Add(this.dSkinLabel1);
             this.dSkinPanel1.Controls.Add(this.tb_price);
             this.dSkinPanel1.Dock = DockStyle.Top;
             this.dSkinPanel1.Name = "dSkinPanel1";
-            this.dSkinPanel1.Size = new Size(457, 105);
+            this.dSkinPanel1.Size = new Size(457, 64);
             this.dSkinPanel1.TabIndex = 0;
             // 
             // dSkinLabel1
@@ -190,31 +166,7 @@ namespace ixvotra
             this.tb_zk.TextAlign = HorizontalAlignment.Center;
             this.tb_zk.TransparencyKey = Color.Empty;
             this.tb_zk.WaterText = "";
-            this.tb_zk.TextChanged += new EventHandler(this.tb_zk_TextChanged);
             this.tb_zk.KeyPress += new KeyPressEventHandler(this.tb_KeyPress);
-            // 
-            // dSkinLabel3
-            // 
-            this.dSkinLabel3.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.dSkinLabel3.Location = new Point(31, 63);
-            this.dSkinLabel3.Name = "dSkinLabel3";
-            this.dSkinLabel3.Size = new Size(64, 21);
-            this.dSkinLabel3.TabIndex = 3;
-            this.dSkinLabel3.Text = "折后价:";
-            // 
-            // tb_price_now
-            // 
-            this.tb_price_now.BitmapCache = false;
-            this.tb_price_now.Font = new Font("微软雅黑", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
-            this.tb_price_now.Location = new Point(101, 58);
-            this.tb_price_now.Name = "tb_price_now";
-            this.tb_price_now.Size = new Size(124, 29);
-            this.tb_price_now.TabIndex = 1;
-            this.tb_price_now.TextAlign = HorizontalAlignment.Center;
-            this.tb_price_now.TransparencyKey = Color.Empty;
-            this.tb_price_now.WaterText = "";
-            this.tb_price_now.TextChanged += new EventHandler(this.tb_price_now_TextChanged);
-            this.tb_price_now.KeyPress += new KeyPressEventHandler(this.tb_KeyPress);
             // 
             // dSkinPanel2
             // 
@@ -259,7 +211,7 @@ namespace ixvotra
             this.CaptionHeight = 40;
             this.CaptionOffset = new Point(30, 5);
             this.CaptionShowMode = DSkin.TextShowModes.Ordinary;
-            this.ClientSize = new Size(465, 238);
+            this.ClientSize = new Size(465, 197);
             this.CloseBox.NormalColor = Color.White;
             this.Controls.Add(this.dSkinPanel2);
             this.Controls.Add(this.dSkinPanel1);
@@ -285,8 +237,6 @@ namespace ixvotra
         private DSkinPanel dSkinPanel1;
         private DSkinLabel dSkinLabel1;
         private DSkinTextBox tb_price;
-        private DSkinLabel dSkinLabel3;
-        private DSkinTextBox tb_price_now;
         private DSkinLabel dSkinLabel2;
         private DSkinTextBox tb_zk;
         private DSkinPanel dSkinPanel2;

@@ -1,8 +1,6 @@
-using DSkin.Controls;
 using ixvotra.data;
 using ixvotra.UI;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace ixvotra
@@ -15,7 +13,6 @@ namespace ixvotra
     {
         private string keyword = "";
         private zGood rt = null;
-        private DSkinLabel lab_info = new DSkinLabel();
 
         internal List<zGood> Data
         {
@@ -44,12 +41,6 @@ namespace ixvotra
             zDialog.Column(gd, "售价¥", "Price", 80);
             zDialog.Column(gd, "库存", "Kc", 60);
             SecondButton("取消", null).DialogResult = DialogResult.Cancel;
-            lab_info.Dock = DockStyle.Top;
-            lab_info.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
-            lab_info.Size = new Size(562, 36);
-            lab_info.TextAlign = ContentAlignment.MiddleLeft;
-            Controls.Add(lab_info);
-            Load += delegate { lab_info.Text = "“" + keyword + "” 匹配到 " + list.Count + " 个商品，请选择："; };
             KeyDown += Form_Pos_Find_KeyDown;
         }
 

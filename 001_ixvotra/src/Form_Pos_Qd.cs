@@ -1,4 +1,3 @@
-using ixvotra.tool;
 using ixvotra.UI;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -6,8 +5,8 @@ using System.Windows.Forms;
 namespace ixvotra
 {
     /// <summary>
-    /// The held orders: Data comes in as the till's list and goes back without the orders that
-    /// were recalled or deleted here; Order is the recalled one, or null. Delete deletes.
+    /// The held orders: Data comes in as the till's list and goes back without the order that
+    /// was recalled here; Order is the recalled one, or null.
     /// </summary>
     public class Form_Pos_Qd : zPick
     {
@@ -32,16 +31,11 @@ namespace ixvotra
             zDialog.Column(gd, "会员", "UserId", 100);
             zDialog.Column(gd, "金额¥", "Money", 80);
             zDialog.Column(gd, "备注", "Bz", 200);
-            SecondButton("删除", delegate { del(); });
             KeyDown += Form_Pos_Qd_KeyDown;
         }
 
         private void Form_Pos_Qd_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
-            {
-                del();
-            }
             keys(e);
         }
 
@@ -49,16 +43,6 @@ namespace ixvotra
         {
             order = Data[i];
             Data.RemoveAt(i);
-        }
-
-        private void del()
-        {
-            int i = Selected();
-            if (i >= 0 && zTool.msg("确定删除此挂单？", true))
-            {
-                Data.RemoveAt(i);
-                bind();
-            }
         }
     }
 }

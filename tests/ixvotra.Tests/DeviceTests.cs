@@ -377,7 +377,7 @@ namespace ixvotra.Tests
             Assert.NotNull(dev.NewPrints(before, "充值金额:100元"));
         }
 
-        // G10: the label list prints one label per copy on the printer named in the window.
+        // G10: the label list prints one label per copy on the printer chosen in the settings (zCon.print_name).
         [Fact]
         public void LabPrint_PrintsEveryCopy()
         {
@@ -385,7 +385,6 @@ namespace ixvotra.Tests
             Form_Main_LabPrint f = form(new Form_Main_LabPrint { AddedGoods = new List<zGood> { zSqlite.getGoods("6901234567892") } });
             Ui.Call(f, "Form_Main_LabPrint_Load");
             Ui.Get<List<zLabList>>(f, "data")[0].Sl = 2;
-            Ui.Type(f, "tb_printer", DeviceStandIns.Printer);
             string[] before = dev.Pdfs();
             dialogs.Run(() => Ui.Call(f, "btn_print_Click"));
             string printed = dev.NewPrints(before, "￥2", 2);
