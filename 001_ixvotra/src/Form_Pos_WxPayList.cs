@@ -46,13 +46,17 @@ namespace ixvotra
          
         public void getYzPayList()
         { 
-            // The Youzan collections of the AppID saved in the back office; an answer that is not a list shows none.
-            // The catch covers a window closed before the answer came.
+            // The Youzan collections of the AppID saved in the back office; a failed request says so, an
+            // answer that is not a list shows none. The catch covers a window closed before the answer came.
             try
             {
-                string param = "appId=" + info.zCon.yzAppId + "&appSecret=" + info.zCon.yzAppSec;
+                string param = "appId=" + Uri.EscapeDataString(info.zCon.yzAppId) + "&appSecret=" + Uri.EscapeDataString(info.zCon.yzAppSec);
                 HttpHelper http = new HttpHelper();
                 string html = http.GetHtml("http://user.payhost.example/youzan/qrtrades.php", "POST", param);
+                if (html == "error")
+                {
+                    this.BeginInvoke(new BugTicketEventHandler(() => zTool.msg("请求失败，请检查网络后重试！", false)));
+                }
                 List<yzOrder> list = null;
                 try
                 {

@@ -1,14 +1,16 @@
 // Stand-in for the vendor's web services that the shop program calls over HTTP (issue 8):
 //   user/login.php, user/update.php   the sign-in and licence service: a licence server, so it always refuses;
 //   wxpay/do/barpay.php, wxpay/do/jy_orderquery.php, alipay/f2fpay/barpay.php   WeChat Pay / Alipay: unpaid;
-//   youzan/qrtrades.php, youzan/qrcode.php   Youzan collection: an empty list, and a collection QR code;
+//   youzan/qrtrades.php, youzan/qrcode.php   Youzan collection: the shop's trades (given as below), its collection QR code;
 //   tm/index.php?code=   the barcode lookup, answered from barcodes.txt (compiled in), "not found" otherwise.
 // It listens on 127.0.0.1 and is reached as an HTTP proxy: start the program with http_proxy=http://127.0.0.1:<port>.
 // Usage: mono webservices-standin.exe <port> [--control]   (port 0 picks a free port; the first line printed is
 // "listening on 127.0.0.1:<port>"). Each request is printed as "request <method> <host><path> <form data>".
 // Only the process that started it can make a payment answer paid: with --control, the stdin line
 // "paid <auth_code>" makes the next payment call with that payment code answer paid (acknowledged with
-// "ok paid <auth_code>"), and the stand-in ends when its stdin closes.
+// "ok paid <auth_code>"); the line "trade<TAB>appId<TAB>qr_name<TAB>pay_date<TAB>real_price<TAB>payer_nick<TAB>status"
+// adds a trade to that appId's Youzan list (acknowledged with "ok trade <appId>"); the stand-in ends when its
+// stdin closes.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -28,6 +30,7 @@ namespace WebServicesStandIn
         private const string Refusal = "帐号未授权！";
         private const string Unpaid = "订单未支付！";
         private static readonly HashSet<string> PaidCodes = new HashSet<string>();
+        private static readonly List<string[]> Trades = new List<string[]>();
         private static readonly Dictionary<string, string> Barcodes = new Dictionary<string, string>();
         private static readonly object Lock = new object();
 
@@ -73,13 +76,19 @@ namespace WebServicesStandIn
         private static void ReadCommands()
         {
             string line;
-            while ((line = Console.In.ReadLine()) != null)
+            TextReader input = new StreamReader(Console.OpenStandardInput(), Encoding.UTF8);
+            while ((line = input.ReadLine()) != null)
             {
-                string[] w = line.Trim().Split(' ');
+                string[] w = line.Trim().Split(' '), t = line.Split('\t');
                 if (w.Length == 2 && w[0] == "paid")
                 {
                     lock (Lock) PaidCodes.Add(w[1]);
                     Say("ok paid " + w[1]);
+                }
+                if (t.Length == 7 && t[0] == "trade")
+                {
+                    lock (Lock) Trades.Add(t);
+                    Say("ok trade " + t[1]);
                 }
             }
             Environment.Exit(0);
@@ -174,7 +183,13 @@ namespace WebServicesStandIn
                     text = TakePaid(values) ? "支付成功" : Unpaid;
                     break;
                 case "/youzan/qrtrades.php":
-                    text = "[]";
+                    List<string> rows = new List<string>();
+                    lock (Lock)
+                        foreach (string[] t in Trades)
+                            if (t[1] == Get(values, "appId"))
+                                rows.Add("{\"qr_name\":" + Json(t[2]) + ",\"pay_date\":" + Json(t[3]) + ",\"real_price\":" + Json(t[4]) +
+                                    ",\"payer_nick\":" + Json(t[5]) + ",\"status\":" + Json(t[6]) + "}");
+                    text = "[" + string.Join(",", rows) + "]";
                     break;
                 case "/youzan/qrcode.php":
                     type = "image/png";

@@ -112,6 +112,17 @@ namespace ixvotra.Tests
             Assert.NotNull(WaitLine(mark, l => l == "ok paid " + authCode));
         }
 
+        /// <summary>The test's own call that adds a trade (appId, qr_name, pay_date, real_price, payer_nick, status) to the Youzan
+        /// list; sent as UTF-8 whatever the locale.</summary>
+        public void Trade(params string[] fields)
+        {
+            int mark = Mark();
+            byte[] line = Encoding.UTF8.GetBytes("trade\t" + string.Join("\t", fields) + "\n");
+            web.StandardInput.BaseStream.Write(line, 0, line.Length);
+            web.StandardInput.BaseStream.Flush();
+            Assert.NotNull(WaitLine(mark, l => l == "ok trade " + fields[0]));
+        }
+
         /// <summary>Waits (up to 60 s) until the queue has no job left, so every earlier print is in the folder.</summary>
         public void WaitPrinterIdle()
         {

@@ -312,12 +312,14 @@ namespace ixvotra.Tests
             File.Delete(db);
         }
 
-        // T16: the list is asked for with the shop's AppID; the service's empty answer ends the 读取中 label and leaves no rows.
+        // T16: the list is asked for with the shop's AppID; the shop's trades in the service's answer become the rows.
         [Fact]
         public void T16_OnlinePaymentListShowsTheServiceAnswer()
         {
+            dev.Trade("yz001", "E001", "2024-05-01 10:00:00", "12.50", "张三", "已支付");
+            dev.Trade("yz001", "E002", "2024-05-02 11:30:00", "8.00", "李四", "已退款");
             int mark = dev.Mark();
-            int rows = -1;
+            string[][] rows = null;
             dialogs.On<Form_Pos_SaleList>(f => { Ui.Call(f, "btn_webPayList_Click"); f.Close(); });
             dialogs.On<Form_Pos_WxPayList>(w =>
             {
@@ -326,7 +328,7 @@ namespace ixvotra.Tests
                 {
                     if (Ui.Get<Control>(w, "lab1").Visible) return;
                     t.Dispose();
-                    rows = Ui.Get<DSkinGridList>(w, "gd").Rows.Count;
+                    rows = Ui.Get<DSkinGridList>(w, "gd").Rows.Select(r => r.Cells.Select(c => c.Text).ToArray()).ToArray();
                     w.Close();
                 };
                 t.Start();
@@ -335,7 +337,8 @@ namespace ixvotra.Tests
             {
                 dialogs.Run(() => list.ShowDialog());
             }
-            Assert.Equal(0, rows);
+            Assert.Equal(new[] { new[] { "E001", "2024-05-01 10:00:00", "12.50", "张三", "已支付" },
+                new[] { "E002", "2024-05-02 11:30:00", "8.00", "李四", "已退款" } }, rows);
             Assert.Contains(dev.Requests(mark), r => r.StartsWith("request POST user.payhost.example/youzan/qrtrades.php appId=yz001&"));
         }
     }
