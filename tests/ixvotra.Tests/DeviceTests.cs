@@ -112,6 +112,17 @@ namespace ixvotra.Tests
             Assert.NotNull(WaitLine(mark, l => l == "ok paid " + authCode));
         }
 
+        /// <summary>The test's own call that adds a trade (appId, qr_name, pay_date, real_price, payer_nick, status) to the Youzan
+        /// list; sent as UTF-8 whatever the locale.</summary>
+        public void Trade(params string[] fields)
+        {
+            int mark = Mark();
+            byte[] line = Encoding.UTF8.GetBytes("trade\t" + string.Join("\t", fields) + "\n");
+            web.StandardInput.BaseStream.Write(line, 0, line.Length);
+            web.StandardInput.BaseStream.Flush();
+            Assert.NotNull(WaitLine(mark, l => l == "ok trade " + fields[0]));
+        }
+
         /// <summary>Waits (up to 60 s) until the queue has no job left, so every earlier print is in the folder.</summary>
         public void WaitPrinterIdle()
         {
@@ -386,7 +397,7 @@ namespace ixvotra.Tests
             Assert.NotNull(dev.NewPrints(before, "充值金额:100元"));
         }
 
-        // G10: the label list prints one label per copy on the printer named in the window.
+        // G10: the label list prints one label per copy on the printer chosen in the settings (zCon.print_name).
         [Fact]
         public void LabPrint_PrintsEveryCopy()
         {
@@ -394,7 +405,6 @@ namespace ixvotra.Tests
             Form_Main_LabPrint f = form(new Form_Main_LabPrint { AddedGoods = new List<zGood> { zSqlite.getGoods("6901234567892") } });
             Ui.Call(f, "Form_Main_LabPrint_Load");
             Ui.Get<List<zLabList>>(f, "data")[0].Sl = 2;
-            Ui.Type(f, "tb_printer", DeviceStandIns.Printer);
             string[] before = dev.Pdfs();
             dialogs.Run(() => Ui.Call(f, "btn_print_Click"));
             string printed = dev.NewPrints(before, "￥2", 2);

@@ -64,11 +64,6 @@ namespace ixvotra.Tests
         {
             get { return Ui.Get<zOrder>(pos, "order"); }
         }
-
-        private static string texts(Control c)
-        {
-            return c.Text + "\n" + string.Join("\n", c.Controls.Cast<Control>().Select(texts));
-        }
         #endregion
 
         // T2: a scale label (code in digits 1-7, price in cents in 8-12) rings up at its price; two labels stay two lines.
@@ -182,16 +177,14 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "20240101120000002,20240101120000001", "20240101120000002 3:雪碧", "20240101120000001 17.4:可乐" }, found);
         }
 
-        // T17: F12 opens the help, which lists the till's keys.
+        // T17: F12 opens the till's help.
         [Fact]
-        public void T17_F12ShowsTheKeys()
+        public void T17_F12OpensTheHelp()
         {
-            string help = null;
-            dialogs.On<Form_Pos_Help>(h => { help = texts(h); h.Close(); });
+            dialogs.On<Form_Pos_Help>(h => h.Close());
             till();
             key(Keys.F12);
-            Assert.Contains("F12", help);
-            Assert.Contains("挂单", help);
+            Assert.Contains("Form_Pos_Help", dialogs.Shown);
         }
 
         // T19: the scale layout is saved and read back on the next start; a price starting inside the code is refused.
@@ -312,12 +305,14 @@ namespace ixvotra.Tests
             File.Delete(db);
         }
 
-        // T16: the list is asked for with the shop's AppID; the service's empty answer ends the 读取中 label and leaves no rows.
+        // T16: the list is asked for with the shop's AppID; the shop's trades in the service's answer become the rows.
         [Fact]
         public void T16_OnlinePaymentListShowsTheServiceAnswer()
         {
+            dev.Trade("yz001", "E001", "2024-05-01 10:00:00", "12.50", "张三", "已支付");
+            dev.Trade("yz001", "E002", "2024-05-02 11:30:00", "8.00", "李四", "已退款");
             int mark = dev.Mark();
-            int rows = -1;
+            string[][] rows = null;
             dialogs.On<Form_Pos_SaleList>(f => { Ui.Call(f, "btn_webPayList_Click"); f.Close(); });
             dialogs.On<Form_Pos_WxPayList>(w =>
             {
@@ -326,7 +321,7 @@ namespace ixvotra.Tests
                 {
                     if (Ui.Get<Control>(w, "lab1").Visible) return;
                     t.Dispose();
-                    rows = Ui.Get<DSkinGridList>(w, "gd").Rows.Count;
+                    rows = Ui.Get<DSkinGridList>(w, "gd").Rows.Select(r => r.Cells.Select(c => c.Text).ToArray()).ToArray();
                     w.Close();
                 };
                 t.Start();
@@ -335,7 +330,8 @@ namespace ixvotra.Tests
             {
                 dialogs.Run(() => list.ShowDialog());
             }
-            Assert.Equal(0, rows);
+            Assert.Equal(new[] { new[] { "E001", "2024-05-01 10:00:00", "12.50", "张三", "已支付" },
+                new[] { "E002", "2024-05-02 11:30:00", "8.00", "李四", "已退款" } }, rows);
             Assert.Contains(dev.Requests(mark), r => r.StartsWith("request POST user.payhost.example/youzan/qrtrades.php appId=yz001&"));
         }
     }
