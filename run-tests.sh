@@ -3,6 +3,7 @@
 set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+export FONTCONFIG_FILE=$(pwd)/stubs/fonts/fonts.conf
 dotnet build all.slnx -nologo -v q || exit 1
 # the print service and device stand-ins, as on a shop machine: the settings windows list the printers
 bash stubs/devices/start-devices.sh >/dev/null

@@ -135,23 +135,24 @@ namespace ixvotra.Tests
 
         /// <summary>
         /// The text of the new PDFs (not in before) that contain marker, once there are count of
-        /// them (up to 60 s); a late PDF of an earlier test lacks the marker.
+        /// them (up to 60 s); a late PDF of an earlier test lacks the marker. crop: pdftotext's
+        /// options for a part of the page.
         /// </summary>
-        public string NewPrints(string[] before, string marker, int count = 1)
+        public string NewPrints(string[] before, string marker, int count = 1, string crop = "")
         {
             Stopwatch clock = Stopwatch.StartNew();
             while (clock.Elapsed.TotalSeconds < 60)
             {
-                string[] texts = Pdfs().Except(before).OrderBy(f => f).Select(PdfText).Where(t => t != null && t.Contains(marker)).ToArray();
+                string[] texts = Pdfs().Except(before).OrderBy(f => f).Select(f => PdfText(f, crop)).Where(t => t != null && t.Contains(marker)).ToArray();
                 if (texts.Length >= count) return string.Join("\n", texts);
                 Thread.Sleep(200);
             }
             return null;
         }
 
-        private static string PdfText(string pdf)
+        private static string PdfText(string pdf, string crop)
         {
-            using (Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 }))
+            using (Process p = Process.Start(new ProcessStartInfo("pdftotext", crop + " \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 }))
             {
                 string text = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
@@ -374,7 +375,9 @@ namespace ixvotra.Tests
             string[] before = dev.Pdfs();
             dialogs.Run(() => Ui.Call(f, "btn_sure_Click"));
             Assert.Contains("当前余额：120元", dialogs.Msgs.Single());
-            Assert.NotNull(dev.NewPrints(before, "充值金额:100元"));
+            string printed = dev.NewPrints(before, "充值金额:100元");
+            Assert.Matches(@"时间：\d{4}-\d\d-\d\d \d\d:\d\d\n", printed);
+            Assert.Contains("当前余额:120元", printed);
         }
 
         // G10: the label list prints one label per copy on the printer named in the window.
@@ -388,7 +391,8 @@ namespace ixvotra.Tests
             Ui.Type(f, "tb_printer", DeviceStandIns.Printer);
             string[] before = dev.Pdfs();
             dialogs.Run(() => Ui.Call(f, "btn_print_Click"));
-            string printed = dev.NewPrints(before, "￥2", 2);
+            // the text above the barcode, whose top is 14 mm (39 pt) down
+            string printed = dev.NewPrints(before, "￥2", 2, "-H 39 -W 999");
             Assert.NotNull(printed);
             Assert.Contains("纯净水", printed);
             Assert.Empty(dialogs.Msgs);
@@ -414,7 +418,8 @@ namespace ixvotra.Tests
             Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
             string printed = dev.NewPrints(before, "单号:1214001");
             Assert.NotNull(printed);
-            Assert.Contains("x5", printed);
+            // the name, quantity and amounts whole: due, paid, change
+            foreach (string s in new[] { "纯净水", "x5", "12.50", "20.00", "7.50" }) Assert.Contains(s, printed);
         }
 
         // T11: a WeChat payment code the payment service reports paid (the test's own call) settles the sale.

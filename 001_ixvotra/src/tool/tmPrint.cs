@@ -28,9 +28,9 @@ namespace ixvotra.tool
             labPrice = price;
             PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            // StandardPrintController prints without the progress dialog that the default
-            // controller shows.
-            PrintController printController = new StandardPrintController();
+            // PointPrintController prints without the progress dialog that the default
+            // controller shows, on a page in the printer's 1/100 inch that Mono's text keeps to.
+            PrintController printController = new PointPrintController();
             pd.PrintController = printController;
             // An empty name leaves the system default printer in place.
             if (printerName != "")

@@ -97,7 +97,7 @@ namespace ixvotra.tool
             }
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new StandardPrintController();
+            PrintController printController = new PointPrintController();
             pd.PrintController = printController;
             if (info.zCon.print_name != "")
             {
@@ -157,7 +157,7 @@ namespace ixvotra.tool
             printOrderStr = t;
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new StandardPrintController();
+            PrintController printController = new PointPrintController();
             pd.PrintController = printController;
             if (info.zCon.print_name != "")
             {
@@ -193,7 +193,7 @@ namespace ixvotra.tool
             printOrderStr = t;
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new StandardPrintController();
+            PrintController printController = new PointPrintController();
             pd.PrintController = printController;
             if (info.zCon.print_name != "")
             {
@@ -223,7 +223,7 @@ namespace ixvotra.tool
             czItem = CzItem;
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new StandardPrintController();
+            PrintController printController = new PointPrintController();
             pd.PrintController = printController;
             if (info.zCon.print_name != "")
             {
