@@ -7,6 +7,8 @@ export FONTCONFIG_FILE=$(pwd)/stubs/fonts/fonts.conf
 dotnet build all.slnx -nologo -v q || exit 1
 # the print service and device stand-ins, as on a shop machine: the settings windows list the printers
 bash stubs/devices/start-devices.sh >/dev/null
+# the font caches, built once here rather than inside a test run
+fc-cache >/dev/null 2>&1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 passed=0; failed=0; rc=0
 for t in ixvotra Upgrader; do
