@@ -18,7 +18,7 @@ for t in ixvotra Upgrader; do
   line=$(echo "$out" | grep -E "^\s*$t.Tests(\.dll)?\s+Total:" | tail -1)
   total=$(echo "$line" | sed -nE 's/.*Total: ([0-9]+).*/\1/p'); fail=$(echo "$line" | sed -nE 's/.*Failed: ([0-9]+).*/\1/p')
   errs=$(echo "$line" | sed -nE 's/.*Errors: ([0-9]+).*/\1/p'); skip=$(echo "$line" | sed -nE 's/.*Skipped: ([0-9]+).*/\1/p')
-  if [ -z "$total" ]; then total=0; fail=0; errs=0; skip=0; echo "no tests or no summary from $t.Tests" >&2; fi
+  if [ -z "$total" ]; then total=0; fail=0; errs=1; skip=0; echo "no tests or no summary from $t.Tests" >&2; fi
   passed=$((passed + total - fail - skip)); failed=$((failed + fail + errs))
   [ $r -eq 0 ] || rc=1
 done
