@@ -1,7 +1,7 @@
 namespace ixvotra
 {
     using System;
-    using System.Drawing;
+    using System.Web;
     using System.Windows.Forms;
     using DSkin.Controls;
     using ixvotra.data;
@@ -9,7 +9,8 @@ namespace ixvotra
     using ixvotra.UI;
 
     /// <summary>
-    /// 创建管理员帐号: a back-office account on this machine (Form_Login, Form_Login2).
+    /// 创建管理员帐号: registers a back-office account with the vendor's user service (Form_Login, Form_Login2);
+    /// Form_Login's netLogin keeps it on this machine once the service accepts its sign-in.
     /// </summary>
     public class Form_Reg : MyForm
     {
@@ -20,7 +21,6 @@ namespace ixvotra
         private DSkinTextBox tb_name;
         private DSkinTextBox tb_phone;
         private DSkinTextBox tb_address;
-        private DSkinCheckBox cb_fuzhuang;
         private DSkinButton btn_sure;
 
         public Form_Reg()
@@ -42,7 +42,6 @@ namespace ixvotra
             u.Name = this.tb_name.Text.Trim();
             u.Phone = this.tb_phone.Text.Trim();
             u.Address = this.tb_address.Text.Trim();
-            u.Type = info.type_admin;
             string pass = this.tb_pass.Text.Trim();
             // Form_Login refuses accounts and passwords longer than 20.
             if (u.Userid.Length < 3 || u.Userid.Length > 20)
@@ -75,18 +74,9 @@ namespace ixvotra
                 this.tb_name.Focus();
                 return;
             }
-            u.Pass = zTool.md5(pass);
-            if (this.zSqlite.addCashier(u))
-            {
-                // The shop type (zCon.mchType) is chosen with the shop's admin account.
-                info.zCon.mchType = this.cb_fuzhuang.Checked ? MchType.fuzhuang : MchType.chaoshi;
-                this.zSqlite.saveConfig(info.zCon.Str);
-                zTool.msg("管理员帐号创建成功！", false);
-                base.DialogResult = DialogResult.OK;
-                base.Close();
-                return;
-            }
-            zTool.msg("创建失败！", false);
+            string data = "userId=" + u.Userid + "&pass=" + zTool.md5(pass) + "&shopName=" + HttpUtility.UrlEncode(u.Name) + "&phone=" + u.Phone + "&address=" + HttpUtility.UrlEncode(u.Address);
+            string html = new HttpHelper().GetHtml("http://user.example/user/reg.php", "POST", data);
+            zTool.msg(html == "error" ? "登陆后台需要网络连接，请检查网络！" : html, false);
         }
 
         private void tb_userid_KeyPress(object sender, KeyPressEventArgs e)
@@ -114,15 +104,8 @@ namespace ixvotra
             this.tb_pass.KeyPress += new KeyPressEventHandler(this.tb_userid_KeyPress);
             this.tb_pass2.KeyPress += new KeyPressEventHandler(this.tb_userid_KeyPress);
             this.tb_phone.KeyPress += new KeyPressEventHandler(this.tb_phone_KeyPress);
-            this.cb_fuzhuang = new DSkinCheckBox();
-            this.cb_fuzhuang.Text = "服装店（商品按颜色、尺码管理）";
-            this.cb_fuzhuang.ForeColor = info.COLOR_BLUE;
-            this.cb_fuzhuang.Location = new Point(120, 295);
-            this.cb_fuzhuang.Size = new Size(300, 24);
-            this.cb_fuzhuang.Checked = info.zCon.mchType == MchType.fuzhuang;
-            base.Controls.Add(this.cb_fuzhuang);
-            this.btn_sure = zDialog.Button(this, "创建帐号", zDialog.Red, 30, 330, 390, 44, new EventHandler(this.btn_sure_Click));
-            zDialog.Skin(this, "创建管理员帐号", 450, 395);
+            this.btn_sure = zDialog.Button(this, "创建帐号", zDialog.Red, 30, 300, 390, 44, new EventHandler(this.btn_sure_Click));
+            zDialog.Skin(this, "创建管理员帐号", 450, 365);
             base.Name = "Form_Reg";
             base.ResumeLayout(false);
         }

@@ -1,5 +1,5 @@
 // Stand-in for the vendor's web services that the shop program calls over HTTP (issue 8):
-//   user/login.php, user/update.php   the sign-in and licence service: a licence server, so it always refuses;
+//   user/login.php, user/update.php, user/reg.php   the sign-in and licence service: a licence server, so it always refuses;
 //   wxpay/do/barpay.php, wxpay/do/jy_orderquery.php, alipay/f2fpay/barpay.php   WeChat Pay / Alipay: unpaid;
 //   youzan/qrtrades.php, youzan/qrcode.php   Youzan collection: an empty list, and a collection QR code;
 //   tm/index.php?code=   the barcode lookup, answered from barcodes.txt (compiled in), "not found" otherwise.
@@ -164,6 +164,7 @@ namespace WebServicesStandIn
             {
                 case "/user/login.php":
                 case "/user/update.php":
+                case "/user/reg.php":
                     text = Refusal;
                     break;
                 case "/wxpay/do/barpay.php":

@@ -307,6 +307,28 @@ namespace ixvotra.Tests
             Assert.Equal("admin", info.loginCashier.Userid);
         }
 
+        // S3: 创建管理员帐号 posts the account to the user service, which refuses it; nothing is stored here.
+        [Fact]
+        public void Reg_PostsAccountToUserService_StoresNothing()
+        {
+            int mark = dev.Mark();
+            dialogs.On<Form_Reg>(f =>
+            {
+                Ui.Type(f, "tb_userid", "boss01");
+                Ui.Type(f, "tb_pass", "abc123");
+                Ui.Type(f, "tb_pass2", "abc123");
+                Ui.Type(f, "tb_name", "小店");
+                Ui.Type(f, "tb_phone", "0571");
+                Ui.Type(f, "tb_address", "西湖路1号");
+                Ui.Call(f, "btn_sure_Click");
+                f.Close();
+            });
+            dialogs.Run(() => Ui.Call(form(new Form_Login()), "dSkinLabel1_Click"));
+            Assert.Equal(new[] { "帐号未授权！" }, dialogs.Msgs);
+            Assert.Contains("request POST user.example/user/reg.php userId=boss01&pass=" + zTool.md5("abc123") + "&shopName=%e5%b0%8f%e5%ba%97&phone=0571&address=%e8%a5%bf%e6%b9%96%e8%b7%af1%e5%8f%b7", dev.Requests(mark));
+            Assert.Empty(zSqlite.getUserList("select * from cashier"));
+        }
+
         // G2: a new barcode is looked up online; a known code fills name (with its brand), price and spec, any other leaves the form as typed.
         [Fact]
         public void GoodsAdd_BarcodeLookupFillsKnownCodeOnly()

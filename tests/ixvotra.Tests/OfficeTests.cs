@@ -48,25 +48,6 @@ namespace ixvotra.Tests
         }
         #endregion
 
-        // S3: Form_Login's 创建管理员帐号 opens Form_Reg, which stores a back-office account.
-        [Fact]
-        public void Reg_CreatesBackOfficeAccount()
-        {
-            dialogs.On<Form_Reg>(f =>
-            {
-                Ui.Type(f, "tb_userid", "boss01");
-                Ui.Type(f, "tb_pass", "abc123");
-                Ui.Type(f, "tb_pass2", "abc123");
-                Ui.Type(f, "tb_name", "小店");
-                Ui.Call(f, "btn_sure_Click");
-            });
-            dialogs.Run(() => Ui.Call(new Form_Login(), "dSkinLabel1_Click"));
-            zUser u = zSqlite.loginCashier("boss01", zTool.md5("abc123"));
-            Assert.Equal(info.type_admin, u.Type);
-            Assert.Equal("小店", u.Name);
-            Assert.Contains("管理员帐号创建成功！", dialogs.Msgs);
-        }
-
         [Fact]
         public void Reg_RefusesAnAccountThatExists()
         {
