@@ -41,12 +41,6 @@ namespace ixvotra
             zDialog.Column(gd, "售价¥", "Price", 80);
             zDialog.Column(gd, "库存", "Kc", 60);
             SecondButton("取消", null).DialogResult = DialogResult.Cancel;
-            KeyDown += Form_Pos_Find_KeyDown;
-        }
-
-        private void Form_Pos_Find_KeyDown(object sender, KeyEventArgs e)
-        {
-            keys(e);
         }
 
         protected override void Picked(int i)

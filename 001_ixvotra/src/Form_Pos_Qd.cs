@@ -1,6 +1,5 @@
 using ixvotra.UI;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace ixvotra
 {
@@ -31,12 +30,6 @@ namespace ixvotra
             zDialog.Column(gd, "会员", "UserId", 100);
             zDialog.Column(gd, "金额¥", "Money", 80);
             zDialog.Column(gd, "备注", "Bz", 200);
-            KeyDown += Form_Pos_Qd_KeyDown;
-        }
-
-        private void Form_Pos_Qd_KeyDown(object sender, KeyEventArgs e)
-        {
-            keys(e);
         }
 
         protected override void Picked(int i)

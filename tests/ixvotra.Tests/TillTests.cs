@@ -114,8 +114,8 @@ namespace ixvotra.Tests
             // Listed newest first; the cashier moves down to the second row and presses Enter.
             answers["Form_Pos_Find"] = f =>
             {
-                Key(f, "Form_Pos_Find_KeyDown", Keys.Down);
-                Key(f, "Form_Pos_Find_KeyDown", Keys.Enter);
+                Key(f, "zPick_KeyDown", Keys.Down);
+                Key(f, "zPick_KeyDown", Keys.Enter);
             };
             Ui.Call(pos, "tmEnter", "kl", null);
             Check();
@@ -218,7 +218,7 @@ namespace ixvotra.Tests
             Assert.Empty(Order.Goods);
             Assert.Single((List<zOrder>)Ui.Get<object>(pos, "orderList"));
 
-            answers["Form_Pos_Qd"] = f => Key(f, "Form_Pos_Qd_KeyDown", Keys.Enter);
+            answers["Form_Pos_Qd"] = f => Key(f, "zPick_KeyDown", Keys.Enter);
             Ui.Call(pos, "btn_Qd_Click", null, null);
             Check();
             Assert.Equal("去取钱包", Order.Bz);

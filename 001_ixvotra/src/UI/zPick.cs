@@ -43,6 +43,7 @@ namespace ixvotra.UI
             btn_sure = zDialog.Button(panel_btn, sure, zDialog.Red, 426, 23, 120, 35, delegate { pick(); });
             Load += delegate { bind(); };
             Shown += delegate { gd.Focus(); };
+            KeyDown += zPick_KeyDown;
         }
 
         /// <summary>The grey button left of btn_sure.</summary>
@@ -62,7 +63,7 @@ namespace ixvotra.UI
         }
 
         /// <summary>Enter takes the selected row; Up and Down wrap round.</summary>
-        protected void keys(KeyEventArgs e)
+        private void zPick_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
