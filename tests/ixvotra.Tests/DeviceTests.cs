@@ -106,21 +106,23 @@ namespace ixvotra.Tests
         /// <summary>The test's own call that makes the next payment with this code answer paid.</summary>
         public void Pay(string authCode)
         {
-            int mark = Mark();
-            web.StandardInput.WriteLine("paid " + authCode);
-            web.StandardInput.Flush();
-            Assert.NotNull(WaitLine(mark, l => l == "ok paid " + authCode));
+            Control("paid " + authCode, "ok paid " + authCode);
         }
 
-        /// <summary>The test's own call that adds a trade (appId, qr_name, pay_date, real_price, payer_nick, status) to the Youzan
-        /// list; sent as UTF-8 whatever the locale.</summary>
+        /// <summary>The test's own call that adds a trade (appId, qr_name, pay_date, real_price, payer_nick, status) to the Youzan list.</summary>
         public void Trade(params string[] fields)
         {
+            Control("trade\t" + string.Join("\t", fields), "ok trade " + fields[0]);
+        }
+
+        /// <summary>A line on the stand-in's --control input, sent as UTF-8 whatever the locale; waits for its acknowledgement.</summary>
+        private void Control(string command, string ack)
+        {
             int mark = Mark();
-            byte[] line = Encoding.UTF8.GetBytes("trade\t" + string.Join("\t", fields) + "\n");
+            byte[] line = Encoding.UTF8.GetBytes(command + "\n");
             web.StandardInput.BaseStream.Write(line, 0, line.Length);
             web.StandardInput.BaseStream.Flush();
-            Assert.NotNull(WaitLine(mark, l => l == "ok trade " + fields[0]));
+            Assert.NotNull(WaitLine(mark, l => l == ack));
         }
 
         /// <summary>Waits (up to 60 s) until the queue has no job left, so every earlier print is in the folder.</summary>
