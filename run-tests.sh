@@ -13,7 +13,9 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.cons
 passed=0; failed=0; rc=0
 for t in ixvotra Upgrader; do
   dll=tests/$t.Tests/bin/Debug/net48/$t.Tests.dll
-  out=$(timeout 900 xvfb-run -a -s '-screen 0 1280x800x24' mono "$runner" "$dll" -parallel none -noshadow 2>&1); r=$?
+  # a fresh home for each run: Mono's file dialog keeps its last folder and names in ~/.mono/mwf_config,
+  # and a last folder left there by an earlier run (Desktop://) makes the tests' save dialogs stop and ask
+  out=$(HOME=$(mktemp -d) timeout 900 xvfb-run -a -s '-screen 0 1280x800x24' mono "$runner" "$dll" -parallel none -noshadow 2>&1); r=$?
   echo "$out"
   line=$(echo "$out" | grep -E "^\s*$t.Tests(\.dll)?\s+Total:" | tail -1)
   total=$(echo "$line" | sed -nE 's/.*Total: ([0-9]+).*/\1/p'); fail=$(echo "$line" | sed -nE 's/.*Failed: ([0-9]+).*/\1/p')
