@@ -265,6 +265,10 @@ namespace ixvotra
 		/// </summary>
 		private void toolStripMenuItem3_Click(object sender, EventArgs e)
 		{
+			if (this.gd_goods == null || this.gd_goods.SelectedItem == null)
+			{
+				return;
+			}
 			if (info.zCon.mchType == "fuzhuang")
 			{
 				new Fu_Goods_FastRuku
@@ -318,6 +322,10 @@ namespace ixvotra
 		/// </summary>
 		private void toolStripMenuItem1_Click(object sender, EventArgs e)
 		{
+			if (this.gd_goods == null || this.gd_goods.SelectedItem == null)
+			{
+				return;
+			}
 			if (info.zCon.mchType == "fuzhuang")
 			{
 				new Fu_Goods_Edit
