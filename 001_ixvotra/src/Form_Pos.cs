@@ -900,7 +900,7 @@ namespace ixvotra
                     order.Goods[sel].Sl =sl;
                 }
 
-                if (order.Goods[sel].Dz == "是")
+                if (order.Goods[sel].Dz == "是" && frm2.Price_now != order.Goods[sel].Price_now)
                 {
                     order.Goods[sel].Price_now = frm2.Price_now;
                     // The manual price is stored back as a percentage so gdListRefresh can reapply

@@ -148,6 +148,23 @@ namespace ixvotra.Tests
             Assert.Equal(44, order.Money);
         }
 
+        // T6: a quantity edit keeps a member's discount off the line, so the full price is back once the member leaves.
+        [Fact]
+        public void T6_QuantityEditForAMemberLeavesTheLinePriceAlone()
+        {
+            zSqlite.addUser(new zUser("8001", "张三", "13800000001", info.MRHUIYUAN) { Zk = 90 });
+            goods("1001", "毛巾", 10, 10);
+            till();
+            enter("tb_tm", "1001");
+            enter("tb_hy", "8001");
+            dialogs.On<Form_Pos_Edit>(e => { Ui.Type(e, "tb_sl", "3"); Ui.Call(e, "btn_sure_Click"); });
+            key(Keys.Add);
+            Assert.Equal(27, order.Money);
+            enter("tb_hy", "");
+            Assert.Equal("", order.User.Userid);
+            Assert.Equal(30, order.Money);
+        }
+
         // T14: F5's slip list finds a sale by a goods name or a barcode (the search box's 订单号/条码/商品名称) and shows its amount and lines.
         [Fact]
         public void T14_SlipListFindsSalesByGoodsNameAndBarcode()
