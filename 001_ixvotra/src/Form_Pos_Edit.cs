@@ -132,6 +132,7 @@ namespace ixvotra
             if (tb_zk.Text.Trim() == "")
             {
                 tb_zk.Text = "0";
+                tb_zk.SelectAll();
             }
             double d2 = Convert.ToDouble(tb_zk.Text.Trim());
             // The discount is capped at 100, so the reduced price can never exceed the original
@@ -158,6 +159,7 @@ namespace ixvotra
             if (tb_price_now.Text.Trim() == "")
             {
                 tb_price_now.Text = "0";
+                tb_price_now.SelectAll();
                 // Setting the text to "0" raises this handler again, and that second call does the
                 // recalculation.
                 return;
@@ -189,6 +191,7 @@ namespace ixvotra
             if (zTool.ConvertToDouble(tb_sl.Text) <= 0)
             {
                 tb_sl.Text = "1";
+                tb_sl.SelectAll();
             }
         }
 
