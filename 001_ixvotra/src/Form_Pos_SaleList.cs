@@ -148,7 +148,7 @@ namespace ixvotra
                 gd2.Columns.Add(c0);
             }
 
-            if (data.Count > i)
+            if (i >= 0 && data.Count > i)
             {
                 if (data[i].UserId != null && data[i].UserId != "")
                 {
