@@ -109,7 +109,8 @@ namespace ixvotra
 
         private void tb_tc_TextChanged(object sender, EventArgs e)
         {
-            double tc = ixvotra.tool.zTool.ConvertToDouble(this.tb_tc.Text);
+            double raw = ixvotra.tool.zTool.ConvertToDouble(this.tb_tc.Text);
+            double tc = raw;
             if (tc > 100)
             {
                 tc = 100;
@@ -121,9 +122,12 @@ namespace ixvotra
                     tc = 0;
                 }
             }
-            // Writing Text back raises TextChanged again; the next pass finds the value already in
-            // 0..100 and writes the same string. Example: typing 150 shows 100.
-            this.tb_tc.Text = tc.ToString();// 刷新数值
+            // Text is written back only when the value was clamped; that raises TextChanged again,
+            // and the next pass finds the value already in 0..100 and leaves it. Example: typing 150 shows 100.
+            if (tc != raw)
+            {
+                this.tb_tc.Text = tc.ToString();// 刷新数值
+            }
         }
 
         private void tb_tc2_KeyPress(object sender, KeyPressEventArgs e)
