@@ -61,6 +61,7 @@ namespace ixvotra
         {
             // The import runs on a separate thread so the form stays responsive during long
             // imports.
+            this.setBtnName("正在导入", EventArgs.Empty);
             Thread thread = new Thread(new ThreadStart(this.import));
             thread.Start();
         }
@@ -1148,14 +1149,17 @@ namespace ixvotra
             if (this.cbb_userid.Text == string.Empty)
             {
                 ixvotra.tool.zTool.msg("请选择“会员卡号”对应列", false);
+                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "导入", EventArgs.Empty });
             }
             else if (this.cbb_phone.Text == string.Empty)
             {
                 ixvotra.tool.zTool.msg("请选择“电话号码”对应列", false);
+                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "导入", EventArgs.Empty });
             }
             else if (this.cbb_name.Text == string.Empty)
             {
                 ixvotra.tool.zTool.msg("请选择“会员姓名”对应列", false);
+                this.btn_import.BeginInvoke(new EventHandler(this.setBtnName), new object[] { "导入", EventArgs.Empty });
             }
             else
             {

@@ -291,6 +291,8 @@ namespace ixvotra.Tests
                 Ui.Pick(f, "cbb_phone", "[3]电话");
                 Ui.Pick(f, "cbb_jf", "[4]积分");
                 Ui.Call(f, "btn_import_Click");
+                // The button is off at once, so a second click can't start a second import.
+                Assert.False(Ui.Get<Control>(f, "btn_import").Enabled);
                 // The import runs on its own thread, row by row.
                 Ui.Pump(() => Ui.Text(f, "tb_info").EndsWith("导入完成!"), 5);
                 log = Ui.Text(f, "tb_info");
