@@ -64,12 +64,13 @@ namespace ixvotra
             if (money > 0)
             {
                 // The top-up and the bonus are two separate bookings. ye holds the balance after
-                // the last booking made.
+                // the last successful booking.
                 double ye = zSqlite.editBalance(user.Userid, money, 0, "充值", "", "");
                 if (gift > 0)
                 {
-                    // This overwrites ye, so the reported balance already includes the bonus.
-                    ye = zSqlite.editBalance(user.Userid, gift, 0, "赠送", "", "");
+                    // A successful bonus overwrites ye, so the reported balance already includes the bonus.
+                    double yeGift = zSqlite.editBalance(user.Userid, gift, 0, "赠送", "", "");
+                    if (yeGift > 0) ye = yeGift; else gift = 0;
                 }
                 // A returned balance of 0 or less is treated as a failure.
                 if (ye > 0)
