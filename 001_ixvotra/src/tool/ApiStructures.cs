@@ -68,9 +68,9 @@ namespace ixvotra.tool
         public short FeatureReportByteLength;
 
         /// <summary>
-        /// Must stay 16 shorts so the counts after it sit at their native offsets.
+        /// Must stay 17 shorts so the counts after it sit at their native offsets.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 17)]
         public short[] Reserved;
         public short NumberLinkCollectionNodes;
         public short NumberInputButtonCaps;
