@@ -141,7 +141,15 @@ namespace Upgrader.Tests
             Assert.Equal("2.0", new UpgraderController().DownloadUpgrader(_Temp));
             Assert.Equal(body, File.ReadAllBytes(Path.Combine(_Temp, "upgrader.exe")));
 
-            new IniFile(IniPath).IniWriteValue("Setup", "UpgraderFileVersion", "2.0");
+            // the file fetched is the newest upload, whose version is reported, though "10.0" sorts below "2.0" as text
+            Thread.Sleep(20);
+            fi.VersionNo = "10.0";
+            fi.FileBody = new byte[] { 4 };
+            Assert.True(ConnectedDownloader().UploadUpgrader(fi) > 0);
+            Assert.Equal("10.0", new UpgraderController().DownloadUpgrader(_Temp));
+            Assert.Equal(fi.FileBody, File.ReadAllBytes(Path.Combine(_Temp, "upgrader.exe")));
+
+            new IniFile(IniPath).IniWriteValue("Setup", "UpgraderFileVersion", "10.0");
             Assert.Equal("", new UpgraderController().DownloadUpgrader(_Temp));
         }
 

@@ -178,12 +178,12 @@ namespace PelsaTec.AutoUpgrader.DAL
         }
 
         /// <summary>
-        /// Picks the highest VersionNo, which compares as text, so "10" sorts below "9";
-        /// GetServerUpgraderVersion orders by UploadTime instead and can name a different row.
+        /// Picks the newest upload by UploadTime, skipping rows with null or empty VersionNo,
+        /// the same row that GetServerUpgraderVersion reports.
         /// </summary>
         public DataTable DownloadUpgrader()
         {
-            string sql = "SELECT TOP 1 * FROM dbo.sys_UpgraderVersion ORDER BY VersionNo DESC";//获取最大版本的数据
+            string sql = "SELECT TOP 1 * FROM dbo.sys_UpgraderVersion WHERE ISNULL(VersionNo,'')<>'' ORDER BY UploadTime DESC";//获取最新上传版本的数据
             return GetTable(sql, "sys_UpgraderVersion");
         }
 
