@@ -49,23 +49,22 @@ namespace ixvotra
 			int round = zTool.ConvertToInt(tb_price_round_zj.Text);
 			// Places kept when rounding prices, limited to 0..2; anything outside falls back to 2,
 			// the widest kept.
+			// Text is written back only when the value was clamped; that raises TextChanged again,
+			// and the second pass sees an in-range value and stops there. Bad input such as "5" shows as "2".
 			if (round < 0 || round > 2) {
 				round = 2;
+				tb_price_round_zj.Text = round.ToString();
 			}
-			// Writing Text back raises TextChanged again; the second pass sees an in-range value
-			// and stops there. Bad input such as "5" shows as "2".
-			tb_price_round_zj.Text = round.ToString();
 			zCon.cash_price_round_zj = round;
         }
         private void tb_price_round_TextChanged(object sender, EventArgs e)
         {
 			int round = zTool.ConvertToInt(tb_price_round.Text);
+			// Text is written back only when the value was clamped, as above.
 			if (round < 0 || round > 2) {
 				round = 2;
+				tb_price_round.Text = round.ToString();
 			}
-			// Writing Text back raises TextChanged again; the second pass sees an in-range value
-			// and stops there.
-			tb_price_round.Text = round.ToString();
 			zCon.cash_price_round = round;
         }
 

@@ -767,7 +767,12 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            this.tb_print_pic_w.Text = value.ToString();
+            // An empty box is left empty, so it can be cleared and retyped; printing reads an
+            // empty size as 110.
+            if (this.tb_print_pic_w.Text.Trim() != "")
+            {
+                this.tb_print_pic_w.Text = value.ToString();
+            }
             this.tb_print_pic_h.Text = this.tb_print_pic_w.Text;
         }
         /// <summary>
@@ -788,7 +793,10 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            this.tb_print_pic_h.Text = value.ToString();
+            if (this.tb_print_pic_h.Text.Trim() != "")
+            {
+                this.tb_print_pic_h.Text = value.ToString();
+            }
         }
         /// <summary>
         /// KeyPreview is on, so Esc reaches the form even when a child control has focus.
