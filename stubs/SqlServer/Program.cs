@@ -1,4 +1,4 @@
-// Stand-in for Microsoft SQL Server, for the upgrader's DAL/DBHelper (issue 9).
+// Stand-in for Microsoft SQL Server, for the upgrader's DAL/DBHelper.
 // Speaks just enough TDS 7.x on 127.0.0.1 for Mono's System.Data.SqlClient (no encryption, any login)
 // and hands the statements to SQLite (Mono.Data.Sqlite), rewriting only the T-SQL forms DBHelper uses.
 // Usage: mono sqlserver-standin.exe <port> <database file>   (port 0 picks a free port; the first

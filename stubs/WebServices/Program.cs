@@ -1,4 +1,4 @@
-// Stand-in for the vendor's web services that the shop program calls over HTTP (issue 8):
+// Stand-in for the vendor's web services that the shop program calls over HTTP:
 //   user/login.php, user/update.php, user/reg.php   the sign-in and licence service: a licence server, so it always refuses;
 //   wxpay/do/barpay.php, wxpay/do/jy_orderquery.php, alipay/f2fpay/barpay.php   WeChat Pay / Alipay: unpaid;
 //   youzan/qrtrades.php, youzan/qrcode.php   Youzan collection: the shop's trades (given as below), its collection QR code;

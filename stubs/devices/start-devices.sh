@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-ins for the shop's devices and web services on this machine (issue 8); all under /tmp/ixvotra-devices:
+# Stand-ins for the shop's devices and web services on this machine; all under /tmp/ixvotra-devices:
 #  - receipt and label printer: the CUPS queue IxvotraPDF (Debian's cups + printer-driver-cups-pdf); every job
 #    becomes a PDF in printer/;
 #  - customer display on a serial port: a pseudo-terminal by socat, named /dev/ttyUSB9 so that Mono's

@@ -83,7 +83,7 @@ namespace Upgrader.Tests
         }
 
         [Fact]
-        public void Job1_MainWindowShowsConnectionAndManagesPackagesAndUpgraders()
+        public void MainWindowShowsConnectionAndManagesPackagesAndUpgraders()
         {
             using (frmMain frm = new frmMain())
             {
@@ -106,7 +106,7 @@ namespace Upgrader.Tests
         }
 
         [Fact]
-        public void Job2_CheckVersionWritesNumberOfPackagesNotApplied()
+        public void CheckVersionWritesNumberOfPackagesNotApplied()
         {
             Upload(FilePackage("pack_1", "", "a.txt", "A"));
             Upload(FilePackage("pack_2", "", "b.txt", "B"));
@@ -115,7 +115,7 @@ namespace Upgrader.Tests
         }
 
         [Fact]
-        public void Job3_MainEXECallAppliesPackagesAndStartsMainProgram()
+        public void MainEXECallAppliesPackagesAndStartsMainProgram()
         {
             string marker = Path.Combine(_Temp, "pos-started");
             CompilerParameters cp = new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(StartupPath, "upg-test-pos.exe") };
@@ -132,7 +132,7 @@ namespace Upgrader.Tests
         }
 
         [Fact]
-        public void Job4_DownloadUpgraderFetchesOnlyANewerUpgrader()
+        public void DownloadUpgraderFetchesOnlyANewerUpgrader()
         {
             byte[] body = new byte[] { 1, 2, 3 };
             UpgraderFileInfo fi = new UpgraderFileInfo { FileBody = body, VersionNo = "2.0", UploadUser = "t", UpgraderName = "upgrader.exe" };

@@ -305,7 +305,7 @@ namespace ixvotra.Tests
         }
         #endregion
 
-        // S2: an online back-office account goes to the licence server, which refuses; the login stops at that answer.
+        // An online back-office account goes to the licence server, which refuses; the login stops at that answer.
         [Fact]
         public void BackOfficeLogin_OnlineAccountRefusedByLicenceServer()
         {
@@ -321,7 +321,7 @@ namespace ixvotra.Tests
             Assert.Equal("admin", info.loginCashier.Userid);
         }
 
-        // S3: 创建管理员帐号 posts the account to the user service, which refuses it; nothing is stored here.
+        // 创建管理员帐号 posts the account to the user service, which refuses it; nothing is stored here.
         [Fact]
         public void Reg_PostsAccountToUserService_StoresNothing()
         {
@@ -343,7 +343,7 @@ namespace ixvotra.Tests
             Assert.Empty(zSqlite.getUserList("select * from cashier"));
         }
 
-        // G2: a new barcode is looked up online; a known code fills name (with its brand), price and spec, any other leaves the form as typed.
+        // A new barcode is looked up online; a known code fills name (with its brand), price and spec, any other leaves the form as typed.
         [Fact]
         public void GoodsAdd_BarcodeLookupFillsKnownCodeOnly()
         {
@@ -374,7 +374,7 @@ namespace ixvotra.Tests
             }
         }
 
-        // T18: the PDF printer is listed and chosen; the test receipt, once the preview is confirmed, reaches it.
+        // The PDF printer is listed and chosen; the test receipt, once the preview is confirmed, reaches it.
         [Fact]
         public void PrinterSetting_TestReceiptPrintsOnChosenPrinter()
         {
@@ -390,7 +390,7 @@ namespace ixvotra.Tests
             Assert.Equal(DeviceStandIns.Printer, info.zCon.print_name);
         }
 
-        // T20: the display's test button sends 99.9 to the chosen serial port; the drawer's test button kicks LPT1.
+        // The display's test button sends 99.9 to the chosen serial port; the drawer's test button kicks LPT1.
         [Fact]
         public void DisplayAndDrawerSetting_TestButtonsReachPortAndDrawer()
         {
@@ -408,7 +408,7 @@ namespace ixvotra.Tests
             Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
         }
 
-        // M5: a top-up with bonus is booked and its slip printed.
+        // A top-up with bonus is booked and its slip printed.
         [Fact]
         public void Recharge_PrintsTopUpSlip()
         {
@@ -424,7 +424,7 @@ namespace ixvotra.Tests
             Assert.Contains("当前余额:120元", printed);
         }
 
-        // G10: the label list prints one label per copy on the printer chosen in the settings (zCon.print_name).
+        // The label list prints one label per copy on the printer chosen in the settings (zCon.print_name).
         [Fact]
         public void LabPrint_PrintsEveryCopy()
         {
@@ -441,7 +441,7 @@ namespace ixvotra.Tests
             Assert.Empty(dialogs.Msgs);
         }
     
-        // T10: a cash sale with change shows the change on the display, kicks the drawer after printing and prints the receipt.
+        // A cash sale with change shows the change on the display, kicks the drawer after printing and prints the receipt.
         [Fact]
         public void TillCashSale_DisplayDrawerAndReceipt()
         {
@@ -465,7 +465,7 @@ namespace ixvotra.Tests
             foreach (string s in new[] { "纯净水", "x5", "12.50", "20.00", "7.50" }) Assert.Contains(s, printed);
         }
 
-        // T11: a WeChat payment code the payment service reports paid (the test's own call) settles the sale.
+        // A WeChat payment code the payment service reports paid (the test's own call) settles the sale.
         [Fact]
         public void TillWxPay_PaidCodeSettlesSale()
         {
@@ -482,7 +482,7 @@ namespace ixvotra.Tests
             Assert.Equal(DialogResult.OK, f.DialogResult);
         }
 
-        // T11: an Alipay payment code left unpaid shows the service's answer and leaves the sale open.
+        // An Alipay payment code left unpaid shows the service's answer and leaves the sale open.
         [Fact]
         public void TillAliPay_UnpaidCodeLeavesSaleOpen()
         {
@@ -498,7 +498,7 @@ namespace ixvotra.Tests
             Assert.NotEqual(DialogResult.OK, f.DialogResult);
         }
     
-        // T12: F8 at the till opens the drawer only on the drawer password.
+        // F8 at the till opens the drawer only on the drawer password.
         [Fact]
         public void TillF8_DrawerOpensOnlyOnItsPassword()
         {
@@ -516,7 +516,7 @@ namespace ixvotra.Tests
             Assert.Equal(DeviceStandIns.Kick, File.ReadAllBytes(dev.Drawer));
         }
 
-        // T13: after a sale at the till, F4 prints its receipt again.
+        // After a sale at the till, F4 prints its receipt again.
         [Fact]
         public void TillF4_ReprintsLastReceipt()
         {
@@ -538,7 +538,7 @@ namespace ixvotra.Tests
             Assert.NotNull(dev.NewPrints(before, marker));
         }
 
-        // R1: the day summary prints the day's orders and takings.
+        // The day summary prints the day's orders and takings.
         [Fact]
         public void DaySummary_PrintsTheDay()
         {
@@ -553,7 +553,7 @@ namespace ixvotra.Tests
             Assert.Contains("销售总额:12.50元", printed);
         }
 
-        // R2: the month summary prints the month's orders and takings.
+        // The month summary prints the month's orders and takings.
         [Fact]
         public void MonthSummary_PrintsTheMonth()
         {

@@ -72,9 +72,9 @@ namespace ixvotra.Tests
         }
         #endregion
 
-        // G1: 全部分类 narrowed to one category and sorted by stock; Enter in the box searches by barcode.
+        // 全部分类 narrowed to one category and sorted by stock; Enter in the box searches by barcode.
         [Fact]
-        public void G1_FilterByCategorySortByStockAndSearch()
+        public void FilterByCategorySortByStockAndSearch()
         {
             goods("1001", 5);
             goods("1002", 2);
@@ -91,9 +91,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "1001" }, tms());
         }
 
-        // G4: 复制商品 opens the add form filled from the row; a new barcode and count make a second goods.
+        // 复制商品 opens the add form filled from the row; a new barcode and count make a second goods.
         [Fact]
-        public void G4_CopyGoodsUnderNewBarcode()
+        public void CopyGoodsUnderNewBarcode()
         {
             goods("1001", 5, "零食");
             openMain();
@@ -114,9 +114,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "1002", "1001" }, tms());
         }
 
-        // G5 (clothing): 删除商品 after the confirmation removes the goods with its sizes, and no other.
+        // Clothing: 删除商品 after the confirmation removes the goods with its sizes, and no other.
         [Fact]
-        public void G5_DeleteClothingGoodsWithItsSizes()
+        public void DeleteClothingGoodsWithItsSizes()
         {
             info.zCon.mchType = MchType.fuzhuang;
             goods("6900", 2, "衬衫", "", "S", "M");
@@ -131,9 +131,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "7000" }, tms());
         }
 
-        // G6: 批量设置 on two selected goods: no discount, no points, another category; the third keeps its own.
+        // 批量设置 on two selected goods: no discount, no points, another category; the third keeps its own.
         [Fact]
-        public void G6_BatchSetDiscountPointsAndCategory()
+        public void BatchSetDiscountPointsAndCategory()
         {
             goods("1001", 5);
             goods("1002", 5);
@@ -163,9 +163,9 @@ namespace ixvotra.Tests
             Assert.Equal(info.yes, other.Jf);
         }
 
-        // G11: with both alerts on, the back office warns at start; 库存预警 lists the low stock and the near expiry.
+        // With both alerts on, the back office warns at start; 库存预警 lists the low stock and the near expiry.
         [Fact]
-        public void G11_StockAlertsAtStartAndInYunjing()
+        public void StockAlertsAtStartAndInYunjing()
         {
             info.zCon.kc_yujing = true;
             info.zCon.kc_linqi = true;
@@ -194,9 +194,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "5" }, days);
         }
 
-        // G13: 入库记录 narrowed to one supplier lists its bookings with the totals.
+        // 入库记录 narrowed to one supplier lists its bookings with the totals.
         [Fact]
-        public void G13_StockInReportBySupplier()
+        public void StockInReportBySupplier()
         {
             zSqlite.addGhs(new zGhs { G_name = "甲商行" });
             zSqlite.addGhs(new zGhs { G_name = "乙商行" });
@@ -218,9 +218,9 @@ namespace ixvotra.Tests
             Assert.Equal("入库数量：4  入库金额：24元， 出库数量：-1  出库金额：-6元", Ui.Get<DSkinLabel>(main, "lab_jinReport").Text);
         }
 
-        // G15 (clothing): 批量导入's goods get the one-size variant, so the goods list shows them with their stock.
+        // Clothing: 批量导入's goods get the one-size variant, so the goods list shows them with their stock.
         [Fact]
-        public void G15_ClothingImportListedWithStock()
+        public void ClothingImportListedWithStock()
         {
             info.zCon.mchType = MchType.fuzhuang;
             string xls = Path.ChangeExtension(db, ".xls");
@@ -254,9 +254,9 @@ namespace ixvotra.Tests
             }
         }
 
-        // G15: 导出商品's file imports again: the goods come back with their prices, category and stock.
+        // 导出商品's file imports again: the goods come back with their prices, category and stock.
         [Fact]
-        public void G15_ExportedListImportsAgain()
+        public void ExportedListImportsAgain()
         {
             goods("1001", 5);
             openMain();
@@ -279,9 +279,9 @@ namespace ixvotra.Tests
             }
         }
 
-        // G16: 导出商品 writes the goods list shown into the chosen .xls.
+        // 导出商品 writes the goods list shown into the chosen .xls.
         [Fact]
-        public void G16_ExportGoodsList()
+        public void ExportGoodsList()
         {
             goods("1001", 5);
             goods("1002", 2);

@@ -138,11 +138,11 @@ namespace ixvotra.Tests
         }
         #endregion
 
-        // S1 (with S2 and P1 on the way): the program starts at the login; admin/123456 on a fresh
+        // The program starts at the login; admin/123456 on a fresh
         // database reaches the back office, whose 收银员管理 makes a till account; started again,
         // that account reaches the till through 前台收银.
         [Fact]
-        public void S1_CashierMadeInBackOffice_ReachesTillThroughLogin()
+        public void CashierMadeInBackOffice_ReachesTillThroughLogin()
         {
             dialogs.On<Form_Login>(f => login(f, info.type_admin, "admin", "123456"));
             dialogs.On<Form_Main>(m =>
@@ -171,9 +171,9 @@ namespace ixvotra.Tests
             Assert.Equal(info.type_cashier, till.Type);
         }
 
-        // S2's trial: without the USB key, admin is let in only for 10 days from the first start.
+        // The trial: without the USB key, admin is let in only for 10 days from the first start.
         [Fact]
-        public void S2_AdminRefusedOnceTrialIsOver()
+        public void AdminRefusedOnceTrialIsOver()
         {
             info.zCon.firstTime = zTool.dateToTimestamp(DateTime.Now.AddDays(-11));
             Form_Login f = new Form_Login { LoginType = info.type_admin };
@@ -188,9 +188,9 @@ namespace ixvotra.Tests
             f.Dispose();
         }
 
-        // S4: 打开收银台 opens the till once; a second click brings that one up instead.
+        // 打开收银台 opens the till once; a second click brings that one up instead.
         [Fact]
-        public void S4_BackOfficeOpensOneTill()
+        public void BackOfficeOpensOneTill()
         {
             openMain();
             menu("打开收银台", "打开收银台");
@@ -198,9 +198,9 @@ namespace ixvotra.Tests
             Assert.Single(Application.OpenForms.Cast<Form>().OfType<Form_Pos>());
         }
 
-        // S5: the till's 后台管理 asks for a back-office login, then shows the back office.
+        // The till's 后台管理 asks for a back-office login, then shows the back office.
         [Fact]
-        public void S5_TillOpensBackOfficeAfterLogin()
+        public void TillOpensBackOfficeAfterLogin()
         {
             info.loginCashier = new zUser { Userid = "1002", Name = "小王", Type = info.type_cashier };
             Form_Pos pos = new Form_Pos();
@@ -216,9 +216,9 @@ namespace ixvotra.Tests
             pos.Dispose();
         }
 
-        // M3: 查看详情 on a member opens the card with the points a till sale gave.
+        // 查看详情 on a member opens the card with the points a till sale gave.
         [Fact]
-        public void M3_MemberCardShowsPointsFromTillSale()
+        public void MemberCardShowsPointsFromTillSale()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             zUser zhang = member("8001", "张三", 0);
@@ -242,9 +242,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "购物" }, reasons);
         }
 
-        // M7: 删除会员 asks first, then removes the member with the records and lists the rest.
+        // 删除会员 asks first, then removes the member with the records and lists the rest.
         [Fact]
-        public void M7_DeleteMemberAfterConfirm()
+        public void DeleteMemberAfterConfirm()
         {
             member("8001", "张三", 0);
             member("8002", "李四", 0);
@@ -260,10 +260,10 @@ namespace ixvotra.Tests
             Assert.Empty(zSqlite.getJfRecord("8001"));
         }
 
-        // M8: 导入会员 reads the sheet, the columns are matched, rows without a phone are skipped;
+        // 导入会员 reads the sheet, the columns are matched, rows without a phone are skipped;
         // the log tells each row and the end.
         [Fact]
-        public void M8_ImportMembersFromExcel()
+        public void ImportMembersFromExcel()
         {
             string xls = temp(".xls");
             HSSFWorkbook book = new HSSFWorkbook();
@@ -307,9 +307,9 @@ namespace ixvotra.Tests
             Assert.Equal("开始导入数据...\r\n[0](卡号/姓名/电话)数据为空，无法导入!\r\n[1]卡号:9001 | 姓名:王五 | 电话:13700000000\r\n导入完成!", log);
         }
 
-        // M9: 导出会员 writes the member list shown into the chosen .xls.
+        // 导出会员 writes the member list shown into the chosen .xls.
         [Fact]
-        public void M9_ExportMembers()
+        public void ExportMembers()
         {
             member("8001", "张三", 0);
             string xls = temp(".xls");
@@ -327,9 +327,9 @@ namespace ixvotra.Tests
             }
         }
 
-        // M11: 生日提醒 lists the members born on this day; its box turns the till's reminder off.
+        // 生日提醒 lists the members born on this day; its box turns the till's reminder off.
         [Fact]
-        public void M11_BirthdayListAndReminderSwitch()
+        public void BirthdayListAndReminderSwitch()
         {
             info.zCon.user_birthday_tishi = true;
             member("8001", "张三", 0, DateTime.Today.AddYears(-30).ToString("yyyy-MM-dd"));
@@ -348,9 +348,9 @@ namespace ixvotra.Tests
             Assert.False(info.zCon.user_birthday_tishi);
         }
 
-        // M12: 会员明细, 储值消费: what members paid from their balance at the till, and what is left.
+        // 会员明细, 储值消费: what members paid from their balance at the till, and what is left.
         [Fact]
-        public void M12_MemberReportShowsBalanceSpentAtTill()
+        public void MemberReportShowsBalanceSpentAtTill()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             sell(member("8001", "张三", 50), true, cola, cola);
@@ -365,9 +365,9 @@ namespace ixvotra.Tests
             Assert.Equal("储值消费总计：6.00元      所有会员剩余储值余额：54.00元", get<Control>("lab_userReport").Text);
         }
 
-        // R3: 年统计 totals this year's till sales; an earlier year picked shows none.
+        // 年统计 totals this year's till sales; an earlier year picked shows none.
         [Fact]
-        public void R3_YearTotalsFromTillSales()
+        public void YearTotalsFromTillSales()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             zGood chips = goods("6902", "薯片", 5, 3, "零食");
@@ -387,9 +387,9 @@ namespace ixvotra.Tests
             Assert.Equal("0", get<Control>("lab_year_ordernum").Text);
         }
 
-        // R4: 销售明细 narrowed to one category and exported; 全部分类 lifts the filter again.
+        // 销售明细 narrowed to one category and exported; 全部分类 lifts the filter again.
         [Fact]
-        public void R4_SaleDetailByCategoryAndExport()
+        public void SaleDetailByCategoryAndExport()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             zGood chips = goods("6902", "薯片", 5, 3, "零食");
@@ -417,9 +417,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "6901", "6902" }, column(gd, 2));
         }
 
-        // R5: 销量排行 puts the goods sold most (over all orders) first.
+        // 销量排行 puts the goods sold most (over all orders) first.
         [Fact]
-        public void R5_RankingOverOrders()
+        public void RankingOverOrders()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             zGood chips = goods("6902", "薯片", 5, 3, "零食");
@@ -435,9 +435,9 @@ namespace ixvotra.Tests
             Assert.StartsWith("销售额总计：21.00元      毛利：8.00元", get<Control>("lab_saleItemList").Text);
         }
 
-        // R6: 分类统计 sums the day's till sales per category; a range over 12 months is refused.
+        // 分类统计 sums the day's till sales per category; a range over 12 months is refused.
         [Fact]
-        public void R6_SalesByCategory()
+        public void SalesByCategory()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             zGood chips = goods("6902", "薯片", 5, 3, "零食");
@@ -458,9 +458,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "选择时间范围不能大于12个月！" }, dialogs.Msgs);
         }
 
-        // Y1: 店铺设置 stores the local admin's shop name, phone and address.
+        // 店铺设置 stores the local admin's shop name, phone and address.
         [Fact]
-        public void Y1_ShopDetailsSaved()
+        public void ShopDetailsSaved()
         {
             zSqlite.addCashier(new zUser { Userid = "admin", Pass = zTool.md5("123456"), Name = "小店", Type = info.type_admin });
             info.loginCashier = zSqlite.loginCashier("admin", zTool.md5("123456"));
@@ -478,9 +478,9 @@ namespace ixvotra.Tests
             Assert.Equal("大店", info.zCon.shopName);
         }
 
-        // Y2: online payments need an online shop account; the local admin is refused both.
+        // Online payments need an online shop account; the local admin is refused both.
         [Fact]
-        public void Y2_AdminCannotSetUpOnlinePayments()
+        public void AdminCannotSetUpOnlinePayments()
         {
             openMain();
             menu("系统设置", "支付设置");
@@ -497,9 +497,9 @@ namespace ixvotra.Tests
             Assert.Equal("否", info.zCon.aliPay);
         }
 
-        // Y4: 功能选项 changes are saved when the back office closes, and read at the next start.
+        // 功能选项 changes are saved when the back office closes, and read at the next start.
         [Fact]
-        public void Y4_OptionsSavedOnClose()
+        public void OptionsSavedOnClose()
         {
             openMain();
             menu("系统设置", "功能选项");
@@ -515,9 +515,9 @@ namespace ixvotra.Tests
             Assert.Equal(0, saved.cash_price_round_zj);
         }
 
-        // Y5/Y6: 手工备份数据 writes the database out; 从备份中恢复数据库 brings it back, with its settings.
+        // 手工备份数据 writes the database out; 从备份中恢复数据库 brings it back, with its settings.
         [Fact]
-        public void Y5Y6_BackupThenRestoreThroughBackOffice()
+        public void BackupThenRestoreThroughBackOffice()
         {
             member("8001", "张三", 0);
             info.zCon.Jf = 3;
@@ -538,9 +538,9 @@ namespace ixvotra.Tests
             Assert.Equal("3", get<Control>("tb_jf").Text);
         }
 
-        // Y7: 清空商品, 清空销售 and 清空会员, each after its warning.
+        // 清空商品, 清空销售 and 清空会员, each after its warning.
         [Fact]
-        public void Y7_ClearGoodsSalesAndMembers()
+        public void ClearGoodsSalesAndMembers()
         {
             zGood cola = goods("6901", "可乐", 3, 2, "饮料");
             sell(member("8001", "张三", 0), false, cola);

@@ -62,7 +62,7 @@ namespace ixvotra.Tests
             Assert.Equal(info.type_cashier, zSqlite.loginCashier("boss01", zTool.md5("111111")).Type);
         }
 
-        // S6: the new password only after the old one is right.
+        // The new password only after the old one is right.
         [Fact]
         public void ChangePass_NeedsOldPasswordThenStoresNewOne()
         {
@@ -79,7 +79,7 @@ namespace ixvotra.Tests
             Assert.Equal("", zSqlite.loginCashier("admin", zTool.md5("123456")).Userid);
         }
 
-        // G14: add, rename, delete; the goods form's 供货商 box lists what is there.
+        // Add, rename, delete; the goods form's 供货商 box lists what is there.
         [Fact]
         public void GhsList_AddEditDelete_AndGoodsFormOffersThem()
         {
@@ -106,7 +106,7 @@ namespace ixvotra.Tests
             Assert.Equal(new object[] { "丙商行" }, Ui.Get<ComboBox>(add, "tb_ghs").Items.Cast<object>().ToArray());
         }
 
-        // G2 (clothing): a size added through 颜色尺码, its quantity through Fu_Goods_Sl, saved with stock.
+        // Clothing: a size added through 颜色尺码, its quantity through Fu_Goods_Sl, saved with stock.
         [Fact]
         public void FuGoodsAdd_NewSizeAndQuantity_SavedWithStock()
         {
@@ -139,7 +139,7 @@ namespace ixvotra.Tests
             Assert.Equal(5, g.Sizes.Items.Single().Sl);
         }
 
-        // G3 (clothing): the edit form's size stock through Fu_Goods_Sl.
+        // Clothing: the edit form's size stock through Fu_Goods_Sl.
         [Fact]
         public void FuGoodsEdit_SizeStockThroughSl()
         {
@@ -156,7 +156,7 @@ namespace ixvotra.Tests
             Assert.Equal(9, zSqlite.getGoods("6900").Kc);
         }
 
-        // G7 (clothing): a scanned size barcode asks its quantity and books it to that size.
+        // Clothing: a scanned size barcode asks its quantity and books it to that size.
         [Fact]
         public void FuFastRuku_SizeBarcodeBooksIntoThatSize()
         {
@@ -171,7 +171,7 @@ namespace ixvotra.Tests
             Assert.Equal("L", jin.Size);
         }
 
-        // G8: lines from scans and from a goods added on the way (Form_Goods_Add mode 3), booked at once.
+        // Lines from scans and from a goods added on the way (Form_Goods_Add mode 3), booked at once.
         [Fact]
         public void JinCaigou_OrderLinesBookedWithSupplier()
         {
@@ -202,7 +202,7 @@ namespace ixvotra.Tests
             Assert.All(jin, j => Assert.Equal("采购", j.Bz));
         }
 
-        // G8 (clothing): a goods added on the way (Fu_Goods_Add mode 3) joins with the quantity given to its size.
+        // Clothing: a goods added on the way (Fu_Goods_Add mode 3) joins with the quantity given to its size.
         [Fact]
         public void JinCaigou_ClothingGoodsAddedOnTheWayJoins()
         {
@@ -225,7 +225,7 @@ namespace ixvotra.Tests
             Assert.Equal(4, zSqlite.getTmSizeList("6900").Single().Sl);
         }
 
-        // G9: two cases of 24 become 24 units at a twelfth of the case cost.
+        // Two cases of 24 become 24 units at a twelfth of the case cost.
         [Fact]
         public void ChaiFen_CasesBecomeUnits()
         {
@@ -243,7 +243,7 @@ namespace ixvotra.Tests
             Assert.Equal(2, unit.Price_in);
         }
 
-        // G10: the goods grid's selection becomes label rows (a clothing goods per size); copies through Fu_Goods_Sl; printed.
+        // The goods grid's selection becomes label rows (a clothing goods per size); copies through Fu_Goods_Sl; printed.
         [Fact]
         public void LabPrint_RowsFromSelectionAndCopies()
         {
@@ -263,7 +263,7 @@ namespace ixvotra.Tests
             Assert.Empty(dialogs.Msgs);
         }
 
-        // G12: every booking of the period, with its reason.
+        // Every booking of the period, with its reason.
         [Fact]
         public void Yidong_ListsBookingsWithReason()
         {
@@ -278,7 +278,7 @@ namespace ixvotra.Tests
             Assert.Equal("补货", row.Cells[6].Text);
         }
 
-        // G15: new rows become goods with their stock; a barcode in use and a row without price are skipped.
+        // New rows become goods with their stock; a barcode in use and a row without price are skipped.
         [Fact]
         public void GoodsImport_FromExcel()
         {
@@ -331,7 +331,7 @@ namespace ixvotra.Tests
             Assert.Equal("", Ui.Get<Control>(f, "tb_tm").Text);
         }
 
-        // M2: the new member, with the level's discount; newUser is empty until saved.
+        // The new member, with the level's discount; newUser is empty until saved.
         [Fact]
         public void UserAdd_SavesMemberWithLevel()
         {
@@ -365,7 +365,7 @@ namespace ixvotra.Tests
             Assert.Equal("", zSqlite.getUser("8001").Userid);
         }
 
-        // M4: name and level changed, balance and points kept.
+        // Name and level changed, balance and points kept.
         [Fact]
         public void UserEdit_SavesChanges()
         {
@@ -382,7 +382,7 @@ namespace ixvotra.Tests
             Assert.Equal(50, u.Jf);
         }
 
-        // M6: points spent and logged as 兑换.
+        // Points spent and logged as 兑换.
         [Fact]
         public void UserDh_RedeemsPoints()
         {
@@ -406,7 +406,7 @@ namespace ixvotra.Tests
             Assert.Equal(100, zSqlite.getUser("8001").Jf);
         }
 
-        // M10: Form_User_Type adds a level, then edits it; its members take the new discount, and
+        // Form_User_Type adds a level, then edits it; its members take the new discount, and
         // 普通会员's once the level is deleted.
         [Fact]
         public void UserType_AddEditThenDeleteLevel()
@@ -430,7 +430,7 @@ namespace ixvotra.Tests
             Assert.Equal(100, u.Zk);
         }
 
-        // P1: Form_Cashier's 新增 opens Form_Cashier_Add; an empty password is refused; the till account logs in.
+        // Form_Cashier's 新增 opens Form_Cashier_Add; an empty password is refused; the till account logs in.
         [Fact]
         public void CashierAdd_NewTillAccount()
         {
@@ -451,7 +451,7 @@ namespace ixvotra.Tests
             Assert.Equal("1002", Ui.Get<DSkinGridList>(list, "gd").Rows.Single().Cells[0].Text);
         }
 
-        // P2: add through Form_Seller_Add, then delete.
+        // Add through Form_Seller_Add, then delete.
         [Fact]
         public void Sellers_AddThenDelete()
         {

@@ -10,7 +10,7 @@ using Xunit;
 namespace ixvotra.Tests
 {
     /// <summary>
-    /// The till jobs of jobs-001.md §5.2 that TillTests and DeviceTests leave out, walked as a
+    /// The till jobs that TillTests and DeviceTests leave out, walked as a
     /// cashier (前台收银) walks them: keys and boxes of Form_Pos, its dialogs answered by Dialogs.
     /// Each test has its own database file.
     /// </summary>
@@ -66,9 +66,9 @@ namespace ixvotra.Tests
         }
         #endregion
 
-        // T2: a scale label (code in digits 1-7, price in cents in 8-12) rings up at its price; two labels stay two lines.
+        // A scale label (code in digits 1-7, price in cents in 8-12) rings up at its price; two labels stay two lines.
         [Fact]
-        public void T2_ScaleBarcodesRingUpTheirPrices()
+        public void ScaleBarcodesRingUpTheirPrices()
         {
             goods("2012345", "苹果", 1, 10);
             till();
@@ -79,9 +79,9 @@ namespace ixvotra.Tests
             Assert.Equal(15.5, order.Money);
         }
 
-        // T4: F2's box takes a price as a line with no barcode; a 13-digit number there is looked up as a barcode.
+        // F2's box takes a price as a line with no barcode; a 13-digit number there is looked up as a barcode.
         [Fact]
-        public void T4_NoBarcodePriceAndScannedCodeInThePriceBox()
+        public void NoBarcodePriceAndScannedCodeInThePriceBox()
         {
             goods("6901234567892", "纯净水", 2, 10);
             till();
@@ -92,9 +92,9 @@ namespace ixvotra.Tests
             Assert.Equal(10.5, order.Money);
         }
 
-        // T5: the member found by phone (password asked) gets the level discount, the member price and points.
+        // The member found by phone (password asked) gets the level discount, the member price and points.
         [Fact]
-        public void T5_MemberWithPasswordGetsDiscountMemberPriceAndPoints()
+        public void MemberWithPasswordGetsDiscountMemberPriceAndPoints()
         {
             zSqlite.addUser(new zUser("8001", "张三", "13800000001", info.MRHUIYUAN) { Zk = 90, Pass = "1234" });
             goods("1001", "毛巾", 10, 10);
@@ -111,9 +111,9 @@ namespace ixvotra.Tests
             Assert.Equal("张三", Ui.Get<Control>(pos, "lab_vip_name").Text);
         }
 
-        // T5: a wrong member password is refused and the sale stays at guest prices.
+        // A wrong member password is refused and the sale stays at guest prices.
         [Fact]
-        public void T5_WrongMemberPasswordKeepsGuestPrices()
+        public void WrongMemberPasswordKeepsGuestPrices()
         {
             zSqlite.addUser(new zUser("8001", "张三", "13800000001", info.MRHUIYUAN) { Zk = 90, Pass = "1234" });
             goods("1001", "毛巾", 10, 10);
@@ -126,9 +126,9 @@ namespace ixvotra.Tests
             Assert.Equal(10, order.Money);
         }
 
-        // T6: + changes the selected line's quantity, - its discount; - is refused on goods that allow no discount.
+        // + changes the selected line's quantity, - its discount; - is refused on goods that allow no discount.
         [Fact]
-        public void T6_EditQuantityAndDiscountOfTheSelectedLine()
+        public void EditQuantityAndDiscountOfTheSelectedLine()
         {
             goods("1001", "毛巾", 10, 10);
             goods("1003", "香烟", 20, 10, "否");
@@ -148,9 +148,9 @@ namespace ixvotra.Tests
             Assert.Equal(44, order.Money);
         }
 
-        // T6: a quantity edit keeps a member's discount off the line, so the full price is back once the member leaves.
+        // A quantity edit keeps a member's discount off the line, so the full price is back once the member leaves.
         [Fact]
-        public void T6_QuantityEditForAMemberLeavesTheLinePriceAlone()
+        public void QuantityEditForAMemberLeavesTheLinePriceAlone()
         {
             zSqlite.addUser(new zUser("8001", "张三", "13800000001", info.MRHUIYUAN) { Zk = 90 });
             goods("1001", "毛巾", 10, 10);
@@ -165,9 +165,9 @@ namespace ixvotra.Tests
             Assert.Equal(30, order.Money);
         }
 
-        // T14: F5's slip list finds a sale by a goods name or a barcode (the search box's 订单号/条码/商品名称) and shows its amount and lines.
+        // F5's slip list finds a sale by a goods name or a barcode (the search box's 订单号/条码/商品名称) and shows its amount and lines.
         [Fact]
-        public void T14_SlipListFindsSalesByGoodsNameAndBarcode()
+        public void SlipListFindsSalesByGoodsNameAndBarcode()
         {
             foreach (string[] s in new[] { new[] { "20240101120000001", "6901001", "可乐", "17.4" }, new[] { "20240101120000002", "6902002", "雪碧", "3" } })
             {
@@ -194,9 +194,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "20240101120000002,20240101120000001", "20240101120000002 3:雪碧", "20240101120000001 17.4:可乐" }, found);
         }
 
-        // T17: F12 opens the till's help.
+        // F12 opens the till's help.
         [Fact]
-        public void T17_F12OpensTheHelp()
+        public void F12OpensTheHelp()
         {
             dialogs.On<Form_Pos_Help>(h => h.Close());
             till();
@@ -204,9 +204,9 @@ namespace ixvotra.Tests
             Assert.Contains("Form_Pos_Help", dialogs.Shown);
         }
 
-        // T19: the scale layout is saved and read back on the next start; a price starting inside the code is refused.
+        // The scale layout is saved and read back on the next start; a price starting inside the code is refused.
         [Fact]
-        public void T19_ScaleLayoutSavedAndCheckedAtSave()
+        public void ScaleLayoutSavedAndCheckedAtSave()
         {
             Form_Pos_Setting f = new Form_Pos_Setting();
             try
@@ -229,9 +229,9 @@ namespace ixvotra.Tests
             Assert.Equal(new[] { "6", "7", "11" }, new[] { stored.tmc_tm, stored.tmc_price_start, stored.tmc_price_end });
         }
 
-        // T21: the till's backup timer copies the database into backup\<today>.jybak beside the program, then waits an hour.
+        // The till's backup timer copies the database into backup\<today>.jybak beside the program, then waits an hour.
         [Fact]
-        public void T21_BackupTimerCopiesTheDatabase()
+        public void BackupTimerCopiesTheDatabase()
         {
             zSqlite.addUser(new zUser("8001", "张三", "13800000001", info.MRHUIYUAN));
             string dir = Path.Combine(Application.StartupPath, "backup");
@@ -272,7 +272,7 @@ namespace ixvotra.Tests
             Assert.Equal(50, order.Money);
         }
 
-        // Clothing T3: an unknown code at the till opens the clothing goods form; the new goods' one size is rung up.
+        // Clothing: an unknown code at the till opens the clothing goods form; the new goods' one size is rung up.
         [Fact]
         public void Clothing_UnknownCodeCreatesClothingGoodsAndRingsItUp()
         {
@@ -294,7 +294,7 @@ namespace ixvotra.Tests
     }
 
     /// <summary>
-    /// T16 against the web services stand-in (DeviceStandIns, reached through http_proxy): the
+    /// Against the web services stand-in (DeviceStandIns, reached through http_proxy): the
     /// slip list's online payment list asks the Youzan service and shows what it answers.
     /// </summary>
     public class TillWebJobTests : IClassFixture<DeviceStandIns>, IDisposable
@@ -322,9 +322,9 @@ namespace ixvotra.Tests
             File.Delete(db);
         }
 
-        // T16: the list is asked for with the shop's AppID; the shop's trades in the service's answer become the rows.
+        // The list is asked for with the shop's AppID; the shop's trades in the service's answer become the rows.
         [Fact]
-        public void T16_OnlinePaymentListShowsTheServiceAnswer()
+        public void OnlinePaymentListShowsTheServiceAnswer()
         {
             dev.Trade("yz001", "E001", "2024-05-01 10:00:00", "12.50", "张三", "已支付");
             dev.Trade("yz001", "E002", "2024-05-02 11:30:00", "8.00", "李四", "已退款");

@@ -106,7 +106,7 @@ namespace ixvotra.Tests
         zOrder Order { get { return (zOrder)Ui.Get<object>(pos, "order"); } }
 
         [Fact]
-        public void T1_a_code_matching_several_goods_rings_up_the_one_picked()
+        public void a_code_matching_several_goods_rings_up_the_one_picked()
         {
             Goods("6901001", "可乐", 3, 10, pym: "kl");
             Goods("6901002", "可乐大瓶", 6, 10, pym: "kldp");
@@ -125,7 +125,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T3_an_unknown_code_creates_the_goods_and_rings_it_up()
+        public void an_unknown_code_creates_the_goods_and_rings_it_up()
         {
             OpenPos();
             answers["Form_Pos_Add"] = f => Click(f, "btn_sure");
@@ -143,7 +143,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T3_declining_the_offer_adds_nothing()
+        public void declining_the_offer_adds_nothing()
         {
             OpenPos();
             answers["Form_Pos_Add"] = f => Click(f, "btn_cancle");
@@ -155,7 +155,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T7_a_whole_order_discount_applies_to_the_lines_that_allow_it()
+        public void a_whole_order_discount_applies_to_the_lines_that_allow_it()
         {
             OpenPos();
             Ui.Call(pos, "addItem", Goods("6901001", "可乐", 10, 10));
@@ -174,7 +174,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T7_an_empty_discount_is_refused_and_escape_changes_nothing()
+        public void an_empty_discount_is_refused_and_escape_changes_nothing()
         {
             OpenPos();
             Ui.Call(pos, "addItem", Goods("6901001", "可乐", 10, 10));
@@ -192,7 +192,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T8_deleting_the_last_line_starts_a_new_order_keeping_the_member()
+        public void deleting_the_last_line_starts_a_new_order_keeping_the_member()
         {
             OpenPos();
             zUser vip = new zUser { Userid = "V001", Name = "张三" };
@@ -209,7 +209,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T9_a_held_order_with_its_note_is_recalled()
+        public void a_held_order_with_its_note_is_recalled()
         {
             OpenPos();
             Ui.Call(pos, "addItem", Goods("6901001", "可乐", 3, 10));
@@ -228,7 +228,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T10_a_cash_payment_with_a_note_is_recorded_and_shows_the_change()
+        public void a_cash_payment_with_a_note_is_recorded_and_shows_the_change()
         {
             OpenPos();
             zGood cola = Goods("6901001", "可乐", 3, 10);
@@ -267,7 +267,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T15_a_marked_quantity_is_returned_to_stock()
+        public void a_marked_quantity_is_returned_to_stock()
         {
             string id = Sale();
             OpenPos();
@@ -288,7 +288,7 @@ namespace ixvotra.Tests
         }
 
         [Fact]
-        public void T15_a_return_above_the_sold_quantity_is_refused()
+        public void a_return_above_the_sold_quantity_is_refused()
         {
             string id = Sale();
             OpenPos();
