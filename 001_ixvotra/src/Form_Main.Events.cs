@@ -206,14 +206,14 @@ namespace ixvotra
 		private void loadYearSales(DateTime year)
 		{	
 			double maoli=0,sales=0;
-			int num,users;
+			int ordernum,users;
 			double refundmoney=0,refundnum=0,refundprice=0;
 			
-			zSqlite.getYearSaleList(year,out num, out sales,out maoli,  out users,out refundnum, out refundmoney, out refundprice);
+			zSqlite.getYearSaleList(year,out ordernum, out sales,out maoli,  out users,out refundnum, out refundmoney, out refundprice);
 			this.lab_year_persent.Text = zTool.ConvertToDouble(maoli/sales*100).ToString("0.00")+"%";
 			this.lab_year_sales.Text=sales.ToString("0.00");
 			this.lab_year_maoli.Text=maoli.ToString("0.00");
-			this.lab_year_ordernum.Text=num.ToString();
+			this.lab_year_ordernum.Text=ordernum.ToString();
 			this.lab_year_users.Text=users.ToString();
 			this.lab_year_kc_sl.Text=refundnum+"件";
 			this.lab_year_kc_value.Text=refundmoney.ToString("0.00");

@@ -464,7 +464,7 @@ namespace ixvotra
       this.gd_sales_tag.NextPageButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       this.gd_sales_tag.NextPageButton.TextRenderMode = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
       this.gd_sales_tag.RowHeight = 40;
-      this.gd_sales_tag.SelectedItem = (DSkin.Controls.DSkinGridListRow) null;
+      this.gd_sales_tag.SelectedItem = null;
       this.gd_sales_tag.Size = new System.Drawing.Size(776, 397);
       this.gd_sales_tag.TabIndex = 27;
       this.gd_sales_tag.TabStop = false;
