@@ -295,13 +295,13 @@ namespace ixvotra
             // Clearing first keeps a repeated call from adding a second column.
             this.gd.Columns.Clear();
             Font font = new Font("", 10f, FontStyle.Bold);
-            DSkinGridListColumn item = new DSkinGridListColumn
+            DSkinGridListColumn column = new DSkinGridListColumn
             {
                 Name = "系统设置",
                 Width = this.gd.Width - 1,
                 DataPropertyName = "Set"
             };
-            this.gd.Columns.Add(item);
+            this.gd.Columns.Add(column);
             DSkinGridListRow row = new DSkinGridListRow();
             DSkinGridListCell cell = new DSkinGridListCell()
             {
@@ -331,48 +331,48 @@ namespace ixvotra
         private void btn_test_Click(object sender, EventArgs e)
         {
             this.saveSetting();
-            zPrint zPrint = new zPrint(null);
-            zOrder zOrder = new zOrder();
-            zOrder.Goods = new List<zGood>();
+            zPrint printer = new zPrint(null);
+            zOrder testOrder = new zOrder();
+            testOrder.Goods = new List<zGood>();
             // The order id is the current time to the millisecond, 17 digits.
-            zOrder.OrderId = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            testOrder.OrderId = DateTime.Now.ToString("yyyyMMddHHmmssfff");
             // Three test lines, with quantity and price 0, 1 and 2.
             for (int i = 0; i < 3; i++)
             {
-                zGood zGood = new zGood();
-                zGood.Sl = i;
-                zGood.Price_now = i;
-                zGood.Title = "测试商品" + i.ToString();
-                zOrder.Goods.Add(zGood);
+                zGood good = new zGood();
+                good.Sl = i;
+                good.Price_now = i;
+                good.Title = "测试商品" + i.ToString();
+                testOrder.Goods.Add(good);
             }
-            zPrint.printOrder(zOrder, Resources.qrcode, true, "sale");
+            printer.printOrder(testOrder, Resources.qrcode, true, "sale");
         }
         /// <summary>
         /// Lists installed printers and selects the stored one, or the first printer if it is not
         /// found. Any exception in the block, such as when the Print Spooler service is stopped,
         /// shows the spooler message instead.
         /// </summary>
-        private void refrishDyj(string str)
+        private void refrishDyj(string selectedPrinter)
         {
             this.cb_dyj.Items.Clear();
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
             try
             {
-                foreach (string text in PrinterSettings.InstalledPrinters)
+                foreach (string printer in PrinterSettings.InstalledPrinters)
                 {
-                    if (text == str)
+                    if (printer == selectedPrinter)
                     {
-                        selectedIndex = num;
+                        selectedIndex = index;
                     }
                     duiLabel = new DuiLabel();
                     duiLabel.Height = 21;
                     duiLabel.TextInnerPadding = textInnerPadding;
-                    duiLabel.Text = text;
+                    duiLabel.Text = printer;
                     this.cb_dyj.Items.Add(duiLabel);
-                    num++;
+                    index++;
                 }
                 this.cb_dyj.SelectedIndex = selectedIndex;
             }
@@ -385,91 +385,88 @@ namespace ixvotra
         /// Paper width offers only 58mm and 80mm; a stored value outside that list falls back to
         /// 58mm.
         /// </summary>
-        private void refrishPrinterType(string str)
+        private void refrishPrinterType(string selectedType)
         {
             this.cb_dyj_xh.Items.Clear();
-            string[] array = new string[]{
+            string[] paperWidths = new string[]{
                 "58mm",
                 "80mm"
             };
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
-            string[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < paperWidths.Length; i++)
             {
-                string text = array2[i];
-                if (text == str)
+                string paperWidth = paperWidths[i];
+                if (paperWidth == selectedType)
                 {
-                    selectedIndex = num;
+                    selectedIndex = index;
                 }
                 duiLabel = new DuiLabel();
                 duiLabel.Height = 21;
                 duiLabel.TextInnerPadding = textInnerPadding;
-                duiLabel.Text = text;
+                duiLabel.Text = paperWidth;
                 this.cb_dyj_xh.Items.Add(duiLabel);
-                num++;
+                index++;
             }
             this.cb_dyj_xh.SelectedIndex = selectedIndex;
         }
         /// <summary>
         /// A stored template not among the three falls back to 模板1.
         /// </summary>
-        private void refrishPrinterMoban(string str)
+        private void refrishPrinterMoban(string selectedTemplate)
         {
             this.cb_dyj_moban.Items.Clear();
-            string[] array = new string[]{
+            string[] templates = new string[]{
                 "模板1",
                 "模板2",
                 "模板3"
             };
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
-            string[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < templates.Length; i++)
             {
-                string text = array2[i];
-                if (text == str)
+                string template = templates[i];
+                if (template == selectedTemplate)
                 {
-                    selectedIndex = num;
+                    selectedIndex = index;
                 }
                 duiLabel = new DuiLabel();
                 duiLabel.Height = 21;
                 duiLabel.TextInnerPadding = textInnerPadding;
-                duiLabel.Text = text;
+                duiLabel.Text = template;
                 this.cb_dyj_moban.Items.Add(duiLabel);
-                num++;
+                index++;
             }
             this.cb_dyj_moban.SelectedIndex = selectedIndex;
         }
         /// <summary>
         /// Lists installed font families; an unknown stored name selects the first family.
         /// </summary>
-        private void refrishPrinterZiti(string str)
+        private void refrishPrinterZiti(string selectedFamily)
         {
             this.cb_dyj_zt.Items.Clear();
             FontFamily[] families = FontFamily.Families;
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
-            FontFamily[] array = families;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < families.Length; i++)
             {
-                FontFamily fontFamily = array[i];
-                if (fontFamily.Name == str)
+                FontFamily fontFamily = families[i];
+                if (fontFamily.Name == selectedFamily)
                 {
-                    selectedIndex = num;
+                    selectedIndex = index;
                 }
                 duiLabel = new DuiLabel();
                 duiLabel.Height = 21;
                 duiLabel.TextInnerPadding = textInnerPadding;
                 duiLabel.Text = fontFamily.Name;
                 this.cb_dyj_zt.Items.Add(duiLabel);
-                num++;
+                index++;
             }
             this.cb_dyj_zt.SelectedIndex = selectedIndex;
         }
@@ -477,91 +474,88 @@ namespace ixvotra
         /// Lists the serial ports present now; a stored port that is gone selects the first listed
         /// one.
         /// </summary>
-        private void refrishCOM(string str)
+        private void refrishCOM(string selectedPort)
         {
             this.cbb_gx1.Items.Clear();
             string[] portNames = SerialPort.GetPortNames();
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
-            string[] array = portNames;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < portNames.Length; i++)
             {
-                string text = array[i];
-                if (text == str)
+                string portName = portNames[i];
+                if (portName == selectedPort)
                 {
-                    selectedIndex = num;
+                    selectedIndex = index;
                 }
                 duiLabel = new DuiLabel();
                 duiLabel.Height = 21;
                 duiLabel.TextInnerPadding = textInnerPadding;
-                duiLabel.Text = text;
+                duiLabel.Text = portName;
                 this.cbb_gx1.Items.Add(duiLabel);
-                num++;
+                index++;
             }
             this.cbb_gx1.SelectedIndex = selectedIndex;
         }
         /// <summary>
         /// Drawer port choices are fixed to LPT1–LPT3; any other stored value falls back to LPT1.
         /// </summary>
-        private void refrishQxPort(string str)
+        private void refrishQxPort(string selectedPort)
         {
             this.cbb_qx.Items.Clear();
-            string[] array = new string[]{
+            string[] ports = new string[]{
                 "LPT1",
                 "LPT2",
                 "LPT3"
             };
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
-            string[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < ports.Length; i++)
             {
-                string text = array2[i];
-                if (text == str)
+                string port = ports[i];
+                if (port == selectedPort)
                 {
-                    selectedIndex = num;
+                    selectedIndex = index;
                 }
                 duiLabel = new DuiLabel();
                 duiLabel.Height = 21;
                 duiLabel.TextInnerPadding = textInnerPadding;
-                duiLabel.Text = text;
+                duiLabel.Text = port;
                 this.cbb_qx.Items.Add(duiLabel);
-                num++;
+                index++;
             }
             this.cbb_qx.SelectedIndex = selectedIndex;
         }
         /// <summary>
         /// Drawer opening mode; an unknown stored value falls back to 打印后弹出.
         /// </summary>
-        private void refrishQxTanChu(string str)
+        private void refrishQxTanChu(string selectedMode)
         {
             this.cbb_qx2.Items.Clear();
-            string[] array = new string[]{
+            string[] modes = new string[]{
                 "打印后弹出",
                 "结算前弹出"
             };
             Padding textInnerPadding = new Padding(4, 4, 0, 0);
             DuiLabel duiLabel = new DuiLabel();
-            int num = 0;
+            int index = 0;
             int selectedIndex = 0;
-            string[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < modes.Length; i++)
             {
-                string text = array2[i];
-                if (text == str)
+                string mode = modes[i];
+                if (mode == selectedMode)
                 {
-                    selectedIndex = num;
+                    selectedIndex = index;
                 }
                 duiLabel = new DuiLabel();
                 duiLabel.Height = 21;
                 duiLabel.TextInnerPadding = textInnerPadding;
-                duiLabel.Text = text;
+                duiLabel.Text = mode;
                 this.cbb_qx2.Items.Add(duiLabel);
-                num++;
+                index++;
             }
             this.cbb_qx2.SelectedIndex = selectedIndex;
         }
@@ -601,22 +595,22 @@ namespace ixvotra
         /// </summary>
         private void tb_tmc_tm_TextChanged(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-            int num = 0;
+            DSkinTextBox codeLengthBox = (DSkinTextBox)sender;
+            int codeLength = 0;
             try
             {
-                num = Convert.ToInt32(dSkinTextBox.Text);
-                if (num <= 0 || num > 20)
+                codeLength = Convert.ToInt32(codeLengthBox.Text);
+                if (codeLength <= 0 || codeLength > 20)
                 {
-                    num = 7;
+                    codeLength = 7;
                 }
             }
             catch (Exception)
             {
-                num = 7;
+                codeLength = 7;
             }
-            dSkinTextBox.Text = num.ToString();
-            this.lab_tm.Text = "(输入条码的前" + num + "位为商品编码)";
+            codeLengthBox.Text = codeLength.ToString();
+            this.lab_tm.Text = "(输入条码的前" + codeLength + "位为商品编码)";
         }
         /// <summary>
         /// The start position is kept in 1 to 20, otherwise it becomes 8. The label also shows the
@@ -624,23 +618,23 @@ namespace ixvotra
         /// </summary>
         private void tb_tmc_price_start_TextChanged(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-            int value = 8;
-            int value2 = Convert.ToInt32(this.tb_tmc_price_end.Text);
+            DSkinTextBox startBox = (DSkinTextBox)sender;
+            int start = 8;
+            int end = Convert.ToInt32(this.tb_tmc_price_end.Text);
             try
             {
-                value = Convert.ToInt32(dSkinTextBox.Text);
-                if (value <= 0 || value > 20)
+                start = Convert.ToInt32(startBox.Text);
+                if (start <= 0 || start > 20)
                 {
-                    value = 8;
+                    start = 8;
                 }
             }
             catch (Exception)
             {
-                value = 8;
+                start = 8;
             }
-            dSkinTextBox.Text = value.ToString();
-            this.lab_price.Text = "(输入条码的" + value + "到" + value2 + "位为商品价格)";
+            startBox.Text = start.ToString();
+            this.lab_price.Text = "(输入条码的" + start + "到" + end + "位为商品价格)";
         }
         /// <summary>
         /// An end position outside 1 to 20, or one that does not parse, becomes start + 4; e.g. a
@@ -648,22 +642,22 @@ namespace ixvotra
         /// </summary>
         private void tb_tmc_price_end_TextChanged(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-            int value = Convert.ToInt32(this.tb_tmc_price_start.Text);
-            int num = value + 4;
+            DSkinTextBox endBox = (DSkinTextBox)sender;
+            int start = Convert.ToInt32(this.tb_tmc_price_start.Text);
+            int end = start + 4;
             try
             {
-                num = Convert.ToInt32(dSkinTextBox.Text);
-                if (num <= 0 || num > 20)
+                end = Convert.ToInt32(endBox.Text);
+                if (end <= 0 || end > 20)
                 {
-                    num = value + 4;
+                    end = start + 4;
                 }
             }
             catch (Exception)
             {
             }
-            dSkinTextBox.Text = num.ToString();
-            this.lab_price.Text = "(输入条码的" + value + "到" + num + "位为商品价格)";
+            endBox.Text = end.ToString();
+            this.lab_price.Text = "(输入条码的" + start + "到" + end + "位为商品价格)";
         }
         /// <summary>
         /// Saves only the scale barcode layout, then writes the whole info.zCon. The item code must
@@ -673,29 +667,29 @@ namespace ixvotra
         /// </summary>
         private void btn_tmc_save_Click(object sender, EventArgs e)
         {
-            int num = 7;
-            int num2 = num + 1;
-            int num3 = num2 + 4;
+            int codeLength = 7;
+            int priceStart = codeLength + 1;
+            int priceEnd = priceStart + 4;
             try
             {
-                num = Convert.ToInt32(this.tb_tmc_tm.Text);
-                num2 = Convert.ToInt32(this.tb_tmc_price_start.Text);
-                num3 = Convert.ToInt32(this.tb_tmc_price_end.Text);
-                if (num <= 4)
+                codeLength = Convert.ToInt32(this.tb_tmc_tm.Text);
+                priceStart = Convert.ToInt32(this.tb_tmc_price_start.Text);
+                priceEnd = Convert.ToInt32(this.tb_tmc_price_end.Text);
+                if (codeLength <= 4)
                 {
                     zTool.msg("商品编码必须大于4位！", false);
-                    num = 7;
+                    codeLength = 7;
                     return;
                 }
-                if (num2 <= num || num2 >= num3)
+                if (priceStart <= codeLength || priceStart >= priceEnd)
                 {
-                    num2 = num + 1;
+                    priceStart = codeLength + 1;
                     zTool.msg("金额开始位数必须大于商品编码位数！", false);
                     return;
                 }
-                if (num3 <= num2)
+                if (priceEnd <= priceStart)
                 {
-                    num3 = num2 + 4;
+                    priceEnd = priceStart + 4;
                     zTool.msg("金额结束位数必须大于开始位数！", false);
                     return;
                 }
@@ -705,9 +699,9 @@ namespace ixvotra
             }
             // If a box fails to parse, the catch skips the checks. Values parsed before the
             // failure are kept, the rest stay at their defaults, and those are saved.
-            info.zCon.tmc_tm = num.ToString();
-            info.zCon.tmc_price_start = num2.ToString();
-            info.zCon.tmc_price_end = num3.ToString();
+            info.zCon.tmc_tm = codeLength.ToString();
+            info.zCon.tmc_price_start = priceStart.ToString();
+            info.zCon.tmc_price_end = priceEnd.ToString();
             this.zSqlite.saveConfig(info.zCon.Str);
             zTool.msg("条码秤设置保存成功！", false);
         }
@@ -723,25 +717,25 @@ namespace ixvotra
                 try
                 {
                     string fileName = this.fd.FileName;
-                    string text = this.fd.SafeFileName;
+                    string safeFileName = this.fd.SafeFileName;
                     // Quotes are removed from both names before use; e.g. a file named logo's.png
                     // is stored as img\logos.png.
-                    text = text.Replace("'", "").Replace("\"", "");
-                    string text2 = fileName.Replace("'", "").Replace("\"", "");
-                    string text3 = Application.StartupPath + "\\img";
-                    if (!Directory.Exists(text3))
+                    safeFileName = safeFileName.Replace("'", "").Replace("\"", "");
+                    string sourcePath = fileName.Replace("'", "").Replace("\"", "");
+                    string imgDir = Application.StartupPath + "\\img";
+                    if (!Directory.Exists(imgDir))
                     {
-                        Directory.CreateDirectory(text3);
+                        Directory.CreateDirectory(imgDir);
                     }
                     // A file of the same name already in img is overwritten.
-                    string text4 = text3 + "\\" + text;
-                    info.printPicData = Image.FromFile(text2);
+                    string savedPath = imgDir + "\\" + safeFileName;
+                    info.printPicData = Image.FromFile(sourcePath);
                     // The preview and the saved copy use a new Bitmap. info.printPicData keeps the
                     // image loaded from the source file.
                     Bitmap image = new Bitmap(info.printPicData);
                     this.pb_print_pic.Image = image;
-                    this.pb_print_pic.Text = text4;
-                    image.Save(text4);
+                    this.pb_print_pic.Text = savedPath;
+                    image.Save(savedPath);
                 }
                 catch (Exception ex)
                 {
@@ -755,13 +749,13 @@ namespace ixvotra
         /// </summary>
         private void tb_print_pic_w_TextChanged(object sender, EventArgs e)
         {
-            int value = 110;
+            int width = 110;
             try
             {
-                int num = Convert.ToInt32(this.tb_print_pic_w.Text.Trim());
-                if (num > 0 && num <= 200)
+                int typed = Convert.ToInt32(this.tb_print_pic_w.Text.Trim());
+                if (typed > 0 && typed <= 200)
                 {
-                    value = num;
+                    width = typed;
                 }
             }
             catch (Exception)
@@ -771,7 +765,7 @@ namespace ixvotra
             // empty size as 110.
             if (this.tb_print_pic_w.Text.Trim() != "")
             {
-                this.tb_print_pic_w.Text = value.ToString();
+                this.tb_print_pic_w.Text = width.ToString();
             }
             this.tb_print_pic_h.Text = this.tb_print_pic_w.Text;
         }
@@ -781,13 +775,13 @@ namespace ixvotra
         /// </summary>
         private void tb_print_pic_h_TextChanged(object sender, EventArgs e)
         {
-            int value = 110;
+            int height = 110;
             try
             {
-                int num = Convert.ToInt32(this.tb_print_pic_h.Text.Trim());
-                if (num > 0 && num <= 200)
+                int typed = Convert.ToInt32(this.tb_print_pic_h.Text.Trim());
+                if (typed > 0 && typed <= 200)
                 {
-                    value = num;
+                    height = typed;
                 }
             }
             catch (Exception)
@@ -795,7 +789,7 @@ namespace ixvotra
             }
             if (this.tb_print_pic_h.Text.Trim() != "")
             {
-                this.tb_print_pic_h.Text = value.ToString();
+                this.tb_print_pic_h.Text = height.ToString();
             }
         }
         /// <summary>
@@ -859,13 +853,13 @@ namespace ixvotra
         /// </summary>
         private void tb_print_zt_all_TextChanged(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-            int num = zTool.ConvertToInt(dSkinTextBox.Text);
-            if (num < 5 || num > 20)
+            DSkinTextBox fontSizeBox = (DSkinTextBox)sender;
+            int fontSize = zTool.ConvertToInt(fontSizeBox.Text);
+            if (fontSize < 5 || fontSize > 20)
             {
-                if (num != 1)
+                if (fontSize != 1)
                 {
-                    dSkinTextBox.Text = "9";
+                    fontSizeBox.Text = "9";
                     zTool.msg("字体最小为5，最大为20", false);
                 }
             }
@@ -881,19 +875,19 @@ namespace ixvotra
         /// </summary>
         private void tb_print_zt_all_Leave(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-            int num = zTool.ConvertToInt(dSkinTextBox.Text);
-            if (num == 1)
+            DSkinTextBox fontSizeBox = (DSkinTextBox)sender;
+            int fontSize = zTool.ConvertToInt(fontSizeBox.Text);
+            if (fontSize == 1)
             {
-                dSkinTextBox.Text = "9";
+                fontSizeBox.Text = "9";
                 zTool.msg("字体最小为5，最大为20", false);
             }
         }
 
         private void tb_print_jl_right_TextChanged(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-            int num = zTool.ConvertToInt(dSkinTextBox.Text);
+            DSkinTextBox marginBox = (DSkinTextBox)sender;
+            int margin = zTool.ConvertToInt(marginBox.Text);
         }
 
         private void tb_print_jl_right_KeyPress(object sender, KeyPressEventArgs e)
@@ -921,8 +915,8 @@ namespace ixvotra
         /// </summary>
         private void dSkinLabel15_MouseClick(object sender, MouseEventArgs e)
         {
-            DSkinLabel dSkinLabel = (DSkinLabel)sender;
-            this.tb_print_di.AppendText(dSkinLabel.Text);
+            DSkinLabel tokenLabel = (DSkinLabel)sender;
+            this.tb_print_di.AppendText(tokenLabel.Text);
         }
 
         protected override void Dispose(bool disposing)
