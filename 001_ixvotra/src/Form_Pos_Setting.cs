@@ -609,7 +609,12 @@ namespace ixvotra
             {
                 codeLength = 7;
             }
-            codeLengthBox.Text = codeLength.ToString();
+            // A changed value is selected, so the digit typed next replaces it instead of being put before it.
+            if (codeLengthBox.Text != codeLength.ToString())
+            {
+                codeLengthBox.Text = codeLength.ToString();
+                codeLengthBox.SelectAll();
+            }
             this.lab_tm.Text = "(输入条码的前" + codeLength + "位为商品编码)";
         }
         /// <summary>
@@ -633,7 +638,11 @@ namespace ixvotra
             {
                 start = 8;
             }
-            startBox.Text = start.ToString();
+            if (startBox.Text != start.ToString())
+            {
+                startBox.Text = start.ToString();
+                startBox.SelectAll();
+            }
             this.lab_price.Text = "(输入条码的" + start + "到" + end + "位为商品价格)";
         }
         /// <summary>
@@ -656,7 +665,11 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            endBox.Text = end.ToString();
+            if (endBox.Text != end.ToString())
+            {
+                endBox.Text = end.ToString();
+                endBox.SelectAll();
+            }
             this.lab_price.Text = "(输入条码的" + start + "到" + end + "位为商品价格)";
         }
         /// <summary>
@@ -761,11 +774,10 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            // An empty box is left empty, so it can be cleared and retyped; printing reads an
-            // empty size as 110.
-            if (this.tb_print_pic_w.Text.Trim() != "")
+            if (this.tb_print_pic_w.Text != width.ToString())
             {
                 this.tb_print_pic_w.Text = width.ToString();
+                this.tb_print_pic_w.SelectAll();
             }
             this.tb_print_pic_h.Text = this.tb_print_pic_w.Text;
         }
@@ -787,9 +799,10 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            if (this.tb_print_pic_h.Text.Trim() != "")
+            if (this.tb_print_pic_h.Text != height.ToString())
             {
                 this.tb_print_pic_h.Text = height.ToString();
+                this.tb_print_pic_h.SelectAll();
             }
         }
         /// <summary>
@@ -860,6 +873,7 @@ namespace ixvotra
                 if (fontSize != 1)
                 {
                     fontSizeBox.Text = "9";
+                    fontSizeBox.SelectAll();
                     zTool.msg("字体最小为5，最大为20", false);
                 }
             }
