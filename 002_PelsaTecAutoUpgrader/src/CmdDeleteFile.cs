@@ -27,23 +27,23 @@ namespace PelsaTec.AutoUpgrader
                 UpgraderLog.AddLog("正在执行删除文件命令...");
                 string[] files = Script.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
                 string filePath;
-                foreach (string s in files)
+                foreach (string fileName in files)
                 {
-                    filePath = Path.Combine(Application.StartupPath, s);
+                    filePath = Path.Combine(Application.StartupPath, fileName);
                     if (filePath.IndexOf("*") > 0)
                     {
                         string directoryPath = Path.GetDirectoryName(filePath);
                         string searchPattern = Path.GetFileName(filePath);
                         if (!IsUnderStartupPath(directoryPath)) continue;
                         if (!Directory.Exists(directoryPath)) continue;
-                        string[] fns = Directory.GetFiles(directoryPath, searchPattern);
-                        foreach (string s2 in fns)
+                        string[] matchedFiles = Directory.GetFiles(directoryPath, searchPattern);
+                        foreach (string matchedFile in matchedFiles)
                         {
                             try
                             {
-                                if (!IsUnderStartupPath(s2)) continue;
-                                UpgraderLog.AddLog("正在删除文件:" + s2);
-                                File.Delete(s2);
+                                if (!IsUnderStartupPath(matchedFile)) continue;
+                                UpgraderLog.AddLog("正在删除文件:" + matchedFile);
+                                File.Delete(matchedFile);
                             }
                             catch { }
                         }
