@@ -358,21 +358,21 @@ namespace ixvotra.tool
         public static void kcYujing()
         {
             SqlHepler sql = new SqlHepler();
-            string text = "";
+            string message = "";
             if (info.zCon.kc_yujing)
             {
                 string where = info.zCon.mchType == "fuzhuang" ? " and b.sizekc<=@n" : " and a.kc<=@n";
                 int n = sql.getGoodsList2(where, false, "@n", info.zCon.kc_yujing_sl).Count;
-                if (n > 0) text += "有 " + n + " 种商品库存不足（预警数量 " + info.zCon.kc_yujing_sl + "）！\r\n";
+                if (n > 0) message += "有 " + n + " 种商品库存不足（预警数量 " + info.zCon.kc_yujing_sl + "）！\r\n";
             }
             if (info.zCon.kc_linqi)
             {
                 int n = sql.getLinqiGoosList(info.zCon.kc_linqi_day).Count;
-                if (n > 0) text += "有 " + n + " 种商品临近保质期！\r\n";
+                if (n > 0) message += "有 " + n + " 种商品临近保质期！\r\n";
             }
-            if (text != "")
+            if (message != "")
             {
-                msg(text + "请在“库存预警”中查看。", false);
+                msg(message + "请在“库存预警”中查看。", false);
             }
         }
         #endregion
