@@ -45,7 +45,7 @@ namespace ixvotra.tool
         private StringFormat sf;
         private Point p = new Point(0, 0);
         
-        public zPrint(Font f2=null)
+        public zPrint(Font font=null)
         {
             try
             {
@@ -63,9 +63,9 @@ namespace ixvotra.tool
             f_title = new Font(ff, info.zCon.print_zt_title);
             // A font passed in replaces all three fonts, so the header, list and title text are
             // drawn in one size.
-            if (f2 != null)
+            if (font != null)
             {
-              f = f2; f_list = f2; f_title = f2;
+              f = font; f_list = font; f_title = font;
             }
             // Any print_type other than "80mm" is laid out for the narrow paper. print_jl_right is
             // taken off the usable width on both sizes.
@@ -97,8 +97,7 @@ namespace ixvotra.tool
             }
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new PointPrintController();
-            pd.PrintController = printController;
+            pd.PrintController = new PointPrintController();
             if (info.zCon.print_name != "")
             {
                 pd.PrinterSettings.PrinterName = info.zCon.print_name;
@@ -113,8 +112,7 @@ namespace ixvotra.tool
              pageHeight= 500;
             // The paper is 30 units wider than the drawing width, which leaves room to the right
             // of the right-aligned columns.
-            PaperSize psize = new PaperSize("String", pageWidth+30, pageHeight);
-            pd.DefaultPageSettings.PaperSize = psize; //统一设定打印纸张大小
+            pd.DefaultPageSettings.PaperSize = new PaperSize("String", pageWidth+30, pageHeight); //统一设定打印纸张大小
             // Any type other than "sale" or "refund" attaches no PrintPage handler.
             if (type == "sale")
             {
@@ -151,14 +149,13 @@ namespace ixvotra.tool
             }
         }
         //打印日销售统计
-        public void printDaySales(List<zOrder> data,string t)
+        public void printDaySales(List<zOrder> data,string period)
         {
             dayOrders = data;
-            printOrderStr = t;
+            printOrderStr = period;
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new PointPrintController();
-            pd.PrintController = printController;
+            pd.PrintController = new PointPrintController();
             if (info.zCon.print_name != "")
             {
                 pd.PrinterSettings.PrinterName = info.zCon.print_name;
@@ -173,8 +170,7 @@ namespace ixvotra.tool
             // with the data.
             int pageHeight = 500;
 
-            PaperSize psize = new PaperSize("DaySales", pageW, pageHeight);
-            pd.DefaultPageSettings.PaperSize = psize; //统一设定打印纸张大小
+            pd.DefaultPageSettings.PaperSize = new PaperSize("DaySales", pageW, pageHeight); //统一设定打印纸张大小
             pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintDaySales);
             try
             {
@@ -187,14 +183,13 @@ namespace ixvotra.tool
         }
 
         //打印月销售统计
-        public void printMonSales(List<zDaySales> data, string t)
+        public void printMonSales(List<zDaySales> data, string period)
         {
             monOrders = data;
-            printOrderStr = t;
+            printOrderStr = period;
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new PointPrintController();
-            pd.PrintController = printController;
+            pd.PrintController = new PointPrintController();
             if (info.zCon.print_name != "")
             {
                 pd.PrinterSettings.PrinterName = info.zCon.print_name;
@@ -205,8 +200,7 @@ namespace ixvotra.tool
                 pageW = zTool.getYc(80);
             int pageHeight = 500;
 
-            PaperSize psize = new PaperSize("MonSales", pageW, pageHeight);
-            pd.DefaultPageSettings.PaperSize = psize; //统一设定打印纸张大小
+            pd.DefaultPageSettings.PaperSize = new PaperSize("MonSales", pageW, pageHeight); //统一设定打印纸张大小
             pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintMonSales);
             try
             {
@@ -223,8 +217,7 @@ namespace ixvotra.tool
             czItem = CzItem;
             PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
             PrintDocument pd = new PrintDocument();
-            PrintController printController = new PointPrintController();
-            pd.PrintController = printController;
+            pd.PrintController = new PointPrintController();
             if (info.zCon.print_name != "")
             {
                 pd.PrinterSettings.PrinterName = info.zCon.print_name;
@@ -234,8 +227,7 @@ namespace ixvotra.tool
             if (info.zCon.print_type == "80mm")
                 pageW = zTool.getYc(80);
             int pageHeight = 500;
-            PaperSize psize = new PaperSize("cz", pageW, pageHeight);
-            pd.DefaultPageSettings.PaperSize = psize; //统一设定打印纸张大小
+            pd.DefaultPageSettings.PaperSize = new PaperSize("cz", pageW, pageHeight); //统一设定打印纸张大小
             pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintRecharge);
             try
             {
@@ -342,10 +334,10 @@ namespace ixvotra.tool
                 y += h;
             else
                 y = y + h2 + 5;
-            string str = "微信/支付宝 扫码支付";
-            size = g.MeasureString(str, f);
+            string payHint = "微信/支付宝 扫码支付";
+            size = g.MeasureString(payHint, f);
             int x4 = e.PageBounds.Width / 2 - (int)(size.Width / 2);
-            e.Graphics.DrawString(str, f, Brushes.Black, x4, y);
+            e.Graphics.DrawString(payHint, f, Brushes.Black, x4, y);
         }
         #endregion
 
@@ -736,19 +728,18 @@ namespace ixvotra.tool
             y += h;
             e.Graphics.DrawString("时间:" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), f, Brushes.Black, x, y);
             y += h;
-            // xx stays -1 while nothing has been drawn on the staff line. If it is still -1 at the
+            // staffX stays -1 while nothing has been drawn on the staff line. If it is still -1 at the
             // end, the cursor does not move and no blank line is left.
-            int xx = -1;
+            int staffX = -1;
             if(q_order.Cashier!="")
             {
                 // Every time a page prints, this looks up the cashier through SqlHepler. The
                 // cashier is shown only if their type is 前台收银.
-                SqlHepler s = new SqlHepler();
-                zUser user = s.getCashier(q_order.Cashier);
+                zUser user = new SqlHepler().getCashier(q_order.Cashier);
                 if(user.Type=="前台收银")
                 {
-                    xx = x;
-                    e.Graphics.DrawString("收银员:" + user.Userid, f, Brushes.Black, xx, y);
+                    staffX = x;
+                    e.Graphics.DrawString("收银员:" + user.Userid, f, Brushes.Black, staffX, y);
                  
                 }
             }
@@ -756,18 +747,18 @@ namespace ixvotra.tool
             {
                 // If the cashier already takes the left side, the seller is right-aligned on the
                 // same line. Otherwise the seller starts at the left.
-                if (xx >= 0)
+                if (staffX >= 0)
                 {
                     e.Graphics.DrawString("销售员:" + q_order.Seller.Userid, f, Brushes.Black, pageWidth, y, sf);
                 }
                 else
                 {
-                    xx = x;
-                    e.Graphics.DrawString("销售员:" + q_order.Seller.Userid, f, Brushes.Black, xx, y);
+                    staffX = x;
+                    e.Graphics.DrawString("销售员:" + q_order.Seller.Userid, f, Brushes.Black, staffX, y);
                 }
                 
             }
-            if (xx >= 0)
+            if (staffX >= 0)
             y += h;
         }
         //打印退款单据
@@ -853,40 +844,40 @@ namespace ixvotra.tool
         {
             // The top-up slip uses a fixed 11-point font and ignores the configured sizes. Its
             // line spacing is 1.3 times that font's height.
-            Font f2 = new Font(ff, 11, FontStyle.Regular);           
+            Font font = new Font(ff, 11, FontStyle.Regular);           
 
             string title = "充值成功"; 
             int x = 0;
             int y = 5;
-            int h = Convert.ToInt32(f2.Height * 1.3);
+            int h = Convert.ToInt32(font.Height * 1.3);
             //打印标题
             Graphics g = Graphics.FromImage(new Bitmap(1, 1));
             SizeF size = new SizeF();
-            size = g.MeasureString(title, f2);
-            size = g.MeasureString(title, f2);
+            size = g.MeasureString(title, font);
+            size = g.MeasureString(title, font);
             float titax = e.PageBounds.Width / 2 - size.Width / 2;
-            e.Graphics.DrawString(title, f2, Brushes.Black, titax, y);
+            e.Graphics.DrawString(title, font, Brushes.Black, titax, y);
 
             // The first line under the title moves down by 1.4 times the title height, which
             // leaves a gap below the heading.
             y += Convert.ToInt32(size.Height * 1.4);
-            e.Graphics.DrawString("时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm"), f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm"), font, Brushes.Black, x, y);
 
             y += h;
-            e.Graphics.DrawString("会员姓名:" + zTool.ReplaceFirstLetter(czItem.User.Name), f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("会员姓名:" + zTool.ReplaceFirstLetter(czItem.User.Name), font, Brushes.Black, x, y);
             y = y + h;
-            e.Graphics.DrawString("充值金额:" + czItem.Money+"元", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("充值金额:" + czItem.Money+"元", font, Brushes.Black, x, y);
 
             y = y + h;
             // The gift line and its line feed appear only when a gift amount was given.
             if (czItem.Gift > 0)
             {
-                e.Graphics.DrawString("赠送金额:" + czItem.Gift + "元", f2, Brushes.Black, x, y);
+                e.Graphics.DrawString("赠送金额:" + czItem.Gift + "元", font, Brushes.Black, x, y);
 
                 y = y + h;
                 
             }
-            e.Graphics.DrawString("当前余额:" + czItem.Ye + "元", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("当前余额:" + czItem.Ye + "元", font, Brushes.Black, x, y);
 
             y = y + h;
         }
@@ -911,34 +902,34 @@ namespace ixvotra.tool
             if (double.IsNaN(DayMaolilv))
                 DayMaolilv = 0;
 
-            Font f2 = new Font(ff, 12, FontStyle.Regular);
+            Font font = new Font(ff, 12, FontStyle.Regular);
             string title = "日销售汇总";
             int x = 0;
             int y = 5;
-            int h = Convert.ToInt32(f2.Height * 1.3);
+            int h = Convert.ToInt32(font.Height * 1.3);
             //打印标题
             Graphics g = Graphics.FromImage(new Bitmap(1, 1));
             SizeF size = new SizeF();
-            size = g.MeasureString(title, f2);
-            size = g.MeasureString(title, f2);
+            size = g.MeasureString(title, font);
+            size = g.MeasureString(title, font);
             float titax = e.PageBounds.Width / 2 - size.Width / 2;
-            e.Graphics.DrawString(title, f2, Brushes.Black, titax, y);
+            e.Graphics.DrawString(title, font, Brushes.Black, titax, y);
 
             y += Convert.ToInt32(size.Height * 1.4);
-            e.Graphics.DrawString("统计日期:" + printOrderStr, f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("统计日期:" + printOrderStr, font, Brushes.Black, x, y);
 
             y = y + h;
-            e.Graphics.DrawString("总订单数:" + dayOrders.Count+"笔", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("总订单数:" + dayOrders.Count+"笔", font, Brushes.Black, x, y);
             y = y + h;
             // Item counts are doubles, so fractional quantities are possible. They are shown
             // rounded to two decimal places.
-            e.Graphics.DrawString("销售件数:" + Math.Round( DaySales,2)+"件", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("销售件数:" + Math.Round( DaySales,2)+"件", font, Brushes.Black, x, y);
             y = y + h;
-            e.Graphics.DrawString("销售总额:" + DaySalesMoney.ToString("0.00")+"元", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("销售总额:" + DaySalesMoney.ToString("0.00")+"元", font, Brushes.Black, x, y);
             y += h;
-            e.Graphics.DrawString("毛利总额:" + DayMaoli.ToString("0.00") + "元", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("毛利总额:" + DayMaoli.ToString("0.00") + "元", font, Brushes.Black, x, y);
             y = y + h;
-            e.Graphics.DrawString("毛利率:" + DayMaolilv.ToString("0.00") + "%", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("毛利率:" + DayMaolilv.ToString("0.00") + "%", font, Brushes.Black, x, y);
             y = y + h;
         }
         //打印月销售统计
@@ -949,14 +940,14 @@ namespace ixvotra.tool
             double DayMaoli = 0;
             double DayMaolilv = 0;
             int count = 0;
-            foreach (zDaySales order in monOrders)
+            foreach (zDaySales day in monOrders)
             {
-                DaySalesMoney += order.Sales;
-                DayMaoli += order.Maoli;
-                DaySales += order.Itemcount;
+                DaySalesMoney += day.Sales;
+                DayMaoli += day.Maoli;
+                DaySales += day.Itemcount;
                 // The month order count is the sum of each day's order list. Each element here is
                 // one day's summary.
-                count += order.Orders.Count;
+                count += day.Orders.Count;
             }
             // This follows the same rule as the daily ratio. Empty data gives NaN, which is
             // printed as 0.
@@ -964,32 +955,32 @@ namespace ixvotra.tool
             if (double.IsNaN(DayMaolilv))
                 DayMaolilv = 0;
 
-            Font f2 = new Font(ff, 12, FontStyle.Regular);
+            Font font = new Font(ff, 12, FontStyle.Regular);
             string title = "月销售汇总";
             int x = 0;
             int y = 5;
-            int h = Convert.ToInt32(f2.Height * 1.3);
+            int h = Convert.ToInt32(font.Height * 1.3);
             //打印标题
             Graphics g = Graphics.FromImage(new Bitmap(1, 1));
             SizeF size = new SizeF();
-            size = g.MeasureString(title, f2);
-            size = g.MeasureString(title, f2);
+            size = g.MeasureString(title, font);
+            size = g.MeasureString(title, font);
             float titax = e.PageBounds.Width / 2 - size.Width / 2;
-            e.Graphics.DrawString(title, f2, Brushes.Black, titax, y);
+            e.Graphics.DrawString(title, font, Brushes.Black, titax, y);
 
             y += Convert.ToInt32(size.Height * 1.4);
-            e.Graphics.DrawString("统计月份:" + printOrderStr, f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("统计月份:" + printOrderStr, font, Brushes.Black, x, y);
 
             y = y + h;
-            e.Graphics.DrawString("总订单数:" + count + "笔", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("总订单数:" + count + "笔", font, Brushes.Black, x, y);
             y = y + h;
-            e.Graphics.DrawString("销售件数:" + Math.Round(DaySales, 2) + "件", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("销售件数:" + Math.Round(DaySales, 2) + "件", font, Brushes.Black, x, y);
             y = y + h;
-            e.Graphics.DrawString("销售总额:" + DaySalesMoney.ToString("0.00") + "元", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("销售总额:" + DaySalesMoney.ToString("0.00") + "元", font, Brushes.Black, x, y);
             y += h;
-            e.Graphics.DrawString("毛利总额:" + DayMaoli.ToString("0.00") + "元", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("毛利总额:" + DayMaoli.ToString("0.00") + "元", font, Brushes.Black, x, y);
             y = y + h;
-            e.Graphics.DrawString("毛利率:" + DayMaolilv.ToString("0.00") + "%", f2, Brushes.Black, x, y);
+            e.Graphics.DrawString("毛利率:" + DayMaolilv.ToString("0.00") + "%", font, Brushes.Black, x, y);
             y = y + h;
         }
     }
