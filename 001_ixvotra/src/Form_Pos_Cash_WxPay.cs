@@ -22,7 +22,7 @@ namespace ixvotra
 
         zOrder order;
 
-        public delegate void BugTicketEventHandler(string text = null, Image img = null, int t = 0);
+        public delegate void BugTicketEventHandler(string text = null, Image img = null, int status = 0);
 
         Thread forPayStatus;
         bool getPayStatus = true;
@@ -55,9 +55,9 @@ namespace ixvotra
             th.Start();
         }
 
-        public  void editCtrl(string text = null, Image img = null, int t = 0)
+        public  void editCtrl(string text = null, Image img = null, int status = 0)
         {
-            if (t == 1)           //付款完成
+            if (status == 1)           //付款完成
             {
                 if (forPayStatus != null)
                 {
@@ -80,8 +80,7 @@ namespace ixvotra
                 if (img != null)
                 {
                     this.pb_qrcode.Image = img;
-                    zPrint zp = new zPrint(null);
-                    zp.printOrder(order, pb_qrcode.Image, false, "wxpay");
+                    new zPrint(null).printOrder(order, pb_qrcode.Image, false, "wxpay");
                 }
             }
         }
@@ -105,9 +104,7 @@ namespace ixvotra
                 Stream requestStream = (request.GetResponse() as HttpWebResponse).GetResponseStream();
                 try
                 {
-                    string text = "扫描二维码付款！";
-                    Image img =Image.FromStream(requestStream);
-                    BeginInvoke(callback, text, img, 0);
+                    BeginInvoke(callback, "扫描二维码付款！", Image.FromStream(requestStream), 0);
                 }
                 finally
                 {
@@ -119,10 +116,10 @@ namespace ixvotra
             {
                 try
                 {
-                    Msg M = new Msg();
-                    M.Info = "获取支付二维码失败，请检查网络后重试！";
+                    Msg msg = new Msg();
+                    msg.Info = "获取支付二维码失败，请检查网络后重试！";
                     BeginInvoke(callback, "获取支付二维码失败！", null, 0);
-                     M.ShowDialog();
+                     msg.ShowDialog();
                 }
                 catch (Exception ex)
                 {
