@@ -17,7 +17,7 @@ namespace ixvotra
         private DSkinTextBox tb_code;
         zOrder order;
 
-        public delegate void BugTicketEventHandler(string text = null, Image img = null, int t = 0);
+        public delegate void BugTicketEventHandler(string text = null, Image img = null, int status = 0);
 
         string auth_code = "";
         string payType;      //支付类型
@@ -69,13 +69,13 @@ namespace ixvotra
             }
         }
 
-        public  void editCtrl(string text = null, Image img = null, int t = 0)
+        public  void editCtrl(string text = null, Image img = null, int status = 0)
         {
             if (!getPayStatus)
             {
                 return;
             }
-            if (t == 1)           //付款完成
+            if (status == 1)           //付款完成
             {
                 try
                 {
@@ -120,11 +120,11 @@ namespace ixvotra
                 else if (data.Contains("USERPAYING"))            //支付中
                 {
                     bool isOk = false;
-                    int tt = 30;
-                    while (tt>0)
+                    int secondsLeft = 30;
+                    while (secondsLeft>0)
                     {
                         System.Threading.Thread.Sleep(1000);
-                        tt--;
+                        secondsLeft--;
                         data = http.GetHtml("http://user.payhost.example/wxpay/do/jy_orderquery.php", "POST", postData);
                         if (data.Contains("SUCCESS"))
                         {
@@ -247,15 +247,15 @@ namespace ixvotra
                     this.Text = "正在收款。。。";
                     if(payType == "wx")
                     {
-                        Thread _t = new Thread(callWxPay);
-                        _t.IsBackground = true;
-                        _t.Start();
+                        Thread payThread = new Thread(callWxPay);
+                        payThread.IsBackground = true;
+                        payThread.Start();
                     }
                     else if(payType == "ali")
                     {
-                        Thread _t = new Thread(callAliPay);
-                        _t.IsBackground = true;
-                        _t.Start();
+                        Thread payThread = new Thread(callAliPay);
+                        payThread.IsBackground = true;
+                        payThread.Start();
                     }
 
                     tb_code.Text = "";
