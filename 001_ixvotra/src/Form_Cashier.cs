@@ -65,26 +65,26 @@ namespace ixvotra
             // This runs again after every add, edit and delete. Without clearing, each reload
             // would append a duplicate set of columns.
             this.gd.Columns.Clear();
-            DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-            dSkinGridListColumn.Name = "用户帐号";
-            dSkinGridListColumn.Width = 100;
-            dSkinGridListColumn.DataPropertyName = "Userid";
-            this.gd.Columns.Add(dSkinGridListColumn);
-            dSkinGridListColumn = new DSkinGridListColumn();
-            dSkinGridListColumn.DataPropertyName = "Type";
-            dSkinGridListColumn.Name = "用户权根";
-            dSkinGridListColumn.Width = 100;
-            this.gd.Columns.Add(dSkinGridListColumn);
-            dSkinGridListColumn = new DSkinGridListColumn();
-            dSkinGridListColumn.DataPropertyName = "Name";
-            dSkinGridListColumn.Name = "姓名";
-            dSkinGridListColumn.Width = 100;
-            this.gd.Columns.Add(dSkinGridListColumn);
-            dSkinGridListColumn = new DSkinGridListColumn();
-            dSkinGridListColumn.DataPropertyName = "Phone";
-            dSkinGridListColumn.Name = "电话";
-            dSkinGridListColumn.Width = 150;
-            this.gd.Columns.Add(dSkinGridListColumn);
+            DSkinGridListColumn column = new DSkinGridListColumn();
+            column.Name = "用户帐号";
+            column.Width = 100;
+            column.DataPropertyName = "Userid";
+            this.gd.Columns.Add(column);
+            column = new DSkinGridListColumn();
+            column.DataPropertyName = "Type";
+            column.Name = "用户权根";
+            column.Width = 100;
+            this.gd.Columns.Add(column);
+            column = new DSkinGridListColumn();
+            column.DataPropertyName = "Name";
+            column.Name = "姓名";
+            column.Width = 100;
+            this.gd.Columns.Add(column);
+            column = new DSkinGridListColumn();
+            column.DataPropertyName = "Phone";
+            column.Name = "电话";
+            column.Width = 150;
+            this.gd.Columns.Add(column);
             this.gd.DataSource = this.data;
             this.gd.Focus();
         }
@@ -95,19 +95,18 @@ namespace ixvotra
 
         private void tsm_add_Click(object sender, EventArgs e)
         {
-            Form_Cashier_Add form_Cashier_Add = new Form_Cashier_Add();
-            form_Cashier_Add.ShowDialog();
+            new Form_Cashier_Add().ShowDialog();
             this.setGridList();
         }
 
         private void tsm_edit_Click(object sender, EventArgs e)
         {
             // A negative index means no row is selected.
-            int gdSeleted = zTool.getGdSeleted(this.gd);
-            if (gdSeleted >= 0)
+            int selectedIndex = zTool.getGdSeleted(this.gd);
+            if (selectedIndex >= 0)
             {
-                string text = this.gd.Rows[gdSeleted].Cells[0].Text;
-                zUser cashier = this.zSqlite.getCashier(text);
+                string userid = this.gd.Rows[selectedIndex].Cells[0].Text;
+                zUser cashier = this.zSqlite.getCashier(userid);
                 // An empty Userid from getCashier is taken to mean no matching record.
                 if (cashier.Userid != "")
                 {
@@ -128,19 +127,19 @@ namespace ixvotra
 
         private void tsm_del_Click(object sender, EventArgs e)
         {
-            int gdSeleted = zTool.getGdSeleted(this.gd);
-            if (gdSeleted >= 0)
+            int selectedIndex = zTool.getGdSeleted(this.gd);
+            if (selectedIndex >= 0)
             {
                 // Cells[0] holds Userid only because setGridList adds that column first.
                 // Reordering the columns would edit or delete the wrong key.
-                string text = this.gd.Rows[gdSeleted].Cells[0].Text;
+                string userid = this.gd.Rows[selectedIndex].Cells[0].Text;
                 // The logged-in account is never deleted. The check compares the grid text against
                 // the account currently logged in.
-                if (text != info.loginCashier.Userid)
+                if (userid != info.loginCashier.Userid)
                 {
                     // Doubling each single quote keeps the account inside the SQL literal, so
                     // O'Neil is sent as 'O''Neil'. A null cell text becomes an empty string.
-                    this.zSqlite.doSql("delete from cashier where userid = '" + (text ?? "").Replace("'", "''") + "'");
+                    this.zSqlite.doSql("delete from cashier where userid = '" + (userid ?? "").Replace("'", "''") + "'");
                     this.setGridList();
                     return;
                 }
