@@ -85,63 +85,63 @@ namespace ixvotra
 
 		private void btn_save_Click(object sender, EventArgs e)
 		{
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string jfFlag = "";
+			string dzFlag = "";
+			string newTag = "";
 			if (jf_y.Checked)
 			{
 				// The stored flag is inverted: "0" means the product takes part in points, "1"
 				// means it does not.
-				text = "0";
+				jfFlag = "0";
 			}
 			else if (jf_n.Checked)
 			{
-				text = "1";
+				jfFlag = "1";
 			}
 			else
 			{
-				text = "";
+				jfFlag = "";
 			}
 			if (dz_y.Checked)
 			{
 				// Same inverted encoding as jf: "0" allows discounts, "1" excludes the product.
-				text2 = "0";
+				dzFlag = "0";
 			}
 			else if (dz_n.Checked)
 			{
-				text2 = "1";
+				dzFlag = "1";
 			}
 			else
 			{
-				text2 = "";
+				dzFlag = "";
 			}
 			if (tag_y.Checked)
 			{
 				// tb_tag is a DropDownList, so this is empty when getTagList returned nothing,
 				// which leaves the category unchanged even though "更改为" is checked.
-				text3 = tb_tag.Text;
+				newTag = tb_tag.Text;
 			}
 			else
 			{
-				text3 = "";
+				newTag = "";
 			}
 			// Starts with a no-op assignment so the statement stays valid when every option is
 			// "不更改"; optional fields then append as ",col=value" without checking for a leading
 			// comma.
-			string text4 = "update goods set cdate=cdate";
-			if (text3 != "" || text2 != "" || text != "")
+			string sql = "update goods set cdate=cdate";
+			if (newTag != "" || dzFlag != "" || jfFlag != "")
 			{
-				if (text3 != "")
+				if (newTag != "")
 				{
-					text4 = text4 + ",tag='" + text3.Replace("'", "''") + "'";
+					sql = sql + ",tag='" + newTag.Replace("'", "''") + "'";
 				}
-				if (text2 != "")
+				if (dzFlag != "")
 				{
-					text4 = text4 + ",dz='" + text2 + "'";
+					sql = sql + ",dz='" + dzFlag + "'";
 				}
-				if (text != "")
+				if (jfFlag != "")
 				{
-					text4 = text4 + ",jf='" + text + "'";
+					sql = sql + ",jf='" + jfFlag + "'";
 				}
 			}
 			foreach (DSkinGridListRow item in items)
@@ -149,11 +149,10 @@ namespace ixvotra
 				// Column 1 of each selected row holds the barcode that identifies the product; a
 				// null cell becomes an empty barcode, which matches no row unless some product has
 				// tm=''.
-				string text5 = item.Cells[1].Text ?? "";
-				string text6 = text4 + " where tm='" + text5.Replace("'", "''") + "'";
+				string barcode = item.Cells[1].Text ?? "";
 				// One statement per selected row; an empty Items collection writes nothing but
 				// still shows the completion message.
-				zSqlite.doSql(text6);
+				zSqlite.doSql(sql + " where tm='" + barcode.Replace("'", "''") + "'");
 			}
 			zTool.msg("批量设置完成，请刷新列表查看！", false);
 			base.Close();
