@@ -80,20 +80,20 @@ namespace ixvotra
 
 		private void btn_save_Click(object sender, EventArgs e)
 		{
-			string text = tb_tm.Text.Trim();
-			if (text == "")
+			string tm = tb_tm.Text.Trim();
+			if (tm == "")
 			{
 				zTool.msg("请输入商品条码！", false);
 				return;
 			}
-			double num = zTool.ConvertToDouble(tb_sl.Text);
-			double num2 = zTool.ConvertToDouble(tb_price_in.Text);
-			zGood goods = zSqlite.getGoods(text);
+			double quantity = zTool.ConvertToDouble(tb_sl.Text);
+			double priceIn = zTool.ConvertToDouble(tb_price_in.Text);
+			zGood goods = zSqlite.getGoods(tm);
 			if (goods.Tm != "")
 			{
 				// A known product needs a positive quantity; a zero or negative one stops the
 				// booking before anything is written.
-				if (num <= 0.0)
+				if (quantity <= 0.0)
 				{
 					zTool.msg("请输入本次入库数量!", false);
 					tb_sl.Focus();
@@ -101,13 +101,12 @@ namespace ixvotra
 				}
 				// Stock after booking is computed locally from the stock read at line 90, so the
 				// logged figure does not come from the store itself.
-				double num3 = goods.Kc + num;
-				zTool.ConvertToDouble(goods.Price_in);
+				double stockAfter = goods.Kc + quantity;
 				goods.JinBz = "补货";
 				// A negative return is taken as failure; any value of zero or more is logged as
 				// the new average cost.
-				double num4 = zSqlite.editGoodsKucun(goods, goods.Tm, num, num2);
-				if (num4 >= 0.0)
+				double avgCost = zSqlite.editGoodsKucun(goods, goods.Tm, quantity, priceIn);
+				if (avgCost >= 0.0)
 				{
 					tb_info.AppendText(string.Concat(new object[]
 					{
@@ -116,13 +115,13 @@ namespace ixvotra
 						"\r\n商品名称：",
 						goods.Title,
 						"\r\n本次入库：",
-						num,
+						quantity,
 						"  采购价格：",
-						num2,
+						priceIn,
 						"\r\n当前库存：",
-						num3,
+						stockAfter,
 						"  平均成本：",
-						num4,
+						avgCost,
 						"\r\n\r\n"
 					}));
 				}
@@ -141,7 +140,7 @@ namespace ixvotra
 			{
 				new Form_Goods_Add
 				{
-					From_tm = text,
+					From_tm = tm,
 					From_id = 1
 				}.ShowDialog();
 			}
@@ -181,20 +180,20 @@ namespace ixvotra
 
 		private void tb_tm_KeyDown(object sender, KeyEventArgs e)
 		{
-			string text = tb_tm.Text.Trim();
+			string tm = tb_tm.Text.Trim();
 			if (e.KeyCode == Keys.Return)
 			{
-				if (text == string.Empty)
+				if (tm == string.Empty)
 				{
 					zTool.msg("请输入商品条码！", false);
 					return;
 				}
-				zGood goods = newTm(text);
+				zGood goods = newTm(tm);
 				if (goods.Tm == "" && zTool.msg("商品不存在，是否新增商品？", true))
 				{
 					new Form_Goods_Add
 					{
-						From_tm = text,
+						From_tm = tm,
 						From_id = 1
 					}.ShowDialog();
 				}
