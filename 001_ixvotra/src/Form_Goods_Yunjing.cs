@@ -118,66 +118,65 @@ namespace ixvotra
 		{
 			// Index of the "库存" (stock) column, which is highlighted below. It is 4 for ID,
 			// barcode, name, price, stock, and 6 when size and colour sit before price.
-			int num = 4;
+			int kcColumn = 4;
 			this.gd_kc_yujing.Columns.Clear();
-			DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "ID";
-			dSkinGridListColumn.Item.Width = 70;
-			dSkinGridListColumn.DataPropertyName = "Id";
-			this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "商品条码";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "Tm";
-			this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "商品名称";
-			dSkinGridListColumn.Item.Width = 150;
-			dSkinGridListColumn.DataPropertyName = "Title";
-			this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
+			DSkinGridListColumn column = new DSkinGridListColumn();
+			column.Item.Text = "ID";
+			column.Item.Width = 70;
+			column.DataPropertyName = "Id";
+			this.gd_kc_yujing.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "商品条码";
+			column.Item.Width = 100;
+			column.DataPropertyName = "Tm";
+			this.gd_kc_yujing.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "商品名称";
+			column.Item.Width = 150;
+			column.DataPropertyName = "Title";
+			this.gd_kc_yujing.Columns.Add(column);
 			if (info.zCon.mchType == "fuzhuang")
 			{
-				dSkinGridListColumn = new DSkinGridListColumn();
-				dSkinGridListColumn.Item.Text = "尺码";
-				dSkinGridListColumn.Item.Width = 80;
-				dSkinGridListColumn.DataPropertyName = "SizeStr";
-				this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
-				dSkinGridListColumn = new DSkinGridListColumn();
-				dSkinGridListColumn.Item.Text = "颜色";
-				dSkinGridListColumn.Item.Width = 80;
-				dSkinGridListColumn.DataPropertyName = "ColorStr";
-				this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
-				num = 6;
+				column = new DSkinGridListColumn();
+				column.Item.Text = "尺码";
+				column.Item.Width = 80;
+				column.DataPropertyName = "SizeStr";
+				this.gd_kc_yujing.Columns.Add(column);
+				column = new DSkinGridListColumn();
+				column.Item.Text = "颜色";
+				column.Item.Width = 80;
+				column.DataPropertyName = "ColorStr";
+				this.gd_kc_yujing.Columns.Add(column);
+				kcColumn = 6;
 			}
 			else
 			{
-				num = 4;
+				kcColumn = 4;
 			}
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "零售价";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Price";
-			this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "库存";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Kc";
-			dSkinGridListColumn.EnabledOrder = true;
-			this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "零售价";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Price";
+			this.gd_kc_yujing.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "库存";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Kc";
+			column.EnabledOrder = true;
+			this.gd_kc_yujing.Columns.Add(column);
 			if (info.zCon.mchType != "fuzhuang")
 			{
-				dSkinGridListColumn = new DSkinGridListColumn();
-				dSkinGridListColumn.Item.Text = "生产日期";
-				dSkinGridListColumn.Item.Width = 100;
-				dSkinGridListColumn.DataPropertyName = "SdateStr";
-				this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
-				dSkinGridListColumn = new DSkinGridListColumn();
-				dSkinGridListColumn.Item.Text = "保质期";
-				dSkinGridListColumn.Item.Width = 80;
-				dSkinGridListColumn.DataPropertyName = "BzqStr";
-				this.gd_kc_yujing.Columns.Add(dSkinGridListColumn);
+				column = new DSkinGridListColumn();
+				column.Item.Text = "生产日期";
+				column.Item.Width = 100;
+				column.DataPropertyName = "SdateStr";
+				this.gd_kc_yujing.Columns.Add(column);
+				column = new DSkinGridListColumn();
+				column.Item.Text = "保质期";
+				column.Item.Width = 80;
+				column.DataPropertyName = "BzqStr";
+				this.gd_kc_yujing.Columns.Add(column);
 			}
-			DSkinGridListCell dSkinGridListCell = new DSkinGridListCell();
 			List<zGood> list;
 			if (info.zCon.mchType == "fuzhuang")
 			{
@@ -190,13 +189,12 @@ namespace ixvotra
 				list = this.sql.getGoodsList2(" and a.kc<=" + info.zCon.kc_yujing_sl + " order by a.kc", false);
 			}
 			this.gd_kc_yujing.DataSource = list;
-			foreach (DSkinGridListRow dSkinGridListRow in this.gd_kc_yujing.Rows)
+			foreach (DSkinGridListRow row in this.gd_kc_yujing.Rows)
 			{
 				// Must match the column order built above. Inserting a column before "库存" means
-				// updating num.
-				dSkinGridListRow.Cells[num].ForeColor = Color.Red;
-				Font font = new Font(dSkinGridListRow.Cells[num].Font, FontStyle.Bold);
-				dSkinGridListRow.Cells[num].Font = font;
+				// updating kcColumn.
+				row.Cells[kcColumn].ForeColor = Color.Red;
+				row.Cells[kcColumn].Font = new Font(row.Cells[kcColumn].Font, FontStyle.Bold);
 			}
 		}
 
@@ -206,56 +204,53 @@ namespace ixvotra
 		private void loadLinqiGoods()
 		{
 			this.gd_linqi.Columns.Clear();
-			DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "ID";
-			dSkinGridListColumn.Item.Width = 70;
-			dSkinGridListColumn.DataPropertyName = "Id";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "商品条码";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "Tm";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "商品名称";
-			dSkinGridListColumn.Item.Width = 150;
-			dSkinGridListColumn.DataPropertyName = "Title";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "零售价";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Price";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "库存";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Kc";
-			dSkinGridListColumn.EnabledOrder = true;
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "生产日期";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "SdateStr";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "保质期";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "BzqStr";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "临期";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Linqi";
-			this.gd_linqi.Columns.Add(dSkinGridListColumn);
-			DSkinGridListCell dSkinGridListCell = new DSkinGridListCell();
-			List<zGood> linqiGoosList = this.sql.getLinqiGoosList(info.zCon.kc_linqi_day);
-			this.gd_linqi.DataSource = linqiGoosList;
-			foreach (DSkinGridListRow dSkinGridListRow in this.gd_linqi.Rows)
+			DSkinGridListColumn column = new DSkinGridListColumn();
+			column.Item.Text = "ID";
+			column.Item.Width = 70;
+			column.DataPropertyName = "Id";
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "商品条码";
+			column.Item.Width = 100;
+			column.DataPropertyName = "Tm";
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "商品名称";
+			column.Item.Width = 150;
+			column.DataPropertyName = "Title";
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "零售价";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Price";
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "库存";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Kc";
+			column.EnabledOrder = true;
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "生产日期";
+			column.Item.Width = 100;
+			column.DataPropertyName = "SdateStr";
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "保质期";
+			column.Item.Width = 80;
+			column.DataPropertyName = "BzqStr";
+			this.gd_linqi.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "临期";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Linqi";
+			this.gd_linqi.Columns.Add(column);
+			this.gd_linqi.DataSource = this.sql.getLinqiGoosList(info.zCon.kc_linqi_day);
+			foreach (DSkinGridListRow row in this.gd_linqi.Rows)
 			{
 				// Index 7 is the "临期" column, the eighth added above.
-				dSkinGridListRow.Cells[7].ForeColor = Color.Red;
-				Font font = new Font(dSkinGridListRow.Cells[7].Font, FontStyle.Bold);
-				dSkinGridListRow.Cells[7].Font = font;
+				row.Cells[7].ForeColor = Color.Red;
+				row.Cells[7].Font = new Font(row.Cells[7].Font, FontStyle.Bold);
 			}
 		}
 
@@ -307,9 +302,9 @@ namespace ixvotra
 			Collection<DSkinGridListRow> selectedItems = this.gd_goods.SelectedItems;
 			if (selectedItems.Count > 0 && zTool.msg("确定删除选中商品？", true))
 			{
-				foreach (DSkinGridListRow dSkinGridListRow in selectedItems)
+				foreach (DSkinGridListRow row in selectedItems)
 				{
-                    this.sql.doSql("delete from goods where tm='" + (dSkinGridListRow.Cells[1].Text ?? "").Replace("'", "''") + "'");
+                    this.sql.doSql("delete from goods where tm='" + (row.Cells[1].Text ?? "").Replace("'", "''") + "'");
 				}
 				this.loadLinqiGoods();
 				this.loadLowKcGoods();
@@ -397,8 +392,7 @@ namespace ixvotra
 		/// </summary>
 		private void btn_output_Click(object sender, EventArgs e)
 		{
-			int selectedIndex = this.tab.SelectedIndex;
-			if (selectedIndex == 1)
+			if (this.tab.SelectedIndex == 1)
 			{
 				this.gd_goods = this.gd_linqi;
 			}
