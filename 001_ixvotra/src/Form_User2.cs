@@ -134,41 +134,41 @@ namespace ixvotra
 			// Columns are cleared first because this method runs again after the redeem dialog.
 			// Without the clear, each reload would add a second set of columns.
 			this.gd_jf.Columns.Clear();
-			DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "ID";
-			dSkinGridListColumn.Item.Width = 60;
-			dSkinGridListColumn.DataPropertyName = "Id";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "日期";
-			dSkinGridListColumn.Item.Width = 150;
-			dSkinGridListColumn.DataPropertyName = "Cdate";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "积分增减";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Jf";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "原因";
-			dSkinGridListColumn.Item.Width = 60;
-			dSkinGridListColumn.DataPropertyName = "Type";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "备注";
-			dSkinGridListColumn.Item.Width = 200;
-			dSkinGridListColumn.DataPropertyName = "Bz";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "当前积分";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "Balance";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "收银员";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "Cashier";
-			this.gd_jf.Columns.Add(dSkinGridListColumn);
+			DSkinGridListColumn column = new DSkinGridListColumn();
+			column.Item.Text = "ID";
+			column.Item.Width = 60;
+			column.DataPropertyName = "Id";
+			this.gd_jf.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "日期";
+			column.Item.Width = 150;
+			column.DataPropertyName = "Cdate";
+			this.gd_jf.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "积分增减";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Jf";
+			this.gd_jf.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "原因";
+			column.Item.Width = 60;
+			column.DataPropertyName = "Type";
+			this.gd_jf.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "备注";
+			column.Item.Width = 200;
+			column.DataPropertyName = "Bz";
+			this.gd_jf.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "当前积分";
+			column.Item.Width = 100;
+			column.DataPropertyName = "Balance";
+			this.gd_jf.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "收银员";
+			column.Item.Width = 100;
+			column.DataPropertyName = "Cashier";
+			this.gd_jf.Columns.Add(column);
 			List<zJfItem> jfRecord = this.zSqlite.getJfRecord(userid);
 			// Paging turns on only above 100 rows, so a list of exactly 100 shows on one page.
 			if (jfRecord.Count > 100)
@@ -183,7 +183,7 @@ namespace ixvotra
 			// Lifetime total: adds every positive entry, plus entries of type "退货" whatever their
 			// sign. Other negative entries, such as redemptions, are left out. For example, +10,
 			// +5, -3 (退货) and -20 (other) give 12.
-			double num = 0.0;
+			double totalJf = 0.0;
 			using (List<zJfItem>.Enumerator enumerator = jfRecord.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
@@ -191,52 +191,52 @@ namespace ixvotra
 					zJfItem current = enumerator.Current;
 					if (current.Jf > 0.0 || current.Type == "退货")
 					{
-						num += current.Jf;
+						totalJf += current.Jf;
 					}
 				}
 			}
 			// The current balance comes from the member record, not from summing the grid rows.
-			this.lab_jf_info.Text = "当前积分余额：" + this.user.Jf.ToString("0.00") + "      历史消费总积分：" + num.ToString("0.00");
+			this.lab_jf_info.Text = "当前积分余额：" + this.user.Jf.ToString("0.00") + "      历史消费总积分：" + totalJf.ToString("0.00");
 		}
 		private void loadYeRecord(string userid)
 		{
 			// Cleared for the same reason as the points grid: recharge reloads this grid.
 			this.gd_ye.Columns.Clear();
-			DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "ID";
-			dSkinGridListColumn.Item.Width = 60;
-			dSkinGridListColumn.DataPropertyName = "Id";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "日期";
-			dSkinGridListColumn.Item.Width = 150;
-			dSkinGridListColumn.DataPropertyName = "Cdate";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "余额增减";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Money";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "原因";
-			dSkinGridListColumn.Item.Width = 60;
-			dSkinGridListColumn.DataPropertyName = "Type";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "订单号";
-			dSkinGridListColumn.Item.Width = 200;
-			dSkinGridListColumn.DataPropertyName = "Orderid";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "当前余额";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "Balance";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "收银员";
-			dSkinGridListColumn.Item.Width = 100;
-			dSkinGridListColumn.DataPropertyName = "Cashier";
-			this.gd_ye.Columns.Add(dSkinGridListColumn);
+			DSkinGridListColumn column = new DSkinGridListColumn();
+			column.Item.Text = "ID";
+			column.Item.Width = 60;
+			column.DataPropertyName = "Id";
+			this.gd_ye.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "日期";
+			column.Item.Width = 150;
+			column.DataPropertyName = "Cdate";
+			this.gd_ye.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "余额增减";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Money";
+			this.gd_ye.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "原因";
+			column.Item.Width = 60;
+			column.DataPropertyName = "Type";
+			this.gd_ye.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "订单号";
+			column.Item.Width = 200;
+			column.DataPropertyName = "Orderid";
+			this.gd_ye.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "当前余额";
+			column.Item.Width = 100;
+			column.DataPropertyName = "Balance";
+			this.gd_ye.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "收银员";
+			column.Item.Width = 100;
+			column.DataPropertyName = "Cashier";
+			this.gd_ye.Columns.Add(column);
 			List<zYeItem> yeRecord = this.zSqlite.getYeRecord(userid);
 			if (yeRecord.Count > 100)
 			{
@@ -312,13 +312,13 @@ namespace ixvotra
 			// Cells are read by position: index 3 is the Type column and index 4 is the fifth
 			// column added in loadJfRecord. Reordering those columns changes what is passed as the
 			// order to find.
-			string text = e.Item.Cells[4].Text;
-			string text2 = e.Item.Cells[3].Text;
-			if (text != "" && text2 == "购物")
+			string orderId = e.Item.Cells[4].Text;
+			string type = e.Item.Cells[3].Text;
+			if (orderId != "" && type == "购物")
 			{
 				new Form_Pos_SaleList
 				{
-					FindOrder = text
+					FindOrder = orderId
 				}.ShowDialog();
 			}
 		}
@@ -326,13 +326,13 @@ namespace ixvotra
 		{
 			// Here index 4 is Orderid and index 3 is Type, as added in loadYeRecord. The sale
 			// opens only for "购物" rows that have a non-empty order.
-			string text = e.Item.Cells[4].Text;
-			string text2 = e.Item.Cells[3].Text;
-			if (text != "" && text2 == "购物")
+			string orderId = e.Item.Cells[4].Text;
+			string type = e.Item.Cells[3].Text;
+			if (orderId != "" && type == "购物")
 			{
 				new Form_Pos_SaleList
 				{
-					FindOrder = text
+					FindOrder = orderId
 				}.ShowDialog();
 			}
 		}
