@@ -62,8 +62,7 @@ namespace ixvotra
             // The import runs on a separate thread so the form stays responsive during long
             // imports.
             this.setBtnName("正在导入", EventArgs.Empty);
-            Thread thread = new Thread(new ThreadStart(this.import));
-            thread.Start();
+            new Thread(new ThreadStart(this.import)).Start();
         }
 
         private void btn_select_Click(object sender, EventArgs e)
@@ -75,10 +74,9 @@ namespace ixvotra
                 this.tb_filename.Text = fileName;
                 try
                 {
-                    ixvotra.tool.ExcelHelper helper = new ixvotra.tool.ExcelHelper(fileName);
                     // Only the sheet named "Sheet1" is read, and its first row is taken as the
                     // headers.
-                    this.table = helper.ExcelToDataTable("Sheet1", true);
+                    this.table = new ixvotra.tool.ExcelHelper(fileName).ExcelToDataTable("Sheet1", true);
                     if (this.table == null)
                     {
                         MessageBox.Show("无法读取表格，或者表格为空！");
@@ -94,11 +92,11 @@ namespace ixvotra
                 for (int i = 0; i < this.table.Columns.Count; i++)
                 {
                     DSkinGridListColumn column = new DSkinGridListColumn();
-                    DataColumn column2 = this.table.Columns[i];
+                    DataColumn dataColumn = this.table.Columns[i];
                     // The names are prefixed as [1]Name, [2]Name and so on, so headers that are
                     // duplicate or blank stay distinct. getColumnId matches on these prefixed
                     // names, so the prefix must be added before getColumns fills the combo boxes.
-                    column2.ColumnName = "[" + (i + 1) + "]" + column2.ColumnName;
+                    dataColumn.ColumnName = "[" + (i + 1) + "]" + dataColumn.ColumnName;
                     column.Name = this.table.Columns[i].ColumnName;
                     column.Width = 100;
                     column.DataPropertyName = this.table.Columns[i].ColumnName;
@@ -189,18 +187,18 @@ namespace ixvotra
         /// Linear search by exact name. A match on the first column and no match both return 0, so
         /// the caller cannot tell them apart.
         /// </summary>
-        private int getColumnId(string n)
+        private int getColumnId(string name)
         {
-            int num = 0;
+            int columnId = 0;
             for (int i = 0; i < this.table.Columns.Count; i++)
             {
-                if (this.table.Columns[i].ColumnName == n)
+                if (this.table.Columns[i].ColumnName == name)
                 {
-                    num = i;
+                    columnId = i;
                     break;
                 }
             }
-            return num;
+            return columnId;
         }
 
         /// <summary>
@@ -223,17 +221,17 @@ namespace ixvotra
             }
             for (int i = 0; i < this.table.Columns.Count; i++)
             {
-                foreach (Control control2 in this.dSkinGroupBox2.Controls)
+                foreach (Control control in this.dSkinGroupBox2.Controls)
                 {
-                    DSkinComboBox box2 = control2 as DSkinComboBox;
-                    if (box2 != null)
+                    DSkinComboBox box = control as DSkinComboBox;
+                    if (box != null)
                     {
                         DuiLabel item = new DuiLabel();
                         item.Height = 0x15;
                         item.TextInnerPadding = padding;
                         item.Text = this.table.Columns[i].ColumnName;
                         item.Tag = i;
-                        box2.Items.Add(item);
+                        box.Items.Add(item);
                     }
                 }
             }
@@ -1167,46 +1165,46 @@ namespace ixvotra
                 this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "开始导入数据...\r\n", EventArgs.Empty });
                 // getColumnId returns 0 when a name is not found. An unticked or unset optional
                 // field therefore maps to the first column, but only ticked fields are ever read.
-                int columnId = this.getColumnId(this.cbb_userid.Text);
-                int num2 = this.getColumnId(this.cbb_ye.Text);
-                int num3 = this.getColumnId(this.cbb_phone.Text);
-                int num4 = this.getColumnId(this.cbb_jf.Text);
-                int num5 = this.getColumnId(this.cbb_name.Text);
-                int num6 = this.getColumnId(this.cbb_pass.Text);
-                int num7 = this.getColumnId(this.cbb_address.Text);
-                int num8 = this.getColumnId(this.cbb_birthday.Text);
+                int useridColumn = this.getColumnId(this.cbb_userid.Text);
+                int yeColumn = this.getColumnId(this.cbb_ye.Text);
+                int phoneColumn = this.getColumnId(this.cbb_phone.Text);
+                int jfColumn = this.getColumnId(this.cbb_jf.Text);
+                int nameColumn = this.getColumnId(this.cbb_name.Text);
+                int passColumn = this.getColumnId(this.cbb_pass.Text);
+                int addressColumn = this.getColumnId(this.cbb_address.Text);
+                int birthdayColumn = this.getColumnId(this.cbb_birthday.Text);
                 // Rows are numbered from 0 in the log, so the first data row appears as [0].
                 for (int i = 0; i < this.table.Rows.Count; i++)
                 {
-                    string str = this.table.Rows[i][columnId].ToString().Trim();
-                    string str2 = this.table.Rows[i][num3].ToString().Trim();
-                    string str3 = this.table.Rows[i][num5].ToString().Trim();
-                    string str4 = string.Concat(new object[] { "[", i, "]卡号:", str, " | 姓名:", str3, " | 电话:", str2, "\r\n" });
+                    string userid = this.table.Rows[i][useridColumn].ToString().Trim();
+                    string phone = this.table.Rows[i][phoneColumn].ToString().Trim();
+                    string name = this.table.Rows[i][nameColumn].ToString().Trim();
+                    string logLine = string.Concat(new object[] { "[", i, "]卡号:", userid, " | 姓名:", name, " | 电话:", phone, "\r\n" });
                     // Card number, name and phone must all be non-empty after trimming, or the row
                     // is only logged and skipped. Other fields never cause a skip.
-                    if (((str != string.Empty) && (str3 != string.Empty)) && (str2 != string.Empty))
+                    if (((userid != string.Empty) && (name != string.Empty)) && (phone != string.Empty))
                     {
                         ixvotra.data.zUser user = new ixvotra.data.zUser();
-                        user.Userid = str;
-                        user.Name = str3;
-                        user.Phone = str2;
+                        user.Userid = userid;
+                        user.Name = name;
+                        user.Phone = phone;
                         if (this.cb_jf.Checked)
                         {
                             // Points and balance go through getDouble, so text such as "¥12.50" is
                             // read as 12.5, and a cell with no digits gives 0.
-                            user.Jf = this.getDouble(this.table.Rows[i][num4].ToString().Trim());
+                            user.Jf = this.getDouble(this.table.Rows[i][jfColumn].ToString().Trim());
                         }
                         if (this.cb_ye.Checked)
                         {
-                            user.Ye = this.getDouble(this.table.Rows[i][num2].ToString().Trim());
+                            user.Ye = this.getDouble(this.table.Rows[i][yeColumn].ToString().Trim());
                         }
                         if (this.cb_pass.Checked)
                         {
-                            user.Pass = this.table.Rows[i][num6].ToString().Trim();
+                            user.Pass = this.table.Rows[i][passColumn].ToString().Trim();
                         }
                         if (this.cb_address.Checked)
                         {
-                            user.Address = this.table.Rows[i][num7].ToString().Trim();
+                            user.Address = this.table.Rows[i][addressColumn].ToString().Trim();
                         }
                         if (this.cb_birthday.Checked)
                         {
@@ -1215,8 +1213,7 @@ namespace ixvotra
                             // left unset, while the row is still added.
                             try
                             {
-                                DateTime time = DateTime.ParseExact(this.table.Rows[i][num8].ToString().Trim(), "yyyy-MM-dd", CultureInfo.CurrentCulture);
-                                user.Birthday = time.ToString("yyyy-MM-dd");
+                                user.Birthday = DateTime.ParseExact(this.table.Rows[i][birthdayColumn].ToString().Trim(), "yyyy-MM-dd", CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
                             }
                             catch (Exception)
                             {
@@ -1231,9 +1228,9 @@ namespace ixvotra
                     {
                         // This replaces the summary line built above, so skipped rows log only
                         // their index and the reason.
-                        str4 = "[" + i + "](卡号/姓名/电话)数据为空，无法导入!\r\n";
+                        logLine = "[" + i + "](卡号/姓名/电话)数据为空，无法导入!\r\n";
                     }
-                    this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { str4, EventArgs.Empty });
+                    this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { logLine, EventArgs.Empty });
                 }
                 this.tb_info.BeginInvoke(new EventHandler(this.logText), new object[] { "导入完成!", EventArgs.Empty });
                 // Passing any text other than "正在导入" re-enables the button in setBtnName.
@@ -1245,16 +1242,16 @@ namespace ixvotra
         /// Runs on the UI thread through BeginInvoke. An empty string clears the box, and any other
         /// text is appended.
         /// </summary>
-        public void logText(object o, EventArgs e)
+        public void logText(object text, EventArgs e)
         {
-            // o is assumed non-null here. Callers in this form always pass a string.
-            if (o.ToString() == "")
+            // text is assumed non-null here. Callers in this form always pass a string.
+            if (text.ToString() == "")
             {
                 this.tb_info.Text = "";
             }
             else
             {
-                this.tb_info.AppendText(o.ToString());
+                this.tb_info.AppendText(text.ToString());
             }
         }
 
@@ -1266,8 +1263,7 @@ namespace ixvotra
             this.cb_user_tag.Items.Clear();
             Padding padding = new Padding(4, 4, 0, 0);
             DuiLabel item = new DuiLabel();
-            ixvotra.data.SqlHepler helper = new ixvotra.data.SqlHepler();
-            foreach (uType type in helper.getUserTypeList())
+            foreach (uType type in new ixvotra.data.SqlHepler().getUserTypeList())
             {
                 item = new DuiLabel();
                 item.Height = 0x15;
@@ -1282,47 +1278,46 @@ namespace ixvotra
         /// Keeps only the digits and dots, then parses the result. A minus sign and thousands
         /// separators are dropped, so "-5" gives 5 and "1,200" gives 1200.
         /// </summary>
-        private double getDouble(string str)
+        private double getDouble(string text)
         {
-            double num = 0.0;
-            string s = "";
-            string str3 = str;
-            for (int i = 0; i < str3.Length; i++)
+            double result = 0.0;
+            string digits = "";
+            for (int i = 0; i < text.Length; i++)
             {
-                char ch = str3[i];
+                char ch = text[i];
                 if ((ch >= '0') && (ch <= '9'))
                 {
-                    s = s + ch;
+                    digits = digits + ch;
                 }
                 else if (ch == '.')
                 {
-                    s = s + ch;
+                    digits = digits + ch;
                 }
             }
             // A string with several dots, such as "1.2.3", fails to parse. The kept text is then
             // shown in a message box and 0 is returned.
-            if (s != "")
+            if (digits != "")
             {
                 try
                 {
-                    num = double.Parse(s);
+                    result = double.Parse(digits);
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show(s);
+                    MessageBox.Show(digits);
                 }
             }
-            return num;
+            return result;
         }
 
         /// <summary>
         /// Shared by the start and end of an import. The button is disabled only while its text is
         /// "正在导入", which blocks a second concurrent run.
         /// </summary>
-        public void setBtnName(object o, EventArgs e)
+        public void setBtnName(object caption, EventArgs e)
         {
-            string str = o.ToString().Trim();
-            if (str == "正在导入")
+            string text = caption.ToString().Trim();
+            if (text == "正在导入")
             {
                 this.btn_import.Enabled = false;
             }
@@ -1330,7 +1325,7 @@ namespace ixvotra
             {
                 this.btn_import.Enabled = true;
             }
-            this.btn_import.Text = str;
+            this.btn_import.Text = text;
         }
 
         public delegate void logEventHandler(string str);
