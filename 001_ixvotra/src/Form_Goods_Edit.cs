@@ -151,24 +151,24 @@ namespace ixvotra
         {
             // The record is reloaded by the original barcode and then overwritten. Stored fields
             // not assigned below keep their database values.
-            data.zGood zGood = zSqlite.getGoods(from_tm);
-            zGood.Tm = tb_tm.Text.Trim();
-            zGood.Title = tb_title.Text.Trim();
-            zGood.Price = tool.zTool.ConvertToDouble(tb_price.Text);
-            zGood.Sl = tool.zTool.ConvertToDouble(tb_count.Text);
-            zGood.Price_vip = tool.zTool.ConvertToDouble(tb_price_vip.Text);
-            zGood.Price_in = tool.zTool.ConvertToDouble(tb_price_in.Text);
-            zGood.Bzq = tool.zTool.ConvertToInt(tb_bzq.Text);
-            zGood.Jfforgood = tool.zTool.ConvertToDouble(tb_jf.Text);
+            data.zGood goods = zSqlite.getGoods(from_tm);
+            goods.Tm = tb_tm.Text.Trim();
+            goods.Title = tb_title.Text.Trim();
+            goods.Price = tool.zTool.ConvertToDouble(tb_price.Text);
+            goods.Sl = tool.zTool.ConvertToDouble(tb_count.Text);
+            goods.Price_vip = tool.zTool.ConvertToDouble(tb_price_vip.Text);
+            goods.Price_in = tool.zTool.ConvertToDouble(tb_price_in.Text);
+            goods.Bzq = tool.zTool.ConvertToInt(tb_bzq.Text);
+            goods.Jfforgood = tool.zTool.ConvertToDouble(tb_jf.Text);
             // All checks run before editGoods, so an early return leaves the stored record
             // unchanged.
-            if (zGood.Tm == string.Empty)
+            if (goods.Tm == string.Empty)
             {
                 tool.zTool.msg("条码不能为空!", false);
                 tb_tm.Focus();
                 return;
             }
-            if (zGood.Title == string.Empty)
+            if (goods.Title == string.Empty)
             {
                 tool.zTool.msg("商品名称不能为空!", false);
                 tb_title.Focus();
@@ -176,23 +176,23 @@ namespace ixvotra
             }
             // 999999999 is the cap that tb_count_TextChanged clamps to, so a sale price that was
             // clamped is refused on save.
-            if (zGood.Price <= 0.0 || zGood.Price == 999999999.0)
+            if (goods.Price <= 0.0 || goods.Price == info.MaxInt)
             {
                 tool.zTool.msg("请输入有效价格!", false);
                 tb_price.Focus();
                 return;
             }
-            zGood.Hh = tb_hh.Text.Trim();
-            zGood.Pym = tb_py.Text.Trim();
-            zGood.Gg = tb_gg.Text.Trim();
-            zGood.Dw = tb_dw.Text.Trim();
-            zGood.Tag = tb_tag.Text.Trim();
-            zGood.Ghs = tb_ghs.Text.Trim();
-            zGood.Sdate = tool.zTool.dateToTimestamp(db_sdate.Text);
-            zGood.Bz = tb_bz.Text.Trim();
-            zGood.Dz = tool.zTool.TrueOrFalse(dz_y.Checked).ToString();
-            zGood.Jf = tool.zTool.TrueOrFalse(jf_y.Checked).ToString();
-            if (zSqlite.editGoods(zGood))
+            goods.Hh = tb_hh.Text.Trim();
+            goods.Pym = tb_py.Text.Trim();
+            goods.Gg = tb_gg.Text.Trim();
+            goods.Dw = tb_dw.Text.Trim();
+            goods.Tag = tb_tag.Text.Trim();
+            goods.Ghs = tb_ghs.Text.Trim();
+            goods.Sdate = tool.zTool.dateToTimestamp(db_sdate.Text);
+            goods.Bz = tb_bz.Text.Trim();
+            goods.Dz = tool.zTool.TrueOrFalse(dz_y.Checked);
+            goods.Jf = tool.zTool.TrueOrFalse(jf_y.Checked);
+            if (zSqlite.editGoods(goods))
             {
                 // Returning OK lets the caller tell a save apart from Escape or the close box.
                 base.DialogResult = DialogResult.OK;
@@ -213,7 +213,7 @@ namespace ixvotra
             tb_ghs.Items.Clear();
             foreach (data.zGhs ghs in zSqlite.getGhsList())
             {
-                tb_ghs.Items.Add((object)ghs.G_name);
+                tb_ghs.Items.Add(ghs.G_name);
             }
         }
 
@@ -235,18 +235,17 @@ namespace ixvotra
             // The list is stored as one string of brace groups. The lazy match takes each group
             // separately, so "{瓶}{箱}" yields 瓶 and 箱, and "{}" is skipped.
             Regex regex = new Regex("\\{.*?\\}", RegexOptions.IgnoreCase);
-            MatchCollection matchCollection = regex.Matches(tagList);
-            foreach (Match item in matchCollection)
+            foreach (Match item in regex.Matches(tagList))
             {
                 string match = item.Value.Trim(new char[2]
                 { '{', '}' });
                 if (table == "danwei" && match != string.Empty)
                 {
-                    tb_dw.Items.Add((object)match);
+                    tb_dw.Items.Add(match);
                 }
                 if (table == "tag" && match != string.Empty)
                 {
-                    tb_tag.Items.Add((object)match);
+                    tb_tag.Items.Add(match);
                 }
             }
         }
@@ -303,43 +302,43 @@ namespace ixvotra
 
         private void loadGoodsInfo(string tm)
         {
-            data.zGood zGood = zSqlite.getGoods(tm);
+            data.zGood goods = zSqlite.getGoods(tm);
             // An empty Tm is treated as "not found", and the form keeps its designer defaults.
-            if (zGood.Tm != "")
+            if (goods.Tm != "")
             {
-                tb_tm.Text = zGood.Tm;
-                tb_title.Text = zGood.Title;
-                tb_hh.Text = zGood.Hh;
-                tb_dw.Text = zGood.Dw;
-                tb_gg.Text = zGood.Gg;
+                tb_tm.Text = goods.Tm;
+                tb_title.Text = goods.Title;
+                tb_hh.Text = goods.Hh;
+                tb_dw.Text = goods.Dw;
+                tb_gg.Text = goods.Gg;
                 // This must follow the tb_title assignment. Setting the title regenerates the
                 // pinyin code, and this line then restores the stored one.
-                tb_py.Text = zGood.Pym;
-                tb_tag.Text = zGood.Tag;
-                tb_ghs.Text = zGood.Ghs;
-                tb_bz.Text = zGood.Bz;
-                tb_count.Text = zGood.Kc.ToString();
-                tb_jf.Text = zGood.Jfforgood.ToString();
+                tb_py.Text = goods.Pym;
+                tb_tag.Text = goods.Tag;
+                tb_ghs.Text = goods.Ghs;
+                tb_bz.Text = goods.Bz;
+                tb_count.Text = goods.Kc.ToString();
+                tb_jf.Text = goods.Jfforgood.ToString();
                 // Zero or negative prices and shelf life are left blank rather than shown as 0.
-                if (zGood.Price > 0.0)
+                if (goods.Price > 0.0)
                 {
-                    tb_price.Text = zGood.PriceStr;
+                    tb_price.Text = goods.PriceStr;
                 }
-                if (zGood.Price_in > 0.0)
+                if (goods.Price_in > 0.0)
                 {
-                    tb_price_in.Text = zGood.Price_in_Str;
+                    tb_price_in.Text = goods.Price_in_Str;
                 }
-                if (zGood.Price_vip > 0.0)
+                if (goods.Price_vip > 0.0)
                 {
-                    tb_price_vip.Text = zGood.Price_vip.ToString("0.00");
+                    tb_price_vip.Text = goods.Price_vip.ToString("0.00");
                 }
-                if (zGood.Bzq > 0)
+                if (goods.Bzq > 0)
                 {
-                    tb_bzq.Text = zGood.Bzq.ToString();
+                    tb_bzq.Text = goods.Bzq.ToString();
                 }
                 // Only the exact value "是" counts as yes. Anything else, including empty, shows as
                 // no.
-                if (zGood.Dz == "是")
+                if (goods.Dz == "是")
                 {
                     dz_y.Checked = true;
                     dz_n.Checked = false;
@@ -349,7 +348,7 @@ namespace ixvotra
                     dz_y.Checked = false;
                     dz_n.Checked = true;
                 }
-                if (zGood.Jf == "是")
+                if (goods.Jf == "是")
                 {
                     jf_y.Checked = true;
                     jf_n.Checked = false;
@@ -362,9 +361,9 @@ namespace ixvotra
                 // Conversion errors are swallowed, and the date box keeps its current text.
                 try
                 {
-                    if (zGood.Sdate > 0)
+                    if (goods.Sdate > 0)
                     {
-                        db_sdate.Text = tool.zTool.timeStampToDate(zGood.Sdate).ToString("yyyy-MM-dd");
+                        db_sdate.Text = tool.zTool.timeStampToDate(goods.Sdate).ToString("yyyy-MM-dd");
                     }
                 }
                 catch (Exception)
@@ -438,25 +437,25 @@ namespace ixvotra
 
         private void tb_count_TextChanged(object sender, EventArgs e)
         {
-            DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
+            DSkinTextBox box = (DSkinTextBox)sender;
             // This handler is shared by the stock, sale price, member price, purchase price and
             // points boxes. Any of them above 999999999 is clamped to that value.
-            if (tool.zTool.ConvertToDouble(dSkinTextBox.Text) > 999999999.0)
+            if (tool.zTool.ConvertToDouble(box.Text) > info.MaxInt)
             {
                 // Setting Text raises TextChanged again, but the clamped value is equal to the
                 // cap, not above it, so it does not recurse further.
-                dSkinTextBox.Text = 999999999.0.ToString();
+                box.Text = info.MaxInt.ToString();
             }
-            double value = tool.zTool.ConvertToDouble(tb_price.Text);
-            double value2 = tool.zTool.ConvertToDouble(tb_price_in.Text);
+            double price = tool.zTool.ConvertToDouble(tb_price.Text);
+            double priceIn = tool.zTool.ConvertToDouble(tb_price_in.Text);
             // Profit margin as a share of the sale price, rounded to a whole percent. Sale price
             // 10 and purchase price 7 give (10 - 7) / 10 * 100 = 30, shown as "利润：30%". Double
             // division by zero does not throw, and the result is only shown when both prices are
             // positive.
-            double num = Math.Round((value - value2) / value * 100.0, 0);
-            if (value2 > 0.0 && value > 0.0)
+            double margin = Math.Round((price - priceIn) / price * 100.0, 0);
+            if (priceIn > 0.0 && price > 0.0)
             {
-                lab_lirun.Text = "利润：" + num + "%";
+                lab_lirun.Text = "利润：" + margin + "%";
             }
             else
             {
