@@ -205,50 +205,49 @@ namespace ixvotra
 		private void loadColorAndSizeList()
 		{
 			this.gd_size.Columns.Clear();
-			DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "尺码";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Size";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "颜色";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Color";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "数量";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Sl";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "条码";
-			dSkinGridListColumn.Item.Width = 120;
-			dSkinGridListColumn.DataPropertyName = "Tm";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
+			DSkinGridListColumn column = new DSkinGridListColumn();
+			column.Item.Text = "尺码";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Size";
+			this.gd_size.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "颜色";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Color";
+			this.gd_size.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "数量";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Sl";
+			this.gd_size.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "条码";
+			column.Item.Width = 120;
+			column.DataPropertyName = "Tm";
+			this.gd_size.Columns.Add(column);
 			this.gd_size.DataSource = this.cmList.Items;
 		}
 
 		private void loadSizes()
 		{
 			this.cb_sizes.Items.Clear();
-			DuiCheckBox duiCheckBox = new DuiCheckBox();
-			duiCheckBox.CheckedChanged += new EventHandler(this.Size_CheckedChanged);
-			duiCheckBox.Height = 21;
-			duiCheckBox.Text = "均码";
-			duiCheckBox.Checked = true;
-			this.cb_sizes.Items.Add(duiCheckBox);
+			DuiCheckBox sizeBox = new DuiCheckBox();
+			sizeBox.CheckedChanged += new EventHandler(this.Size_CheckedChanged);
+			sizeBox.Height = 21;
+			sizeBox.Text = "均码";
+			sizeBox.Checked = true;
+			this.cb_sizes.Items.Add(sizeBox);
 			IEnumerator<string> enumerator = this.zSqlite.getSizeList().GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					string current = enumerator.Current;
-					duiCheckBox = new DuiCheckBox();
-					duiCheckBox.CheckedChanged += new EventHandler(this.Size_CheckedChanged);
-					duiCheckBox.Height = 21;
-					duiCheckBox.Text = current;
-					this.cb_sizes.Items.Add(duiCheckBox);
+					string size = enumerator.Current;
+					sizeBox = new DuiCheckBox();
+					sizeBox.CheckedChanged += new EventHandler(this.Size_CheckedChanged);
+					sizeBox.Height = 21;
+					sizeBox.Text = size;
+					this.cb_sizes.Items.Add(sizeBox);
 				}
 			}
 			finally
@@ -265,23 +264,23 @@ namespace ixvotra
 		private void loadColors()
 		{
 			this.cb_colors.Items.Clear();
-			DuiCheckBox duiCheckBox = new DuiCheckBox();
-			duiCheckBox.CheckedChanged += new EventHandler(this.Color_CheckedChanged);
-			duiCheckBox.Height = 21;
-			duiCheckBox.Text = "统一";
-			duiCheckBox.Checked = true;
-			this.cb_colors.Items.Add(duiCheckBox);
+			DuiCheckBox colorBox = new DuiCheckBox();
+			colorBox.CheckedChanged += new EventHandler(this.Color_CheckedChanged);
+			colorBox.Height = 21;
+			colorBox.Text = "统一";
+			colorBox.Checked = true;
+			this.cb_colors.Items.Add(colorBox);
 			IEnumerator<string> enumerator = this.zSqlite.getColorList().GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					string current = enumerator.Current;
-					duiCheckBox = new DuiCheckBox();
-					duiCheckBox.CheckedChanged += new EventHandler(this.Color_CheckedChanged);
-					duiCheckBox.Height = 21;
-					duiCheckBox.Text = current;
-					this.cb_colors.Items.Add(duiCheckBox);
+					string color = enumerator.Current;
+					colorBox = new DuiCheckBox();
+					colorBox.CheckedChanged += new EventHandler(this.Color_CheckedChanged);
+					colorBox.Height = 21;
+					colorBox.Text = color;
+					this.cb_colors.Items.Add(colorBox);
 				}
 			}
 			finally
@@ -296,7 +295,7 @@ namespace ixvotra
 
 		private void Size_Junma_CheckedChanged(object sender, EventArgs e)
 		{
-			bool @checked = ((DuiCheckBox)sender).Checked;
+			_ = ((DuiCheckBox)sender).Checked;
 		}
 
 		/// <summary>
@@ -307,28 +306,25 @@ namespace ixvotra
 		/// </summary>
 		private void Size_CheckedChanged(object sender, EventArgs e)
 		{
-			DuiCheckBox duiCheckBox = (DuiCheckBox)sender;
-			bool flag = duiCheckBox.Text == "均码";
-			if (flag)
+			DuiCheckBox changedBox = (DuiCheckBox)sender;
+			if (changedBox.Text == "均码")
 			{
 				IEnumerator enumerator = this.cb_sizes.Items.GetEnumerator();
 				try
 				{
 					while (enumerator.MoveNext())
 					{
-						DuiCheckBox duiCheckBox2 = (DuiCheckBox)enumerator.Current;
-						bool flag2 = duiCheckBox.Checked && duiCheckBox2 != duiCheckBox;
-						if (flag2)
+						DuiCheckBox sizeBox = (DuiCheckBox)enumerator.Current;
+						if (changedBox.Checked && sizeBox != changedBox)
 						{
-							duiCheckBox2.Checked = false;
+							sizeBox.Checked = false;
 						}
 					}
 				}
 				finally
 				{
 					IDisposable disposable = enumerator as IDisposable;
-					bool flag3 = disposable != null;
-					if (flag3)
+					if (disposable != null)
 					{
 						disposable.Dispose();
 					}
@@ -341,19 +337,17 @@ namespace ixvotra
 				{
 					while (enumerator2.MoveNext())
 					{
-						DuiCheckBox duiCheckBox3 = (DuiCheckBox)enumerator2.Current;
-						bool flag4 = duiCheckBox.Checked && duiCheckBox3.Text == "均码";
-						if (flag4)
+						DuiCheckBox sizeBox = (DuiCheckBox)enumerator2.Current;
+						if (changedBox.Checked && sizeBox.Text == "均码")
 						{
-							duiCheckBox3.Checked = false;
+							sizeBox.Checked = false;
 						}
 					}
 				}
 				finally
 				{
 					IDisposable disposable2 = enumerator2 as IDisposable;
-					bool flag5 = disposable2 != null;
-					if (flag5)
+					if (disposable2 != null)
 					{
 						disposable2.Dispose();
 					}
@@ -367,28 +361,25 @@ namespace ixvotra
 		/// </summary>
 		private void Color_CheckedChanged(object sender, EventArgs e)
 		{
-			DuiCheckBox duiCheckBox = (DuiCheckBox)sender;
-			bool flag = duiCheckBox.Text == "统一";
-			if (flag)
+			DuiCheckBox changedBox = (DuiCheckBox)sender;
+			if (changedBox.Text == "统一")
 			{
 				IEnumerator enumerator = this.cb_colors.Items.GetEnumerator();
 				try
 				{
 					while (enumerator.MoveNext())
 					{
-						DuiCheckBox duiCheckBox2 = (DuiCheckBox)enumerator.Current;
-						bool flag2 = duiCheckBox.Checked && duiCheckBox2 != duiCheckBox;
-						if (flag2)
+						DuiCheckBox colorBox = (DuiCheckBox)enumerator.Current;
+						if (changedBox.Checked && colorBox != changedBox)
 						{
-							duiCheckBox2.Checked = false;
+							colorBox.Checked = false;
 						}
 					}
 				}
 				finally
 				{
 					IDisposable disposable = enumerator as IDisposable;
-					bool flag3 = disposable != null;
-					if (flag3)
+					if (disposable != null)
 					{
 						disposable.Dispose();
 					}
@@ -401,19 +392,17 @@ namespace ixvotra
 				{
 					while (enumerator2.MoveNext())
 					{
-						DuiCheckBox duiCheckBox3 = (DuiCheckBox)enumerator2.Current;
-						bool flag4 = duiCheckBox.Checked && duiCheckBox3.Text == "统一";
-						if (flag4)
+						DuiCheckBox colorBox = (DuiCheckBox)enumerator2.Current;
+						if (changedBox.Checked && colorBox.Text == "统一")
 						{
-							duiCheckBox3.Checked = false;
+							colorBox.Checked = false;
 						}
 					}
 				}
 				finally
 				{
 					IDisposable disposable2 = enumerator2 as IDisposable;
-					bool flag5 = disposable2 != null;
-					if (flag5)
+					if (disposable2 != null)
 					{
 						disposable2.Dispose();
 					}
@@ -431,61 +420,56 @@ namespace ixvotra
 		/// </summary>
 		private void refColorAndSize()
 		{
-			List<zYifu> list = new List<zYifu>();
-			foreach (zYifu current in this.cmList.Items)
+			List<zYifu> keptRows = new List<zYifu>();
+			foreach (zYifu row in this.cmList.Items)
 			{
 				// Only rows with a quantity above zero are kept to copy from, so zero-quantity
 				// rows are simply regenerated.
-				bool flag = current.Sl > 0;
-				if (flag)
+				if (row.Sl > 0)
 				{
-					list.Add(current);
+					keptRows.Add(row);
 				}
 			}
 			this.cmList.Items.Clear();
-			int num = 1;
+			int suffix = 1;
 			IEnumerator enumerator = this.cb_sizes.Items.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					DuiCheckBox duiCheckBox = (DuiCheckBox)enumerator.Current;
-					bool @checked = duiCheckBox.Checked;
-					if (@checked)
+					DuiCheckBox sizeBox = (DuiCheckBox)enumerator.Current;
+					if (sizeBox.Checked)
 					{
 						IEnumerator enumerator2 = this.cb_colors.Items.GetEnumerator();
 						try
 						{
 							while (enumerator2.MoveNext())
 							{
-								DuiCheckBox duiCheckBox2 = (DuiCheckBox)enumerator2.Current;
-								bool checked2 = duiCheckBox2.Checked;
-								if (checked2)
+								DuiCheckBox colorBox = (DuiCheckBox)enumerator2.Current;
+								if (colorBox.Checked)
 								{
 									int sl = 0;
-									foreach (zYifu current2 in list)
+									foreach (zYifu kept in keptRows)
 									{
 										// Quantities carry over by matching colour and size text,
 										// so a renamed colour or size starts again at zero.
-										bool flag2 = duiCheckBox2.Text == current2.Color && duiCheckBox.Text == current2.Size;
-										if (flag2)
+										if (colorBox.Text == kept.Color && sizeBox.Text == kept.Size)
 										{
-											sl = current2.Sl;
+											sl = kept.Sl;
 											break;
 										}
 									}
-									zYifu item = new zYifu(duiCheckBox2.Text, duiCheckBox.Text, sl);
-									item.Tm = this.tb_tm.Text.Trim() + num;
-									num++;
-									this.cmList.Items.Add(item);
+									zYifu variant = new zYifu(colorBox.Text, sizeBox.Text, sl);
+									variant.Tm = this.tb_tm.Text.Trim() + suffix;
+									suffix++;
+									this.cmList.Items.Add(variant);
 								}
 							}
 						}
 						finally
 						{
 							IDisposable disposable = enumerator2 as IDisposable;
-							bool flag3 = disposable != null;
-							if (flag3)
+							if (disposable != null)
 							{
 								disposable.Dispose();
 							}
@@ -496,8 +480,7 @@ namespace ixvotra
 			finally
 			{
 				IDisposable disposable2 = enumerator as IDisposable;
-				bool flag4 = disposable2 != null;
-				if (flag4)
+				if (disposable2 != null)
 				{
 					disposable2.Dispose();
 				}
@@ -511,70 +494,63 @@ namespace ixvotra
 
 		private void btn_add_MouseClick(object sender, DuiMouseEventArgs e)
 		{
-			zGood zGood = new zGood();
-			zGood.Tm = this.tb_tm.Text.Trim();
-			zGood.Title = this.tb_title.Text.Trim();
-			double num = zTool.ConvertToDouble(this.tb_price.Text);
+			zGood goods = new zGood();
+			goods.Tm = this.tb_tm.Text.Trim();
+			goods.Title = this.tb_title.Text.Trim();
+			double price = zTool.ConvertToDouble(this.tb_price.Text);
 			double sl = (double)this.cmList.Count;
 			int bzq = 0;
 			double price_vip = zTool.ConvertToDouble(this.tb_price_vip.Text);
 			double price_in = zTool.ConvertToDouble(this.tb_price_in.Text);
-			zGood.Price = num;
-			zGood.Sl = sl;
-			zGood.Price_vip = price_vip;
-			zGood.Price_in = price_in;
-			zGood.Bzq = bzq;
-			bool flag = zGood.Tm == string.Empty;
-			if (flag)
+			goods.Price = price;
+			goods.Sl = sl;
+			goods.Price_vip = price_vip;
+			goods.Price_in = price_in;
+			goods.Bzq = bzq;
+			if (goods.Tm == string.Empty)
 			{
 				zTool.msg("条码不能为空!", false);
 				this.tb_tm.Focus();
 			}
 			else
 			{
-				bool flag2 = zGood.Title == string.Empty;
-				if (flag2)
+				if (goods.Title == string.Empty)
 				{
 					zTool.msg("商品名称不能为空!", false);
 					this.tb_title.Focus();
 				}
 				else
 				{
-					bool flag3 = num <= 0.0;
-					if (flag3)
+					if (price <= 0.0)
 					{
 						zTool.msg("请输入价格!", false);
 						this.tb_price.Focus();
 					}
 					else
 					{
-						bool flag4 = this.from_id == 3 && price_in <= 0.0;
-						if (flag4)
+						if (this.from_id == 3 && price_in <= 0.0)
 						{
 							zTool.msg("请输入进货价!", false);
 							this.tb_price_in.Focus();
 						}
 						else
 						{
-							zGood.Hh = this.tb_hh.Text.Trim();
-							zGood.Pym = this.tb_py.Text.Trim();
-							zGood.Gg = this.tb_gg.Text.Trim();
-							zGood.Dw = this.tb_dw.Text.Trim();
-							zGood.Tag = this.tb_tag.Text.Trim();
-							zGood.Ghs = this.tb_ghs.Text.Trim();
-							zGood.Dz = zTool.TrueOrFalse(this.cb_dz.Checked).ToString();
-							zGood.Jf = zTool.TrueOrFalse(this.cb_jf.Checked).ToString();
-							zGood.Cdate = DateTime.Now.ToString("yyyy-MM-dd");
-							bool flag5 = this.from_id == 3;
-							if (flag5)
+							goods.Hh = this.tb_hh.Text.Trim();
+							goods.Pym = this.tb_py.Text.Trim();
+							goods.Gg = this.tb_gg.Text.Trim();
+							goods.Dw = this.tb_dw.Text.Trim();
+							goods.Tag = this.tb_tag.Text.Trim();
+							goods.Ghs = this.tb_ghs.Text.Trim();
+							goods.Dz = zTool.TrueOrFalse(this.cb_dz.Checked).ToString();
+							goods.Jf = zTool.TrueOrFalse(this.cb_jf.Checked).ToString();
+							goods.Cdate = DateTime.Now.ToString("yyyy-MM-dd");
+							if (this.from_id == 3)
 							{
-								zGood.Sl = 0.0;
+								goods.Sl = 0.0;
 							}
-							bool flag6 = this.zSqlite.addGoods(zGood);
-							if (flag6)
+							if (this.zSqlite.addGoods(goods))
 							{
-								bool flag7 = this.from_id == 1;
-								if (flag7)
+								if (this.from_id == 1)
 								{
 									this.from_tm = this.tb_tm.Text.Trim();
 									base.DialogResult = DialogResult.OK;
@@ -582,11 +558,10 @@ namespace ixvotra
 								}
 								else
 								{
-									bool flag8 = this.from_id == 3;
-									if (flag8)
+									if (this.from_id == 3)
 									{
-										zGood.Sl = sl;
-										this.ev(zGood, null);
+										goods.Sl = sl;
+										this.ev(goods, null);
 										zTool.msg("新增商品成功，您可以继续新增商品或关闭窗口！", false);
 										this.tb_tm.Focus();
 									}
@@ -623,9 +598,9 @@ namespace ixvotra
 		private void getGhsList()
 		{
 			this.tb_ghs.Items.Clear();
-			foreach (zGhs current in this.zSqlite.getGhsList())
+			foreach (zGhs ghs in this.zSqlite.getGhsList())
 			{
-				this.tb_ghs.Items.Add(current.G_name);
+				this.tb_ghs.Items.Add(ghs.G_name);
 			}
 		}
 
@@ -635,45 +610,40 @@ namespace ixvotra
 		/// </summary>
 		private void getTagList(string table)
 		{
-			bool flag = table == "danwei";
-			if (flag)
+			if (table == "danwei")
 			{
 				this.tb_dw.Items.Clear();
 			}
-			bool flag2 = table == "tag";
-			if (flag2)
+			if (table == "tag")
 			{
 				this.tb_tag.Items.Clear();
 			}
 			string tagList = this.zSqlite.getTagList(table);
 			Regex regex = new Regex("\\{.*?\\}", RegexOptions.IgnoreCase);
-			MatchCollection matchCollection = regex.Matches(tagList);
+			MatchCollection matches = regex.Matches(tagList);
 			new StringBuilder();
-			foreach (object obj in matchCollection)
+			foreach (Match match in matches)
 			{
-				Match match = (Match)obj;
-				string text = match.Value.Trim(new char[]
+				string entry = match.Value.Trim(new char[]
 				{
 					'{',
 					'}'
 				});
-				bool flag3 = table == "danwei" && text != string.Empty;
-				if (flag3)
+				if (table == "danwei" && entry != string.Empty)
 				{
-					this.tb_dw.Items.Add(text);
+					this.tb_dw.Items.Add(entry);
 				}
-				bool flag4 = table == "tag" && text != string.Empty;
-				if (flag4)
+				if (table == "tag" && entry != string.Empty)
 				{
-					this.tb_tag.Items.Add(text);
+					this.tb_tag.Items.Add(entry);
 				}
 			}
 		}
 
 		private void btn_sjgl_Click(object sender, EventArgs e)
 		{
-			Form_Ghs_List form_Ghs_List = new Form_Ghs_List();
-			form_Ghs_List.ShowDialog();
+			Form_Ghs_List ghsListForm = new Form_Ghs_List();
+			ghsListForm.ShowDialog();
 		}
 
 		/// <summary>
@@ -728,13 +698,12 @@ namespace ixvotra
 		private void tb_tm_Leave(object sender, EventArgs e)
 		{
 			this.tb_title.Focus();
-			string text = this.tb_tm.Text.Trim();
-			bool flag = this.zSqlite.getGoods(text).Tm == "";
-			if (flag)
+			string tm = this.tb_tm.Text.Trim();
+			if (this.zSqlite.getGoods(tm).Tm == "")
 			{
 				for (int i = 0; i < this.cmList.Items.Count; i++)
 				{
-					this.cmList.Items[i].Tm = text + i.ToString();
+					this.cmList.Items[i].Tm = tm + i.ToString();
 				}
 				// refColorAndSize regenerates every variant barcode from the new main barcode.
 				this.refColorAndSize();
@@ -749,24 +718,22 @@ namespace ixvotra
 
 		public void editCtrl()
 		{
-			bool flag = this.netGoodsHtml.Length > 10;
-			if (flag)
+			if (this.netGoodsHtml.Length > 10)
 			{
 				try
 				{
 					JObject jObject = (JObject)JsonConvert.DeserializeObject(this.netGoodsHtml);
-					string text = jObject["goodsName"].ToString();
-					string text2 = jObject["trademark"].ToString();
-					string text3 = jObject["price"].ToString();
-					string text4 = jObject["spec"].ToString();
-					bool flag2 = !text.Contains(text2);
-					if (flag2)
+					string name = jObject["goodsName"].ToString();
+					string trademark = jObject["trademark"].ToString();
+					string price = jObject["price"].ToString();
+					string spec = jObject["spec"].ToString();
+					if (!name.Contains(trademark))
 					{
-						text = text2 + text;
+						name = trademark + name;
 					}
-					this.tb_gg.Text = text4;
-					this.tb_title.Text = text;
-					this.tb_price.Text = text3;
+					this.tb_gg.Text = spec;
+					this.tb_title.Text = name;
+					this.tb_price.Text = price;
 					this.tb_price.Focus();
 				}
 				catch (Exception)
@@ -790,14 +757,11 @@ namespace ixvotra
 		/// </summary>
 		private void Form_Goods_Add_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.Escape;
-			if (flag) base.Close();
+			if (e.KeyCode == Keys.Escape) base.Close();
 
-			bool flag2 = e.KeyCode == Keys.Return;
-			if (flag2)
+			if (e.KeyCode == Keys.Return)
 			{
-				bool focused = this.tb_tm.Focused;
-				if (focused)
+				if (this.tb_tm.Focused)
 				{
 					this.tb_tm_Leave(null, null);
 				}
@@ -815,17 +779,14 @@ namespace ixvotra
 		private void Form_Goods_Add_Shown(object sender, EventArgs e)
 		{
 			this.tb_tm.Text = this.from_tm;
-			bool flag = this.from_tm != "";
-			if (flag)
+			if (this.from_tm != "")
 			{
-				bool flag2 = this.from_id == 1 || this.from_id == 3;
-				if (flag2)
+				if (this.from_id == 1 || this.from_id == 3)
 				{
 					this.tb_tm_Leave(null, null);
 				}
 			}
-			bool flag3 = this.from_id == 4;
-			if (flag3)
+			if (this.from_id == 4)
 			{
 				this.loadGoodsInfo(this.item);
 			}
@@ -838,8 +799,7 @@ namespace ixvotra
 		/// </summary>
 		private void loadGoodsInfo(zGood item)
 		{
-			bool flag = item.Tm != "";
-			if (flag)
+			if (item.Tm != "")
 			{
 				this.tb_title.Text = item.Title;
 				this.tb_hh.Text = item.Hh;
@@ -849,18 +809,15 @@ namespace ixvotra
 				this.tb_tag.Text = item.Tag;
 				this.tb_ghs.Text = item.Ghs;
 				this.tb_jf.Text = item.Jfforgood.ToString();
-				bool flag2 = item.Price > 0.0;
-				if (flag2)
+				if (item.Price > 0.0)
 				{
 					this.tb_price.Text = item.PriceStr;
 				}
-				bool flag3 = item.Price_in > 0.0;
-				if (flag3)
+				if (item.Price_in > 0.0)
 				{
 					this.tb_price_in.Text = item.Price_in_Str;
 				}
-				bool flag4 = item.Price_vip > 0.0;
-				if (flag4)
+				if (item.Price_vip > 0.0)
 				{
 					// The member price goes through ConvertToDouble and ToString, not a
 					// preformatted string property like the sale and cost prices.
@@ -875,8 +832,7 @@ namespace ixvotra
 
 		private void btn_clear_tag_Click(object sender, EventArgs e)
 		{
-			bool flag = zTool.msg("确定清空商品分类？", true);
-			if (flag)
+			if (zTool.msg("确定清空商品分类？", true))
 			{
 				// Empties column t on every row of the table. The reload that follows then shows
 				// an empty list.
@@ -887,8 +843,7 @@ namespace ixvotra
 
 		private void btn_clear_dw_Click(object sender, EventArgs e)
 		{
-			bool flag = zTool.msg("确定清空商品单位？", true);
-			if (flag)
+			if (zTool.msg("确定清空商品单位？", true))
 			{
 				this.zSqlite.doSql("update danwei set t =''");
 				this.getTagList("danwei");
@@ -905,35 +860,32 @@ namespace ixvotra
 
 		private void btn_sure_Click(object sender, EventArgs e)
 		{
-			zGood zGood = new zGood();
-			zGood.Sizes = this.cmList;
-			zGood.Tm = this.tb_tm.Text.Trim();
-			zGood.Title = this.tb_title.Text.Trim();
-			zGood.Price = zTool.ConvertToDouble(this.tb_price.Text);
+			zGood goods = new zGood();
+			goods.Sizes = this.cmList;
+			goods.Tm = this.tb_tm.Text.Trim();
+			goods.Title = this.tb_title.Text.Trim();
+			goods.Price = zTool.ConvertToDouble(this.tb_price.Text);
 			// The goods record itself is saved with zero stock. Opening stock is written per
 			// variant afterwards.
-			zGood.Sl = 0.0;
-			zGood.Price_vip = zTool.ConvertToDouble(this.tb_price_vip.Text);
-			zGood.Price_in = zTool.ConvertToDouble(this.tb_price_in.Text);
-			zGood.Jfforgood = zTool.ConvertToDouble(this.tb_jf.Text);
-			bool flag = zGood.Tm == string.Empty;
-			if (flag)
+			goods.Sl = 0.0;
+			goods.Price_vip = zTool.ConvertToDouble(this.tb_price_vip.Text);
+			goods.Price_in = zTool.ConvertToDouble(this.tb_price_in.Text);
+			goods.Jfforgood = zTool.ConvertToDouble(this.tb_jf.Text);
+			if (goods.Tm == string.Empty)
 			{
 				zTool.msg("条码不能为空!", false);
 				this.tb_tm.Focus();
 			}
 			else
 			{
-				bool flag2 = zGood.Title == string.Empty;
-				if (flag2)
+				if (goods.Title == string.Empty)
 				{
 					zTool.msg("商品名称不能为空!", false);
 					this.tb_title.Focus();
 				}
 				else
 				{
-					bool flag3 = zGood.Price <= 0.0;
-					if (flag3)
+					if (goods.Price <= 0.0)
 					{
 						zTool.msg("请输入价格!", false);
 						this.tb_price.Focus();
@@ -943,56 +895,50 @@ namespace ixvotra
 						// With no variants selected, a single "统一"/"均码" row with quantity 0 and
 						// barcode main+"0" is added, so the goods always carry at least one
 						// variant. This runs before the purchase-price check.
-						bool flag4 = zGood.Sizes.Items.Count <= 0;
-						if (flag4)
+						if (goods.Sizes.Items.Count <= 0)
 						{
-							zYifu item = new zYifu("统一", "均码", 0);
-							item.Tm = zGood.Tm + "0";
-							zGood.Sizes.Items.Add(item);
+							zYifu variant = new zYifu("统一", "均码", 0);
+							variant.Tm = goods.Tm + "0";
+							goods.Sizes.Items.Add(variant);
 						}
-						bool flag5 = this.from_id == 3 && zGood.Price_in <= 0.0;
-						if (flag5)
+						if (this.from_id == 3 && goods.Price_in <= 0.0)
 						{
 							zTool.msg("请输入进货价!", false);
 							this.tb_price_in.Focus();
 						}
 						else
 						{
-							zGood.Hh = this.tb_hh.Text.Trim();
-							zGood.Pym = this.tb_py.Text.Trim();
-							zGood.Gg = this.tb_gg.Text.Trim();
-							zGood.Dw = this.tb_dw.Text.Trim();
-							zGood.Tag = this.tb_tag.Text.Trim();
-							zGood.Ghs = this.tb_ghs.Text.Trim();
-							zGood.Dz = zTool.TrueOrFalse(this.cb_dz.Checked).ToString();
-							zGood.Jf = zTool.TrueOrFalse(this.cb_jf.Checked).ToString();
-							zGood.Cdate = DateTime.Now.ToString("yyyy-MM-dd");
-							bool flag6 = this.zSqlite.addGoods(zGood);
-							if (flag6)
+							goods.Hh = this.tb_hh.Text.Trim();
+							goods.Pym = this.tb_py.Text.Trim();
+							goods.Gg = this.tb_gg.Text.Trim();
+							goods.Dw = this.tb_dw.Text.Trim();
+							goods.Tag = this.tb_tag.Text.Trim();
+							goods.Ghs = this.tb_ghs.Text.Trim();
+							goods.Dz = zTool.TrueOrFalse(this.cb_dz.Checked).ToString();
+							goods.Jf = zTool.TrueOrFalse(this.cb_jf.Checked).ToString();
+							goods.Cdate = DateTime.Now.ToString("yyyy-MM-dd");
+							if (this.zSqlite.addGoods(goods))
 							{
 								// Mode 3 records no opening stock. Otherwise only variants with a
 								// quantity above zero get a stock entry, keyed by the variant
 								// barcode and priced at the cost price.
-								bool flag7 = this.from_id != 3;
-								if (flag7)
+								if (this.from_id != 3)
 								{
-									foreach (zYifu current in zGood.Sizes.Items)
+									foreach (zYifu variant in goods.Sizes.Items)
 									{
-										bool flag8 = current.Sl > 0;
-										if (flag8)
+										if (variant.Sl > 0)
 										{
-											zGood.JinColor = current.Color;
-											zGood.JinSize = current.Size;
-											zGood.JinBz = "新增商品";
-											this.zSqlite.editGoodsKucun(zGood, current.Tm, (double)current.Sl, zGood.Price_in);
+											goods.JinColor = variant.Color;
+											goods.JinSize = variant.Size;
+											goods.JinBz = "新增商品";
+											this.zSqlite.editGoodsKucun(goods, variant.Tm, (double)variant.Sl, goods.Price_in);
 										}
 									}
 								}
 								// Mode 1 hands the barcode back through From_tm and closes with
 								// OK. Mode 3 raises ev with the goods as sender and stays open for
 								// the next entry.
-								bool flag9 = this.from_id == 1;
-								if (flag9)
+								if (this.from_id == 1)
 								{
 									this.from_tm = this.tb_tm.Text.Trim();
 									base.DialogResult = DialogResult.OK;
@@ -1000,11 +946,10 @@ namespace ixvotra
 								}
 								else
 								{
-									bool flag10 = this.from_id == 3;
-									if (flag10)
+									if (this.from_id == 3)
 									{
-										zGood.Sl = 0.0;
-										this.ev(zGood, null);
+										goods.Sl = 0.0;
+										this.ev(goods, null);
 										zTool.msg("新增商品成功，您可以继续新增商品或关闭窗口！", false);
 										this.tb_tm.Focus();
 									}
@@ -1045,22 +990,21 @@ namespace ixvotra
 		/// </summary>
 		private void gd_size_ItemClick(object sender, DSkinGridListMouseEventArgs e)
 		{
-			int gdSeleted = zTool.getGdSeleted(this.gd_size);
-			bool flag = gdSeleted >= 0;
-			if (flag)
+			int selectedIndex = zTool.getGdSeleted(this.gd_size);
+			if (selectedIndex >= 0)
 			{
-				Fu_Goods_Sl fu_Goods_Sl = new Fu_Goods_Sl();
-				fu_Goods_Sl.Sl = zTool.ConvertToInt(e.Item.Cells[2].Text);
-				fu_Goods_Sl.ShowDialog();
-				this.cmList.Items[gdSeleted].Sl = fu_Goods_Sl.Sl;
+				Fu_Goods_Sl quantityForm = new Fu_Goods_Sl();
+				quantityForm.Sl = zTool.ConvertToInt(e.Item.Cells[2].Text);
+				quantityForm.ShowDialog();
+				this.cmList.Items[selectedIndex].Sl = quantityForm.Sl;
 				this.refColorAndSize();
 			}
 		}
 
 		private void btn_size_Click(object sender, EventArgs e)
 		{
-			Fu_Goods_ColorSize fu_Goods_ColorSize = new Fu_Goods_ColorSize();
-			fu_Goods_ColorSize.ShowDialog();
+			Fu_Goods_ColorSize colorSizeForm = new Fu_Goods_ColorSize();
+			colorSizeForm.ShowDialog();
 			this.loadColors();
 			this.loadSizes();
 		}
@@ -1070,8 +1014,8 @@ namespace ixvotra
 		/// </summary>
 		private void btn_color_Click(object sender, EventArgs e)
 		{
-			Fu_Goods_ColorSize fu_Goods_ColorSize = new Fu_Goods_ColorSize();
-			fu_Goods_ColorSize.ShowDialog();
+			Fu_Goods_ColorSize colorSizeForm = new Fu_Goods_ColorSize();
+			colorSizeForm.ShowDialog();
 			this.loadColors();
 			this.loadSizes();
 		}
@@ -1084,22 +1028,20 @@ namespace ixvotra
 		/// </summary>
 		private void tb_jf_TextChanged(object sender, EventArgs e)
 		{
-			DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
-			bool flag = zTool.ConvertToDouble(dSkinTextBox.Text) > 999999999.0;
-			if (flag)
+			DSkinTextBox changedBox = (DSkinTextBox)sender;
+			if (zTool.ConvertToDouble(changedBox.Text) > 999999999.0)
 			{
-				dSkinTextBox.Text = 999999999.0.ToString();
+				changedBox.Text = 999999999.0.ToString();
 			}
-			double num = zTool.ConvertToDouble(this.tb_price.Text);
-			double num2 = zTool.ConvertToDouble(this.tb_price_in.Text);
-			double num3 = Math.Round((num - num2) / num * 100.0, 0);
+			double price = zTool.ConvertToDouble(this.tb_price.Text);
+			double priceIn = zTool.ConvertToDouble(this.tb_price_in.Text);
+			double margin = Math.Round((price - priceIn) / price * 100.0, 0);
 			// The margin is computed before this guard, so a zero sale price can yield NaN or
 			// infinity. That value is never shown, because a zero or missing sale or cost price
 			// displays 100%.
-			bool flag2 = num2 > 0.0 && num > 0.0;
-			if (flag2)
+			if (priceIn > 0.0 && price > 0.0)
 			{
-				this.lab_lirun.Text = "利润：" + num3 + "%";
+				this.lab_lirun.Text = "利润：" + margin + "%";
 			}
 			else
 			{
