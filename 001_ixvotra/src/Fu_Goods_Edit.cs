@@ -73,46 +73,45 @@ namespace ixvotra
 		private void loadColorAndSizeList()
 		{
 			this.gd_size.Columns.Clear();
-			DSkinGridListColumn dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "尺码";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Size";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "颜色";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Color";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "数量";
-			dSkinGridListColumn.Item.Width = 80;
-			dSkinGridListColumn.DataPropertyName = "Sl";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
-			dSkinGridListColumn = new DSkinGridListColumn();
-			dSkinGridListColumn.Item.Text = "条码";
-			dSkinGridListColumn.Item.Width = 120;
-			dSkinGridListColumn.DataPropertyName = "Tm";
-			this.gd_size.Columns.Add(dSkinGridListColumn);
+			DSkinGridListColumn column = new DSkinGridListColumn();
+			column.Item.Text = "尺码";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Size";
+			this.gd_size.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "颜色";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Color";
+			this.gd_size.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "数量";
+			column.Item.Width = 80;
+			column.DataPropertyName = "Sl";
+			this.gd_size.Columns.Add(column);
+			column = new DSkinGridListColumn();
+			column.Item.Text = "条码";
+			column.Item.Width = 120;
+			column.DataPropertyName = "Tm";
+			this.gd_size.Columns.Add(column);
 			this.gd_size.DataSource = this.cmList.Items;
 		}
 
 		private void loadSizes()
 		{
 			this.cb_sizes.Items.Clear();
-			DuiLabel duiLabel = new DuiLabel();
-			duiLabel.Height = 25;
-			duiLabel.TextInnerPadding = new Padding(5);
+			DuiLabel sizeLabel = new DuiLabel();
+			sizeLabel.Height = 25;
+			sizeLabel.TextInnerPadding = new Padding(5);
 			// Index 0 is always 均码 and is selected by default.
-			duiLabel.Text = "均码";
-			this.cb_sizes.Items.Add(duiLabel);
-			foreach (string text in this.zSqlite.getSizeList())
+			sizeLabel.Text = "均码";
+			this.cb_sizes.Items.Add(sizeLabel);
+			foreach (string size in this.zSqlite.getSizeList())
 			{
-				duiLabel = new DuiLabel();
-				duiLabel.TextInnerPadding = new Padding(5);
-				duiLabel.Height = 25;
-				duiLabel.Text = text;
-				this.cb_sizes.Items.Add(duiLabel);
+				sizeLabel = new DuiLabel();
+				sizeLabel.TextInnerPadding = new Padding(5);
+				sizeLabel.Height = 25;
+				sizeLabel.Text = size;
+				this.cb_sizes.Items.Add(sizeLabel);
 			}
 			this.cb_sizes.SelectedIndex = 0;
 		}
@@ -120,19 +119,19 @@ namespace ixvotra
 		private void loadColors()
 		{
 			this.cb_colors.Items.Clear();
-			DuiLabel duiLabel = new DuiLabel();
-			duiLabel.TextInnerPadding = new Padding(5);
-			duiLabel.Height = 25;
+			DuiLabel colorLabel = new DuiLabel();
+			colorLabel.TextInnerPadding = new Padding(5);
+			colorLabel.Height = 25;
 			// Index 0 is always 统一 and is selected by default.
-			duiLabel.Text = "统一";
-			this.cb_colors.Items.Add(duiLabel);
-			foreach (string text in this.zSqlite.getColorList())
+			colorLabel.Text = "统一";
+			this.cb_colors.Items.Add(colorLabel);
+			foreach (string color in this.zSqlite.getColorList())
 			{
-				duiLabel = new DuiLabel();
-				duiLabel.TextInnerPadding = new Padding(5);
-				duiLabel.Height = 25;
-				duiLabel.Text = text;
-				this.cb_colors.Items.Add(duiLabel);
+				colorLabel = new DuiLabel();
+				colorLabel.TextInnerPadding = new Padding(5);
+				colorLabel.Height = 25;
+				colorLabel.Text = color;
+				this.cb_colors.Items.Add(colorLabel);
 			}
 			this.cb_colors.SelectedIndex = 0;
 		}
@@ -182,28 +181,26 @@ namespace ixvotra
 
 		private void Size_CheckedChanged(object sender, EventArgs e)
 		{
-			DuiCheckBox duiCheckBox = (DuiCheckBox)sender;
+			DuiCheckBox changedBox = (DuiCheckBox)sender;
 			// 均码 excludes every other size: checking it unchecks the rest, and checking any other
 			// size unchecks 均码.
-			if (duiCheckBox.Text == "均码")
+			if (changedBox.Text == "均码")
 			{
-				foreach (object obj in this.cb_sizes.Items)
+				foreach (DuiCheckBox sizeBox in this.cb_sizes.Items)
 				{
-					DuiCheckBox duiCheckBox2 = (DuiCheckBox)obj;
-					if (duiCheckBox.Checked && obj != (object)duiCheckBox)
+					if (changedBox.Checked && sizeBox != changedBox)
 					{
-						duiCheckBox2.Checked = false;
+						sizeBox.Checked = false;
 					}
 				}
 			}
 			else
 			{
-				foreach (object obj2 in this.cb_sizes.Items)
+				foreach (DuiCheckBox sizeBox in this.cb_sizes.Items)
 				{
-					DuiCheckBox duiCheckBox3 = (DuiCheckBox)obj2;
-					if (duiCheckBox.Checked && duiCheckBox3.Text == "均码")
+					if (changedBox.Checked && sizeBox.Text == "均码")
 					{
-						duiCheckBox3.Checked = false;
+						sizeBox.Checked = false;
 					}
 				}
 			}
@@ -211,27 +208,25 @@ namespace ixvotra
 
 		private void Color_CheckedChanged(object sender, EventArgs e)
 		{
-			DuiCheckBox duiCheckBox = (DuiCheckBox)sender;
+			DuiCheckBox changedBox = (DuiCheckBox)sender;
 			// 统一 excludes every other colour, in the same way as 均码 does for sizes.
-			if (duiCheckBox.Text == "统一")
+			if (changedBox.Text == "统一")
 			{
-				foreach (object obj in this.cb_colors.Items)
+				foreach (DuiCheckBox colorBox in this.cb_colors.Items)
 				{
-					DuiCheckBox duiCheckBox2 = (DuiCheckBox)obj;
-					if (duiCheckBox.Checked && obj != (object)duiCheckBox)
+					if (changedBox.Checked && colorBox != changedBox)
 					{
-						duiCheckBox2.Checked = false;
+						colorBox.Checked = false;
 					}
 				}
 			}
 			else
 			{
-				foreach (object obj2 in this.cb_colors.Items)
+				foreach (DuiCheckBox colorBox in this.cb_colors.Items)
 				{
-					DuiCheckBox duiCheckBox3 = (DuiCheckBox)obj2;
-					if (duiCheckBox.Checked && duiCheckBox3.Text == "统一")
+					if (changedBox.Checked && colorBox.Text == "统一")
 					{
-						duiCheckBox3.Checked = false;
+						colorBox.Checked = false;
 					}
 				}
 			}
@@ -243,60 +238,60 @@ namespace ixvotra
 
 		private void btn_add_MouseClick(object sender, DuiMouseEventArgs e)
 		{
-			zGood zGood = new zGood();
-			zGood.Tm = this.tb_tm.Text.Trim();
-			zGood.Title = this.tb_title.Text.Trim();
-			double num = zTool.ConvertToDouble(this.tb_price.Text);
-			double num2 = (double)this.cmList.Count;
-			int num3 = 0;
-			double num4 = zTool.ConvertToDouble(this.tb_price_vip.Text);
-			double num5 = zTool.ConvertToDouble(this.tb_price_in.Text);
-			zGood.Price = num;
-			zGood.Sl = num2;
-			zGood.Price_vip = num4;
-			zGood.Price_in = num5;
-			zGood.Bzq = num3;
-			if (zGood.Tm == string.Empty)
+			zGood goods = new zGood();
+			goods.Tm = this.tb_tm.Text.Trim();
+			goods.Title = this.tb_title.Text.Trim();
+			double price = zTool.ConvertToDouble(this.tb_price.Text);
+			double sl = (double)this.cmList.Count;
+			int bzq = 0;
+			double priceVip = zTool.ConvertToDouble(this.tb_price_vip.Text);
+			double priceIn = zTool.ConvertToDouble(this.tb_price_in.Text);
+			goods.Price = price;
+			goods.Sl = sl;
+			goods.Price_vip = priceVip;
+			goods.Price_in = priceIn;
+			goods.Bzq = bzq;
+			if (goods.Tm == string.Empty)
 			{
 				zTool.msg("条码不能为空!", false);
 				this.tb_tm.Focus();
 				return;
 			}
-			if (zGood.Title == string.Empty)
+			if (goods.Title == string.Empty)
 			{
 				zTool.msg("商品名称不能为空!", false);
 				this.tb_title.Focus();
 				return;
 			}
-			if (num <= 0.0)
+			if (price <= 0.0)
 			{
 				zTool.msg("请输入价格!", false);
 				this.tb_price.Focus();
 				return;
 			}
 			// Mode 3 also requires a cost price.
-			if (this.from_id == 3 && num5 <= 0.0)
+			if (this.from_id == 3 && priceIn <= 0.0)
 			{
 				zTool.msg("请输入进货价!", false);
 				this.tb_price_in.Focus();
 				return;
 			}
-			zGood.Hh = this.tb_hh.Text.Trim();
-			zGood.Pym = this.tb_py.Text.Trim();
-			zGood.Gg = this.tb_gg.Text.Trim();
-			zGood.Dw = this.tb_dw.Text.Trim();
-			zGood.Tag = this.tb_tag.Text.Trim();
-			zGood.Ghs = this.tb_ghs.Text.Trim();
-			zGood.Dz = zTool.TrueOrFalse(this.cb_dz.Checked).ToString();
-			zGood.Jf = zTool.TrueOrFalse(this.cb_jf.Checked).ToString();
-			zGood.Cdate = DateTime.Now.ToString("yyyy-MM-dd");
+			goods.Hh = this.tb_hh.Text.Trim();
+			goods.Pym = this.tb_py.Text.Trim();
+			goods.Gg = this.tb_gg.Text.Trim();
+			goods.Dw = this.tb_dw.Text.Trim();
+			goods.Tag = this.tb_tag.Text.Trim();
+			goods.Ghs = this.tb_ghs.Text.Trim();
+			goods.Dz = zTool.TrueOrFalse(this.cb_dz.Checked).ToString();
+			goods.Jf = zTool.TrueOrFalse(this.cb_jf.Checked).ToString();
+			goods.Cdate = DateTime.Now.ToString("yyyy-MM-dd");
 			// The product row is stored with zero quantity in mode 3; the variant count is put
 			// back only for the event raised after a successful add.
 			if (this.from_id == 3)
 			{
-				zGood.Sl = 0.0;
+				goods.Sl = 0.0;
 			}
-			if (this.zSqlite.addGoods(zGood))
+			if (this.zSqlite.addGoods(goods))
 			{
 				// Mode 1 hands the new barcode back through From_tm and closes with OK.
 				if (this.from_id == 1)
@@ -307,8 +302,8 @@ namespace ixvotra
 				}
 				else if (this.from_id == 3)
 				{
-					zGood.Sl = num2;
-					this.ev(zGood, null);
+					goods.Sl = sl;
+					this.ev(goods, null);
 					zTool.msg("新增商品成功，您可以继续新增商品或关闭窗口！", false);
 					this.tb_tm.Focus();
 				}
@@ -339,9 +334,9 @@ namespace ixvotra
 		private void getGhsList()
 		{
 			this.tb_ghs.Items.Clear();
-			foreach (zGhs zGhs in this.zSqlite.getGhsList())
+			foreach (zGhs ghs in this.zSqlite.getGhsList())
 			{
-				this.tb_ghs.Items.Add(zGhs.G_name);
+				this.tb_ghs.Items.Add(ghs.G_name);
 			}
 		}
 
@@ -359,22 +354,22 @@ namespace ixvotra
 			// empty items are skipped.
 			string tagList = this.zSqlite.getTagList(table);
 			Regex regex = new Regex("\\{.*?\\}", RegexOptions.IgnoreCase);
-			MatchCollection matchCollection = regex.Matches(tagList);
+			MatchCollection matches = regex.Matches(tagList);
 			new StringBuilder();
-			foreach (object obj in matchCollection)
+			foreach (Match match in matches)
 			{
-				string text = ((Match)obj).Value.Trim(new char[]
+				string entry = match.Value.Trim(new char[]
 				{
 					'{',
 					'}'
 				});
-				if (table == "danwei" && text != string.Empty)
+				if (table == "danwei" && entry != string.Empty)
 				{
-					this.tb_dw.Items.Add(text);
+					this.tb_dw.Items.Add(entry);
 				}
-				if (table == "tag" && text != string.Empty)
+				if (table == "tag" && entry != string.Empty)
 				{
-					this.tb_tag.Items.Add(text);
+					this.tb_tag.Items.Add(entry);
 				}
 			}
 		}
@@ -437,20 +432,20 @@ namespace ixvotra
 				try
 				{
 					JObject jobject = (JObject)JsonConvert.DeserializeObject(this.netGoodsHtml);
-					string text = jobject["goodsName"].ToString();
-					string text2 = jobject["trademark"].ToString();
-					string text3 = jobject["price"].ToString();
-					string text4 = jobject["spec"].ToString();
+					string name = jobject["goodsName"].ToString();
+					string trademark = jobject["trademark"].ToString();
+					string price = jobject["price"].ToString();
+					string spec = jobject["spec"].ToString();
 					// The trademark is prefixed only when the name does not already contain it.
 					// For example, name "Shirt" and trademark "A" give "AShirt".
-					if (!text.Contains(text2))
+					if (!name.Contains(trademark))
 					{
-						text = text2 + text;
+						name = trademark + name;
 					}
-					text.Contains(text4);
-					this.tb_gg.Text = text4;
-					this.tb_title.Text = text;
-					this.tb_price.Text = text3;
+					name.Contains(spec);
+					this.tb_gg.Text = spec;
+					this.tb_title.Text = name;
+					this.tb_price.Text = price;
 					this.tb_price.Focus();
 				}
 				catch (Exception)
@@ -558,9 +553,9 @@ namespace ixvotra
 			// lists.
 			if (goods.Sizes.Items.Count <= 0)
 			{
-				zYifu zYifu = new zYifu("统一", "均码", 0);
-				zYifu.Tm = goods.Tm + "0";
-				goods.Sizes.Items.Add(zYifu);
+				zYifu variant = new zYifu("统一", "均码", 0);
+				variant.Tm = goods.Tm + "0";
+				goods.Sizes.Items.Add(variant);
 			}
 			goods.Hh = this.tb_hh.Text.Trim();
 			goods.Pym = this.tb_py.Text.Trim();
@@ -585,18 +580,18 @@ namespace ixvotra
 		{
 			if (e.MouseEventArgs.Button != MouseButtons.Right)
 			{
-				int getGdSeleted = zTool.getGdSeleted(this.gd_size);
-				if (getGdSeleted >= 0)
+				int selectedIndex = zTool.getGdSeleted(this.gd_size);
+				if (selectedIndex >= 0)
 				{
-					Fu_Goods_Sl fu_Goods_Sl = new Fu_Goods_Sl();
+					Fu_Goods_Sl quantityForm = new Fu_Goods_Sl();
 					// Column 2 is the quantity column; this index depends on the column order
 					// built in loadColorAndSizeList.
-					fu_Goods_Sl.Sl = zTool.ConvertToInt(e.Item.Cells[2].Text);
-					fu_Goods_Sl.ShowDialog();
-					this.cmList.Items[getGdSeleted].Sl = fu_Goods_Sl.Sl;
+					quantityForm.Sl = zTool.ConvertToInt(e.Item.Cells[2].Text);
+					quantityForm.ShowDialog();
+					this.cmList.Items[selectedIndex].Sl = quantityForm.Sl;
 					// The new stock is written to the database immediately, independent of the
 					// confirm button.
-					this.zSqlite.editSizeKc(this.cmList.Items[getGdSeleted].Tm, fu_Goods_Sl.Sl);
+					this.zSqlite.editSizeKc(this.cmList.Items[selectedIndex].Tm, quantityForm.Sl);
 					this.gd_size.DataBind();
 				}
 			}
@@ -618,22 +613,22 @@ namespace ixvotra
 
 		private void tb_jf_TextChanged(object sender, EventArgs e)
 		{
-			DSkinTextBox dSkinTextBox = (DSkinTextBox)sender;
+			DSkinTextBox changedBox = (DSkinTextBox)sender;
 			// This handler also serves the price, cost and member price boxes, so the cap applies
 			// to whichever box raised the event.
-			if (zTool.ConvertToDouble(dSkinTextBox.Text) > 999999999.0)
+			if (zTool.ConvertToDouble(changedBox.Text) > 999999999.0)
 			{
-				dSkinTextBox.Text = 999999999.0.ToString();
+				changedBox.Text = 999999999.0.ToString();
 			}
-			double num = zTool.ConvertToDouble(this.tb_price.Text);
-			double num2 = zTool.ConvertToDouble(this.tb_price_in.Text);
+			double price = zTool.ConvertToDouble(this.tb_price.Text);
+			double priceIn = zTool.ConvertToDouble(this.tb_price_in.Text);
 			// Margin on selling price, rounded to whole percent. For example, price 100 and cost
 			// 60 give (100 - 60) / 100 * 100 = 40, shown as "利润：40%". It is computed before the
 			// check below but only displayed when both prices are positive.
-			double num3 = Math.Round((num - num2) / num * 100.0, 0);
-			if (num2 > 0.0 && num > 0.0)
+			double margin = Math.Round((price - priceIn) / price * 100.0, 0);
+			if (priceIn > 0.0 && price > 0.0)
 			{
-				this.lab_lirun.Text = "利润：" + num3 + "%";
+				this.lab_lirun.Text = "利润：" + margin + "%";
 				return;
 			}
 			this.lab_lirun.Text = "利润：100%";
@@ -671,11 +666,11 @@ namespace ixvotra
 			Collection<DSkinGridListRow> selectedItems = this.gd_size.SelectedItems;
 			if (selectedItems.Count > 0 && zTool.msg("确定删除选中尺码？", true))
 			{
-				foreach (DSkinGridListRow dskinGridListRow in selectedItems)
+				foreach (DSkinGridListRow row in selectedItems)
 				{
 					// Column 3 is the barcode column, so each selected variant is deleted by its
 					// barcode.
-					this.zSqlite.delSize(dskinGridListRow.Cells[3].Text);
+					this.zSqlite.delSize(row.Cells[3].Text);
 				}
 				this.cmList.Items = this.zSqlite.getTmSizeList(this.From_tm);
 				this.loadColorAndSizeList();
@@ -684,7 +679,7 @@ namespace ixvotra
 
 		private void btn_addSize_Click(object sender, EventArgs e)
 		{
-			string text = this.tb_tm.Text.Trim();
+			string tm = this.tb_tm.Text.Trim();
 			zYifu size = new zYifu("统一", "均码", 0);
 			size.Color = this.cb_colors.Text;
 			size.Size = this.cb_sizes.Text;
@@ -694,18 +689,18 @@ namespace ixvotra
 				zTool.msg("尺码已存在！", false);
 				return;
 			}
-			int num = 0;
+			int suffix = 0;
 			// Tries suffixes 1, 2, 3 … after the product barcode until one is unused. For example,
 			// base "6901" with "69011" and "69012" taken gives "69013".
 			do
 			{
-				num++;
-				size.Tm = text + num;
+				suffix++;
+				size.Tm = tm + suffix;
 			}
 			while (this.cmList.Items.Find((zYifu row) => row.Tm == size.Tm) != null);
-			this.zSqlite.addSize(text, size);
+			this.zSqlite.addSize(tm, size);
 			// Reloads from the database so the grid matches what addSize stored.
-			this.cmList.Items = this.zSqlite.getTmSizeList(text);
+			this.cmList.Items = this.zSqlite.getTmSizeList(tm);
 			this.loadColorAndSizeList();
 		}
 
