@@ -103,7 +103,7 @@ namespace ixvotra
                 return;
             }
             // A zero, negative or clamped sale price blocks saving.
-            if (jiage <= 0 || jiage == 999999999d)
+            if (jiage <= 0 || jiage == info.MaxInt)
             {
                 zTool.msg("请输入有效价格!", false);
                 tb_price.Focus();
@@ -442,9 +442,9 @@ namespace ixvotra
             DSkinTextBox sp = (DSkinTextBox)sender;
             // Values above 999999999 are clamped to exactly that number, and saving then rejects
             // it as a sale price.
-            if (zTool.ConvertToDouble(sp.Text) > 999999999d)
+            if (zTool.ConvertToDouble(sp.Text) > info.MaxInt)
             {
-                sp.Text = 999999999d.ToString();
+                sp.Text = info.MaxInt.ToString();
             }
             double price = zTool.ConvertToDouble(tb_price.Text);
             double price_in = zTool.ConvertToDouble(tb_price_in.Text);

@@ -1029,9 +1029,9 @@ namespace ixvotra
 		private void tb_jf_TextChanged(object sender, EventArgs e)
 		{
 			DSkinTextBox changedBox = (DSkinTextBox)sender;
-			if (zTool.ConvertToDouble(changedBox.Text) > 999999999.0)
+			if (zTool.ConvertToDouble(changedBox.Text) > info.MaxInt)
 			{
-				changedBox.Text = 999999999.0.ToString();
+				changedBox.Text = info.MaxInt.ToString();
 			}
 			double price = zTool.ConvertToDouble(this.tb_price.Text);
 			double priceIn = zTool.ConvertToDouble(this.tb_price_in.Text);

@@ -616,9 +616,9 @@ namespace ixvotra
 			DSkinTextBox changedBox = (DSkinTextBox)sender;
 			// This handler also serves the price, cost and member price boxes, so the cap applies
 			// to whichever box raised the event.
-			if (zTool.ConvertToDouble(changedBox.Text) > 999999999.0)
+			if (zTool.ConvertToDouble(changedBox.Text) > info.MaxInt)
 			{
-				changedBox.Text = 999999999.0.ToString();
+				changedBox.Text = info.MaxInt.ToString();
 			}
 			double price = zTool.ConvertToDouble(this.tb_price.Text);
 			double priceIn = zTool.ConvertToDouble(this.tb_price_in.Text);
