@@ -114,10 +114,10 @@ namespace ixvotra
             }
             this.endDate = ixvotra.tool.zTool.timeStampToDate(info.zCon.firstTime).AddDays(10.0);
             info.endTime = ixvotra.tool.zTool.dateToTimestamp(this.endDate);
-            string text = ConfigurationManager.AppSettings["softName"];
-            if (!string.IsNullOrEmpty(text))
+            string softName = ConfigurationManager.AppSettings["softName"];
+            if (!string.IsNullOrEmpty(softName))
             {
-                this.Text = text;
+                this.Text = softName;
             }
         }
 
@@ -432,15 +432,15 @@ namespace ixvotra
 
         private void setLoginType(string type)
         {
-            int num = 0;
-            foreach (DuiBaseControl duiBaseControl in this.cbb_type.Items)
+            int index = 0;
+            foreach (DuiBaseControl item in this.cbb_type.Items)
             {
-                if (duiBaseControl.Text == type)
+                if (item.Text == type)
                 {
-                    this.cbb_type.SelectedIndex = num;
+                    this.cbb_type.SelectedIndex = index;
                     return;
                 }
-                num++;
+                index++;
             }
             this.cbb_type.SelectedIndex = 0;
         }
