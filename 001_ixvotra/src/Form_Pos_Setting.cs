@@ -589,6 +589,18 @@ namespace ixvotra
             zTool.justInt(sender, e, true);
         }
         /// <summary>
+        /// Writes value into box only when it differs, then selects it, so the digit typed next
+        /// replaces it instead of being put before it.
+        /// </summary>
+        private static void showValue(DSkinTextBox box, int value)
+        {
+            if (box.Text != value.ToString())
+            {
+                box.Text = value.ToString();
+                box.SelectAll();
+            }
+        }
+        /// <summary>
         /// Keeps the code length between 1 and 20. An empty or non-numeric box, 0 or 21 becomes 7,
         /// so the box never stays empty. Writing Text back re-enters this handler, which then finds
         /// a valid number.
@@ -609,12 +621,7 @@ namespace ixvotra
             {
                 codeLength = 7;
             }
-            // A changed value is selected, so the digit typed next replaces it instead of being put before it.
-            if (codeLengthBox.Text != codeLength.ToString())
-            {
-                codeLengthBox.Text = codeLength.ToString();
-                codeLengthBox.SelectAll();
-            }
+            showValue(codeLengthBox, codeLength);
             this.lab_tm.Text = "(输入条码的前" + codeLength + "位为商品编码)";
         }
         /// <summary>
@@ -638,11 +645,7 @@ namespace ixvotra
             {
                 start = 8;
             }
-            if (startBox.Text != start.ToString())
-            {
-                startBox.Text = start.ToString();
-                startBox.SelectAll();
-            }
+            showValue(startBox, start);
             this.lab_price.Text = "(输入条码的" + start + "到" + end + "位为商品价格)";
         }
         /// <summary>
@@ -665,11 +668,7 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            if (endBox.Text != end.ToString())
-            {
-                endBox.Text = end.ToString();
-                endBox.SelectAll();
-            }
+            showValue(endBox, end);
             this.lab_price.Text = "(输入条码的" + start + "到" + end + "位为商品价格)";
         }
         /// <summary>
@@ -774,11 +773,7 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            if (this.tb_print_pic_w.Text != width.ToString())
-            {
-                this.tb_print_pic_w.Text = width.ToString();
-                this.tb_print_pic_w.SelectAll();
-            }
+            showValue(this.tb_print_pic_w, width);
             this.tb_print_pic_h.Text = this.tb_print_pic_w.Text;
         }
         /// <summary>
@@ -799,11 +794,7 @@ namespace ixvotra
             catch (Exception)
             {
             }
-            if (this.tb_print_pic_h.Text != height.ToString())
-            {
-                this.tb_print_pic_h.Text = height.ToString();
-                this.tb_print_pic_h.SelectAll();
-            }
+            showValue(this.tb_print_pic_h, height);
         }
         /// <summary>
         /// KeyPreview is on, so Esc reaches the form even when a child control has focus.
